@@ -1,0 +1,3 @@
+namespace BrateDor.Galdavo.API;
+
+public record KeyValueResult<TKey>(TKey Id, string Value);

@@ -1,0 +1,15 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace BrateDor.Galdavo.API.ViewModels;
+
+public sealed partial class CrawlerResponse<TResponse>
+{
+    public CrawlerResponse()
+        : this(Array.Empty<TResponse>())
+    {
+    }
+
+    [JsonPropertyName("JResponse")]
+    public TResponse[] Content { get; init; }
+}
