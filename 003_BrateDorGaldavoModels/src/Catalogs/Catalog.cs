@@ -25,6 +25,15 @@ public abstract class Catalog : Keyed<int>
 /// </summary>
 public abstract class Catalog<TKey> : Keyed
 {
+    protected Catalog() { }
+
+    protected Catalog(TKey code, string label)
+    {
+        Code = code;
+        Name = label;
+        NormalizedName = label.ToUpper();
+    }
+
     [Required]
     public TKey Code { get; init; }
 

@@ -20,7 +20,6 @@ using BrateDor.Galdavo.Models.Organisation;
 using BrateDor.Galdavo.Models.Proyecciones;
 using BrateDor.Galdavo.Models.Reportes;
 using BrateDor.Galdavo.Models.Security;
-using BrateDor.Galdavo.Models.System;
 using BrateDor.Galdavo.Models.Transactions;
 using Microsoft.AspNetCore.DataProtection.EntityFrameworkCore;
 using Microsoft.AspNetCore.Identity;

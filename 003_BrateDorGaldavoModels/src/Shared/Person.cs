@@ -14,6 +14,24 @@ namespace BrateDor.Galdavo.Models.Shared
     /// </summary>
     public abstract class Person : Keyed
     {
+        protected Person(
+            string firstName,
+            string lastName,
+            string secondName,
+            string secondLastName,
+            string identification,
+            Guid identificationTypeId,
+            Guid genreId)
+        {
+            FirstName = firstName;
+            LastName = lastName;
+            SecondName = secondName;
+            SecondLastName = secondLastName;
+            Identification = identification;
+            IdentificationTypeId = identificationTypeId;
+            GenreId = genreId;
+        }
+
         [Required]
         [MaxLength(128)]
         [Column("Nombre")]

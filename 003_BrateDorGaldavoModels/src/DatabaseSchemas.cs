@@ -1,0 +1,7 @@
+namespace BrateDor.Galdavo.Models
+{
+    public static class DatabaseSchemas
+    {
+        public const string Clients = "Clients";
+    }
+}
