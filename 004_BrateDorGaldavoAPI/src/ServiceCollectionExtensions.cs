@@ -45,9 +45,11 @@ public static class ServiceCollectionExtensions
         services.AddTransient<GuardandoInformacion>();
         services.AddTransient<PrimSubmissionValidator>();
         services.AddTransient<SendingInformationService>();
+        var clienteSyncApiBaseUrl = configuration.GetValue<string>("Services:ClienteSyncApiBaseUrl")
+            ?? throw new InvalidOperationException("Configure Services:ClienteSyncApiBaseUrl con la URL base del servicio externo.");
         services.AddHttpClient<ClienteSyncService>(options =>
         {
-            options.BaseAddress = new Uri("http://203.0.113.10/msservice/");
+            options.BaseAddress = new Uri(clienteSyncApiBaseUrl);
             options.DefaultRequestHeaders.Add("User-Agent", "BrateDor");
         });
 
@@ -128,6 +130,15 @@ public static class ServiceCollectionExtensions
         services.AddHttpClient<ArqueosApiService>(options =>
         {
             options.BaseAddress = new Uri(arqueosApiBaseUrl);
+            options.DefaultRequestHeaders.Add("User-Agent", "BrateDor");
+        })
+        .AddHttpMessageHandler<GaldavoBearerHandler>()
+        .ConfigurePrimaryHttpMessageHandler(() => new HttpClientHandler { AllowAutoRedirect = false });
+
+        var gastosApiBaseUrl = RequiredApiBaseUrl(configuration, "Gastos");
+        services.AddHttpClient<GastosApiService>(options =>
+        {
+            options.BaseAddress = new Uri(gastosApiBaseUrl);
             options.DefaultRequestHeaders.Add("User-Agent", "BrateDor");
         })
         .AddHttpMessageHandler<GaldavoBearerHandler>()

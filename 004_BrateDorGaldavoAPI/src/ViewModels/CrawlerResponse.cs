@@ -10,6 +10,8 @@ public sealed partial class CrawlerResponse<TResponse>
     {
     }
 
+    public CrawlerResponse(TResponse[] content) => Content = content;
+
     [JsonPropertyName("JResponse")]
     public TResponse[] Content { get; init; }
 }

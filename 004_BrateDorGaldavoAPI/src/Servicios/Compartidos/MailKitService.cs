@@ -14,6 +14,10 @@ public sealed class EmailOptions
 
     [Required]
     public required string Password { get; init; }
+
+    /// <summary>SMTP server, reached on port 587.</summary>
+    [Required]
+    public required string Host { get; init; }
 }
 
 /// <summary>
@@ -91,7 +95,7 @@ public sealed class MailKitService(IOptions<EmailOptions> emailOptions) : IEmail
         using var client = new SmtpClient();
 
         // Port 587 with Auto lets MailKit choose STARTTLS when the server offers it.
-        await client.ConnectAsync("mail.smtphost.example", 587, MailKit.Security.SecureSocketOptions.Auto, cancellationToken);
+        await client.ConnectAsync(emailOptions.Value.Host, 587, MailKit.Security.SecureSocketOptions.Auto, cancellationToken);
         await client.AuthenticateAsync(emailOptions.Value.Account, emailOptions.Value.Password, cancellationToken);
 
         var response = await client.SendAsync(message, cancellationToken);

@@ -1,4 +1,3 @@
-using BrateDor.Galdavo.API.Servicios.Context;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Linq;

@@ -1,10 +1,8 @@
-using BrateDor.Galdavo.API.Servicios.Configuracion;
 using BrateDor.Galdavo.API.Shared;
 using BrateDor.Galdavo.Models;
 using BrateDor.Galdavo.Models.Context;
 using BrateDor.Galdavo.Models.Loans;
 using BrateDor.Galdavo.Models.Organisation;
-using BrateDor.Softland.Servicios.Abstracciones;
 using Microsoft.EntityFrameworkCore;
 using System.Windows.Forms;
 

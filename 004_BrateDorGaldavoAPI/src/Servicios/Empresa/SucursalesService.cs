@@ -1,4 +1,3 @@
-using BrateDor.Galdavo.API.Servicios.Context;
 using BrateDor.Galdavo.Models.Organisation;
 using Microsoft.EntityFrameworkCore;
 using System;

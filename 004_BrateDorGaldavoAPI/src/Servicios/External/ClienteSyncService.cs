@@ -145,9 +145,9 @@ public sealed class ClienteSyncService {
             return false;
         }
 
-        // This uses an absolute address instead of the HttpClient base address, because the link
-        // is opened in the browser, not requested by the client.
-        var url = $"http://203.0.113.10/msservice/msservice.aspx?r={ApiKey}{response}";
+        // The link is opened in the browser, not requested by the client, so the absolute address
+        // is built from the client's configured base address.
+        var url = $"{client.BaseAddress}msservice.aspx?r={ApiKey}{response}";
         // UseShellExecute is needed so that Windows opens the URL with the default browser rather
         // than treating it as an executable path.
         var processInfo = new ProcessStartInfo(url) { UseShellExecute = true };

@@ -1,5 +1,3 @@
-using BrateDor.Galdavo.Models.Entidades;
-using BrateDor.Galdavo.Models.Repositorios;
 using Microsoft.EntityFrameworkCore;
 
 namespace BrateDor.Galdavo.API.Servicios.Prestamos;

@@ -1,4 +1,3 @@
-using BrateDor.Galdavo.Models.Entidades;
 
 namespace BrateDor.Galdavo.API.Servicios.Prestamos;
 /// <summary>

@@ -8,6 +8,7 @@ using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Wordprocessing;
 using Humanizer;
+using Resources = BrateDor.Galdavo.API.Properties.Resources;
 using static Microsoft.VisualBasic.Financial;
 using System.Diagnostics;
 using System.Net.Http;

@@ -1,5 +1,4 @@
 using BrateDor.Galdavo.Models.Arqueo;
-using BrateDor.Galdavo.API.Servicios.Transacciones.Interfaces;
 using BrateDor.Galdavo.Models.Context;
 using Microsoft.EntityFrameworkCore;
 using System.Linq.Expressions;

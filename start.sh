@@ -1,0 +1,38 @@
+#!/usr/bin/env bash
+# Starts the program as a user would: the GaldavoApi stand-in on https://localhost:5443 (its certificate made
+# here and trusted by the system, which Wine reads), then the desktop program, a Windows build, under Wine
+# (inside Xvfb when there is no display). appsettings.json of the program points at that address.
+set -euo pipefail
+cd "$(dirname "$0")"
+root=$(pwd)
+state="$root/.start"
+mkdir -p "$state"
+for c in wine:wine xvfb-run:xvfb xauth:xauth openssl:openssl update-ca-certificates:ca-certificates; do
+  command -v "${c%%:*}" >/dev/null 2>&1 || { apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq wine wine64 xvfb xauth openssl ca-certificates >/dev/null; break; }
+done
+
+if [ ! -f "$state/galdavo.pfx" ]; then
+  openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj "/CN=localhost" \
+    -addext "subjectAltName=DNS:localhost,IP:127.0.0.1" -keyout "$state/galdavo.key" -out "$state/galdavo.crt" 2>/dev/null
+  openssl pkcs12 -export -out "$state/galdavo.pfx" -inkey "$state/galdavo.key" -in "$state/galdavo.crt" -passout pass:galdavo
+fi
+cp "$state/galdavo.crt" /usr/local/share/ca-certificates/galdavo-standin.crt
+update-ca-certificates >/dev/null 2>&1
+
+rid=win-x64; [ "$(uname -m)" = aarch64 ] && rid=win-arm64
+dotnet build stubs/GaldavoApi -nologo -v q
+dotnet publish 002_BrateDorGaldavo -nologo -v q -r "$rid" --self-contained -o "$state/app"
+
+dotnet run --no-build --project stubs/GaldavoApi -- --urls https://127.0.0.1:5443 \
+  --cert "$state/galdavo.pfx" --cert-password galdavo &
+api=$!
+trap 'kill $api 2>/dev/null' EXIT
+
+export WINEPREFIX="${WINEPREFIX:-$root/.wine}" WINEDEBUG=-all
+[ -d "$WINEPREFIX/drive_c" ] || { WINEDLLOVERRIDES="mscoree,mshtml=" wineboot -i >/dev/null 2>&1; wineserver -w; }
+export WINEDLLOVERRIDES="mshtml="
+if [ -n "${DISPLAY:-}" ]; then
+  wine "$state/app/BrateDor.Galdavo.exe"
+else
+  xvfb-run -a -s "-screen 0 1400x900x24" wine "$state/app/BrateDor.Galdavo.exe"
+fi

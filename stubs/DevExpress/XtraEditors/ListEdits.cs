@@ -1,0 +1,287 @@
+// Stand-in for DevExpress.XtraEditors drop-down editors on WinForms ComboBox / DateTimePicker:
+// ComboBoxEdit (item list), LookUpEdit/SearchLookUpEdit (rows of a data source, value and display members),
+// DateEdit (a date) and SearchControl (a search box that filters its client grid).
+using System.Collections;
+using System.ComponentModel;
+using System.Globalization;
+using DevExpress.Data.Filtering;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class CustomItemDisplayTextEventArgs : EventArgs
+    {
+        public CustomItemDisplayTextEventArgs(object value, string displayText) { Value = value; DisplayText = displayText; }
+        public object Value { get; }
+        public string DisplayText { get; set; }
+    }
+
+    // What a SearchControl filters: the grid control implements it.
+    public interface ISearchControlClient
+    {
+        void ApplyFindFilter(string text);
+    }
+
+    public class PopupBaseEdit : ButtonEdit
+    {
+        protected ComboBox Combo => Inner as ComboBox;
+        protected override Control CreateInner() => new ComboBox { FormattingEnabled = true, IntegralHeight = false };
+        protected override bool ShowsButton(EditorButton b) => base.ShowsButton(b) && (Combo == null || b.Kind is not (ButtonPredefines.Combo or ButtonPredefines.DropDown));
+        protected override void ApplyReadOnly(bool readOnly) { if (Combo != null) Combo.Enabled = !readOnly; else base.ApplyReadOnly(readOnly); }
+        public void ShowPopup() { if (Combo != null) Combo.DroppedDown = true; }
+        public void ClosePopup() { if (Combo != null) Combo.DroppedDown = false; }
+    }
+
+    public class ComboBoxEdit : PopupBaseEdit
+    {
+        public ComboBoxEdit()
+        {
+            if (Combo == null) return;
+            Combo.Format += (s, e) => e.Value = Properties.GetItemDisplayText(this, e.ListItem);
+            Combo.SelectedIndexChanged += (s, e) =>
+            {
+                if (!Updating && Combo.SelectedIndex >= 0) SetValueFromUser(Combo.SelectedItem);
+                SelectedIndexChanged?.Invoke(this, e);
+                Properties.RaiseSelectedIndexChanged(this, e);
+                SelectedValueChanged?.Invoke(this, e);
+            };
+        }
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
+        public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
+        public event EventHandler SelectedIndexChanged, SelectedValueChanged;
+
+        public int SelectedIndex
+        {
+            get => Combo?.SelectedIndex ?? Properties.Items.IndexOf(EditValue);
+            set { if (Combo != null) Combo.SelectedIndex = value; else EditValue = value >= 0 ? Properties.Items[value] : null; }
+        }
+
+        public object SelectedItem { get => SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; set => EditValue = value; }
+
+        protected override void OnInnerTextChanged()
+        {
+            if (Combo == null) { base.OnInnerTextChanged(); return; }
+            if (Combo.SelectedIndex < 0 && Combo.DropDownStyle != ComboBoxStyle.DropDownList) SetValueFromUser(Combo.Text);
+        }
+
+        protected override void ShowValue()
+        {
+            if (Combo == null) { base.ShowValue(); return; }
+            RunUpdating(() =>
+            {
+                var index = Properties.Items.IndexOf(EditValue);
+                if (index < 0 && EditValue != null) index = Properties.Items.Select(Convert.ToString).ToList().IndexOf(Convert.ToString(EditValue));
+                Combo.SelectedIndex = index;
+                if (index < 0 && Combo.DropDownStyle != ComboBoxStyle.DropDownList) Combo.Text = RaiseCustomDisplayText(EditValue, Convert.ToString(EditValue));
+            });
+        }
+
+        protected override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            if (Combo == null) return;
+            var p = Properties;
+            RunUpdating(() =>
+            {
+                Combo.DropDownStyle = p.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+                Combo.MaxLength = p.MaxLength;
+                Combo.MaxDropDownItems = Math.Max(1, p.DropDownRows);
+                if (!Combo.Items.Cast<object>().SequenceEqual(p.Items))
+                {
+                    Combo.Items.Clear();
+                    Combo.Items.AddRange(p.Items.ToArray());
+                }
+                Combo.Sorted = p.Sorted;
+            });
+            ShowValue();
+        }
+    }
+
+    public class MRUEdit : ComboBoxEdit { }
+
+    public class SearchControl : MRUEdit
+    {
+        protected override Control CreateInner() => new TextBox { AutoSize = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSearchControl();
+        public new RepositoryItemSearchControl Properties => (RepositoryItemSearchControl)base.Properties;
+        public object Client { get => Properties.Client; set => Properties.Client = value; }
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            (Client as ISearchControlClient)?.ApplyFindFilter(Convert.ToString(EditValue) ?? "");
+        }
+
+        protected override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            if (Inner is TextBox box) box.PlaceholderText = Properties.NullValuePrompt ?? "";
+        }
+    }
+
+    // Rows come from Properties.DataSource; EditValue is the ValueMember of the chosen row, the text its DisplayMember.
+    public class LookUpEditBase : PopupBaseEdit
+    {
+        List<object> rows = new();
+
+        public LookUpEditBase()
+        {
+            Combo.Format += (s, e) => e.Value = GetMember(e.ListItem, Properties.DisplayMember) is var d && d != null ? Convert.ToString(d, CultureInfo.CurrentCulture) : "";
+            Combo.SelectedIndexChanged += (s, e) => { if (!Updating && Combo.SelectedIndex >= 0) SetValueFromUser(ValueOf(rows[Combo.SelectedIndex])); };
+            Combo.Leave += (s, e) => { if (Combo.SelectedIndex < 0) { if (Combo.Text.Length == 0) SetValueFromUser(null); ShowValue(); } };
+        }
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEditBase();
+        public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
+
+        static object GetMember(object row, string member)
+        {
+            if (row == null || string.IsNullOrEmpty(member)) return row;
+            return TypeDescriptor.GetProperties(row).Find(member, true)?.GetValue(row);
+        }
+
+        object ValueOf(object row) => GetMember(row, Properties.ValueMember);
+
+        static bool Matches(object a, object b) => Equals(a, b) || a != null && b != null && Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture);
+
+        public object GetSelectedDataRow() => EditValue == null ? null : rows.FirstOrDefault(r => Matches(ValueOf(r), EditValue));
+        public object GetRowByKeyValue(object key) => rows.FirstOrDefault(r => Matches(ValueOf(r), key));
+
+        protected virtual IEnumerable<object> FilterRows(IEnumerable<object> source) => source;
+
+        protected override void ShowValue()
+        {
+            RunUpdating(() =>
+            {
+                var index = EditValue == null ? -1 : rows.FindIndex(r => Matches(ValueOf(r), EditValue));
+                Combo.SelectedIndex = index;
+                if (index < 0) Combo.Text = "";
+            });
+        }
+
+        protected override void OnInnerTextChanged() { }
+
+        protected override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            var p = Properties;
+            var source = p.DataSource is IListSource ls ? ls.GetList() : p.DataSource as IEnumerable;
+            var newRows = FilterRows(source?.Cast<object>() ?? Enumerable.Empty<object>()).ToList();
+            RunUpdating(() =>
+            {
+                if (!newRows.SequenceEqual(rows))
+                {
+                    rows = newRows;
+                    Combo.Items.Clear();
+                    Combo.Items.AddRange(rows.ToArray());
+                }
+            });
+            ShowValue();
+        }
+    }
+
+    public class LookUpEdit : LookUpEditBase
+    {
+        public LookUpEdit() { Combo.DropDownStyle = ComboBoxStyle.DropDownList; }
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
+        public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
+    }
+
+    // Typing in the box suggests rows by their display text.
+    public class SearchLookUpEdit : LookUpEditBase
+    {
+        public SearchLookUpEdit() { Combo.AutoCompleteMode = AutoCompleteMode.SuggestAppend; Combo.AutoCompleteSource = AutoCompleteSource.ListItems; }
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSearchLookUpEdit();
+        public new RepositoryItemSearchLookUpEdit Properties => (RepositoryItemSearchLookUpEdit)base.Properties;
+
+        protected override IEnumerable<object> FilterRows(IEnumerable<object> source)
+        {
+            var filter = Properties.PopupFilter;
+            if (string.IsNullOrWhiteSpace(filter)) return source;
+            var criteria = CriteriaOperator.Parse(filter);
+            return source.Where(criteria.Fit);
+        }
+    }
+
+    public class DateEdit : PopupBaseEdit
+    {
+        bool dateOnlyValues;
+
+        public DateEdit()
+        {
+            Picker.ValueChanged += (s, e) => { if (Updating) return; SetValueFromUser(FromPicker()); ShowValue(); };
+            Picker.CloseUp += (s, e) => { if (EditValue == null) { SetValueFromUser(FromPicker()); ShowValue(); } };
+            Picker.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && !ReadOnly) { EditValue = null; e.Handled = true; } };
+        }
+
+        DateTimePicker Picker => (DateTimePicker)Inner;
+        protected override Control CreateInner() => new DateTimePicker { Format = DateTimePickerFormat.Custom };
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
+        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
+
+        public DateTime DateTime
+        {
+            get => EditValue switch { DateTime d => d, DateOnly d => d.ToDateTime(TimeOnly.MinValue), _ => DateTime.MinValue };
+            set => EditValue = value;
+        }
+
+        public DateOnly DateOnly { get => DateOnly.FromDateTime(DateTime); set => EditValue = value; }
+
+        object FromPicker() => dateOnlyValues ? DateOnly.FromDateTime(Picker.Value) : Picker.Value.Date;
+
+        protected override object NormalizeValue(object value)
+        {
+            value = base.NormalizeValue(value);
+            if (value is DateTimeOffset o) value = o.DateTime;
+            if (value is string s) value = DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d) ? d : null;
+            if (value is DateOnly) dateOnlyValues = true; else if (value is DateTime) dateOnlyValues = false;
+            return value;
+        }
+
+        string DisplayPattern
+        {
+            get
+            {
+                var f = Properties.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? Properties.DisplayFormat.FormatString : Properties.MaskSettings.MaskExpression;
+                var info = CultureInfo.CurrentCulture.DateTimeFormat;
+                return f switch
+                {
+                    null or "" or "d" => info.ShortDatePattern, "D" => info.LongDatePattern, "Y" or "y" => info.YearMonthPattern, "g" => info.ShortDatePattern + " " + info.ShortTimePattern,
+                    "G" => info.ShortDatePattern + " " + info.LongTimePattern, "f" => info.LongDatePattern + " " + info.ShortTimePattern, "O" or "o" => "yyyy-MM-dd",
+                    _ => f.Length == 1 ? info.ShortDatePattern : f
+                };
+            }
+        }
+
+        protected override void ShowValue()
+        {
+            RunUpdating(() =>
+            {
+                Picker.CustomFormat = EditValue == null ? " " : DisplayPattern;
+                if (EditValue != null) Picker.Value = Clamp(DateTime);
+            });
+        }
+
+        DateTime Clamp(DateTime d) => d < Picker.MinDate ? Picker.MinDate : d > Picker.MaxDate ? Picker.MaxDate : d;
+
+        protected override void OnInnerTextChanged() { }
+
+        protected override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            var min = Properties.MinDate.Value; var max = Properties.MaxDate.Value;
+            RunUpdating(() =>
+            {
+                Picker.MinDate = DateTimePicker.MinimumDateTime;
+                Picker.MaxDate = max > DateTimePicker.MinimumDateTime && max < DateTimePicker.MaximumDateTime ? max : DateTimePicker.MaximumDateTime;
+                Picker.MinDate = min > DateTimePicker.MinimumDateTime && min <= Picker.MaxDate ? min : DateTimePicker.MinimumDateTime;
+            });
+            ShowValue();
+        }
+
+        protected override void ApplyReadOnly(bool readOnly) => Picker.Enabled = !readOnly;
+    }
+}
