@@ -193,7 +193,7 @@ internal static class Program
 		// relative request paths are appended to it.
 		builder.Services.AddHttpClient<IpifyService>(options =>
 		{
-			options.BaseAddress = new Uri("https://api.ipify.org/");
+			options.BaseAddress = new Uri(builder.Configuration["Services:IpifyApiBaseUrl"] ?? throw new InvalidOperationException("Configure Services:IpifyApiBaseUrl."));
 			// A User-Agent header is always sent on this client.
 			options.DefaultRequestHeaders.Add(HeaderNames.UserAgent, "BrateDor");
 		});

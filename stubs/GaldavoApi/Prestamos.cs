@@ -209,6 +209,20 @@ public static class Prestamos
             return Results.NoContent();
         });
 
+        g.MapGet("registro/modalidades", () => Cat("modalidades").Select(m => new
+        {
+            m.Id, m.Nombre, Descripcion = m.Descripcion ?? "", Activa = true, TipoCreditoId = m.TipoCreditoId, TipoAgrupacionId = m.TipoAgrupacionId
+        }));
+
+        g.MapGet("registro/clientes", (int? sucursalId) => D.Clientes.Where(c => sucursalId is null || c.SucursalId == sucursalId).OrderBy(c => c.Nombre).Select(c => new
+        {
+            c.Id, c.Nombre, Cedula = c.Identificacion ?? "", Estado = EstadoCliente(c), c.Excluir, CedulaFechaEmision = c.IdentificacionFechaEmision,
+            CedulaFechaVencimiento = c.IdentificacionFechaVencimiento
+        }));
+
+        g.MapGet("registro/empleados", (int? sucursalId) => D.Empleados.Where(e => e.Estado == "ACTIVO" && (sucursalId is null || e.SucursalId == sucursalId))
+            .OrderBy(e => e.Nombre).Select(e => new { e.Id, e.Nombre, Cargo = D.Cargos.FirstOrDefault(c => c.Id == e.CargoId)?.Nombre ?? "" }));
+
         g.MapGet("registro/clientes/{clienteId}", (string clienteId) =>
         {
             if (BuscarCliente(clienteId) is not { } c) return Results.NotFound();

@@ -31,6 +31,17 @@ namespace BrateDor.Galdavo.Clientes
         private CancellationTokenSource? _loadCancellationToken;
         private readonly bool _isOperator;
         private readonly bool _isAdmin;
+
+        public ClientesLista(ClientesService clientesService, ClientesApiService clientesApiService, NegociosApiService negociosApiService)
+        {
+            InitializeComponent();
+            _clientesService = clientesService;
+            _clientesApiService = clientesApiService;
+            _negociosApiService = negociosApiService;
+            _isOperator = Properties.Settings.Default.UsuarioCargoId == 6;
+            _isAdmin = Properties.Settings.Default.UsuarioCargoId is 5 or 17;
+        }
+
         private void ClientesLista_Shown(object sender, EventArgs e)
         {
             // The load is posted with BeginInvoke so it starts after the Shown event returns and

@@ -1,6 +1,5 @@
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
-using BrateDor.Galdavo.API.Extensions;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,5 +1,4 @@
 using System.Net.Http;
-using BrateDor.Galdavo.API.Extensions;
 using BrateDor.Galdavo.API.Loaders;
 using BrateDor.Galdavo.API.Servicios.Empresa;
 using BrateDor.Galdavo.API.Servicios.Prestamos;
@@ -41,7 +40,7 @@ public partial class EmpleadosTrasladoCartera : BaseForm, ICancellable
         try
         {
             int? sucursalId = Properties.Settings.Default.UsuarioSucursalId;
-            var empleadosTask = _empleadosApiService.GetListaAsync(sucursalId, "ACTIVO", cargoNombre: "GESTOR DE COBRO", cancellationToken: cancellation.Token);
+            var empleadosTask = _empleadosApiService.GetListaAsync(sucursalId, "ACTIVO", cargo: "GESTOR DE COBRO", cancellationToken: cancellation.Token);
             var creditosTask = _prestamosApiService.GetListaAsync(Properties.Settings.Default.UsuarioSucursalId, cancellation.Token);
             await Task.WhenAll(empleadosTask, creditosTask);
             // A form closed during the wait cancels this token, so no controls are touched after

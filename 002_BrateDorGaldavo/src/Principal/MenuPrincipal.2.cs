@@ -1,25 +1,12 @@
 using System.Net.Http;
 
-using BrateDor.Galdavo.API.Results;
 using BrateDor.Galdavo.API.Shared;
 using BrateDor.Galdavo.API.Shared.Ribbons;
-using BrateDor.Galdavo.Configurations;
-using BrateDor.Galdavo.Forms.Asuncion;
-using BrateDor.Galdavo.Forms.Audits;
-using BrateDor.Galdavo.Forms.Empleados;
-using BrateDor.Galdavo.Forms.GestionarComerciales;
-using BrateDor.Galdavo.Interfaces.Services;
 using BrateDor.Galdavo.Models;
-using BrateDor.Galdavo.Models.Compounds;
-using BrateDor.Galdavo.Notificaciones;
-using BrateDor.Galdavo.Notificaciones.Dialogos;
-using BrateDor.Galdavo.Principal.Responses;
-using BrateDor.Galdavo.Proyeccion;
-using BrateDor.Galdavo.Services;
 
 using Microsoft.Extensions.DependencyInjection;
 
-using DevExpress.Emf;
+using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Ribbon.Internal;

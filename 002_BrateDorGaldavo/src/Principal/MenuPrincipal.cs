@@ -19,6 +19,24 @@ namespace BrateDor.Galdavo.Principal;
 
 public partial class MenuPrincipal : FadeInOutRibbonForm, ICancellator, ICancellable
 {
+    public MenuPrincipal()
+    {
+        InitializeComponent();
+
+        // Position ids saved at login; 5 and 17 are the administrators, as in every other screen.
+        var cargoId = Settings.Default.UsuarioCargoId;
+        _isAdmin = cargoId is 5 or 17;
+        _isAccountant = cargoId == 1;
+        _isCallCenter = cargoId == 2;
+        _isOperator = cargoId == 6;
+        _isSupervisor = cargoId == 7;
+        _isOfficial = cargoId == 8;
+        _isAuditor = cargoId == 9;
+        _isSupervisorRegional = cargoId == 10;
+        // Only the roles that work across branches may switch the session's branch.
+        _canChangeBranch = _isAdmin || _isSupervisorRegional || _isAuditor;
+    }
+
     #region EVENTS
     private void btnModificarC_ItemClick(object sender, ItemClickEventArgs e)
     {

@@ -93,7 +93,7 @@ namespace DevExpress.Data.Filtering
     // or 'quoted' literals) joined by OR / AND. Fit(row) tells whether a row object passes.
     public class CriteriaOperator
     {
-        static readonly System.Text.RegularExpressions.Regex Term = new(@"^\s*(?:(?<f>\w+)\(\s*\[(?<p>[^\]]+)\]\s*,\s*(?<v>\?|'[^']*')\s*\)|\[(?<p>[^\]]+)\]\s*(?<op>=|<>|!=)\s*(?<v>\?|'[^']*'))\s*$");
+        static readonly System.Text.RegularExpressions.Regex Term = new(@"^\s*(?:(?<f>\w+)\(\s*\[(?<p>[^\]]+)\]\s*,\s*(?<v>\?|'[^']*')\s*|\[(?<p>[^\]]+)\]\s*(?<op>=|<>|!=)\s*(?<v>\?|'[^']*'))\s*$");
         readonly List<List<(string Func, string Field, string Value)>> anyOf = new();
 
         public string Text { get; private set; }
@@ -106,9 +106,9 @@ namespace DevExpress.Data.Filtering
             foreach (var orPart in System.Text.RegularExpressions.Regex.Split(criteria, @"\s+OR\s+", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
             {
                 var all = new List<(string, string, string)>();
-                foreach (var part in System.Text.RegularExpressions.Regex.Split(orPart.Trim().Trim('(', ')'), @"\s+AND\s+", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                foreach (var part in System.Text.RegularExpressions.Regex.Split(orPart, @"\s+AND\s+", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                 {
-                    var m = Term.Match(part);
+                    var m = Term.Match(part.Trim().TrimStart('(').TrimEnd(')'));
                     if (!m.Success) throw new ArgumentException("Unsupported criteria: " + part);
                     var v = m.Groups["v"].Value;
                     var value = v == "?" ? Convert.ToString(parameters != null && index < parameters.Length ? parameters[index++] : null) : v.Trim('\'');

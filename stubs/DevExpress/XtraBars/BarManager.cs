@@ -76,11 +76,13 @@ namespace DevExpress.XtraBars
     public class BarDockControls : Collection<BarDockControl> { }
 
     // Context menu of a bar manager's items.
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         public PopupMenu() { }
         public PopupMenu(IContainer container) : this() { container?.Add(this); }
         public BarManager Manager { get; set; }
         public string Name { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -108,7 +108,8 @@ namespace DevExpress.XtraCharts
             var total = first.Points.Sum(p => p.Value);
             var items = first.View is PieSeriesView
                 ? first.SortedPoints().Select((p, i) => (Text: PointText(first.LegendTextPattern ?? "{A}", first, p, total), Color: colors[i % colors.Length])).ToList()
-                : series.Select((s, i) => (Text: s.Name ?? "", Color: colors[i % colors.Length])).ToList();
+                : series.Select((s, i) => (Text: s.Name, Color: colors[i % colors.Length])).Where(i => !string.IsNullOrEmpty(i.Text)).ToList();
+            if (items.Count == 0) return area;
             var lineHeight = Font.Height + 4;
             using var textBrush = new SolidBrush(ForeColor);
             void Item(float x, float y, (string Text, Color Color) item)

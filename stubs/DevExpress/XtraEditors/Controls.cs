@@ -41,7 +41,7 @@ namespace DevExpress.XtraEditors
 
     public class LabelControlAppearanceObject : AppearanceObject { }
 
-    public class SimpleButton : Button
+    public class SimpleButton : Button, IButtonControl
     {
         static readonly ToolTip toolTips = new();
         public SimpleButton()
@@ -56,6 +56,9 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public string ToolTip { get => toolTips.GetToolTip(this); set => toolTips.SetToolTip(this, value); }
         protected override bool ShowFocusCues => ShowFocusRectangle != DefaultBoolean.False && base.ShowFocusCues;
+        // Button.PerformClick does nothing for a button that cannot take focus (AllowFocus = false); this one still clicks.
+        public new void PerformClick() { if (CanSelect) base.PerformClick(); else if (Enabled && Visible) OnClick(EventArgs.Empty); }
+        void IButtonControl.PerformClick() => PerformClick();
     }
 
     // A button that stays pressed; buttons of one GroupIndex act as radio buttons.

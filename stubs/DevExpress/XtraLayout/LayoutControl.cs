@@ -64,7 +64,7 @@ namespace DevExpress.XtraLayout
         {
             if (items.Count == 0) return;
             var mapX = Axis(items.Select(i => (i.Location.X, i.Size.Width, i.MaxSize.Width > 0 && i.MaxSize.Width <= i.Size.Width)).ToList(), area.Width);
-            var mapY = Axis(items.Select(i => (i.Location.Y, i.Size.Height, i.MaxSize.Height > 0 && i.MaxSize.Height <= i.Size.Height)).ToList(), area.Height);
+            var mapY = Axis(items.Select(i => (i.Location.Y, i.Size.Height, i.MaxSize.Height > 0 && i.MaxSize.Height <= i.Size.Height || SingleLine(i))).ToList(), area.Height);
             foreach (var item in items)
             {
                 item.Owner = this;
@@ -73,6 +73,9 @@ namespace DevExpress.XtraLayout
                 Arrange(item, rect, visible, parent);
             }
         }
+
+        // Editors of one line, labels and buttons keep their height; grids, memos, pictures and containers take the extra height.
+        static bool SingleLine(BaseLayoutItem item) => item is LayoutControlItem { Control: var c } && (c is XtraEditors.TextEdit and not XtraEditors.MemoEdit || c is XtraEditors.CheckEdit or ButtonBase or Label);
 
         void Arrange(BaseLayoutItem item, Rectangle rect, bool visible, BaseLayoutItem parent)
         {

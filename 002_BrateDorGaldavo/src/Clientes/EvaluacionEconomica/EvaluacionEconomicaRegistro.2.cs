@@ -2,7 +2,6 @@ using BrateDor.Galdavo.API;
 using BrateDor.Galdavo.API.Servicios.Clientes;
 using BrateDor.Galdavo.API.Shared;
 using DevExpress.XtraEditors;
-using Extensions;
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;

@@ -1,6 +1,5 @@
 using BrateDor.Galdavo.API.Servicios.Clientes;
 using BrateDor.Galdavo.API.Shared;
-using BrateDor.Galdavo.Clientes.Casa;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using System;

@@ -38,9 +38,12 @@ public partial class ClienteNegocioLista : BaseForm, IRefreshable, ICancellable
     );
 
     // COMPONENTES
-    public ClienteNegocioLista()
+    public ClienteNegocioLista(NegociosApiService negociosApiService)
     {
         InitializeComponent();
+        _negociosApiService = negociosApiService;
+        _isOperator = Settings.Default.UsuarioCargoId == 6;
+        _isAdmin = Settings.Default.UsuarioCargoId is 5 or 17;
 
         // The find panel matches only by prefix on these six fields, so "Ab" finds "Abarrotes" but
         // not "Tienda Ab".

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using Microsoft.Extensions.DependencyInjection;
-using Galdavo;
 
 namespace BrateDor.Galdavo.Clientes.Negocios
 {

@@ -1,4 +1,3 @@
-using BrateDor.Galdavo.API.Recursos;
 using BrateDor.Galdavo.API.Servicios.Empresa;
 using BrateDor.Galdavo.API.Shared;
 using DevExpress.XtraEditors;

@@ -1,7 +1,5 @@
-using BrateDor.Galdavo.API.Controllers.Dtos.ExternalApi;
 using BrateDor.Galdavo.API.Servicios.External;
 using BrateDor.Galdavo.API.Servicios.Prestamos;
-using BrateDor.Galdavo.API.Servicios.Usuarios;
 using BrateDor.Galdavo.API.Shared;
 using BrateDor.Galdavo.Clientes.EvaluacionEconomica;
 using BrateDor.Galdavo.Models;
@@ -35,6 +33,16 @@ public partial class PrestamosComercialesLista : BaseForm, IRefreshable, ICancel
 
     private CancellationTokenSource? _cancellationToken;
     private CancellationTokenSource? _loadCancellationToken;
+
+    public PrestamosComercialesLista(PrestamosComercialesService prestamosComercialesService, PrestamosApiService prestamosApiService, ClienteSyncService clienteSyncService)
+    {
+        InitializeComponent();
+        _prestamosComercialesService = prestamosComercialesService;
+        _prestamosApiService = prestamosApiService;
+        _clienteSyncService = clienteSyncService;
+        _isAdmin = Settings.Default.UsuarioCargoId is 5 or 17;
+        _isOperator = Settings.Default.UsuarioCargoId == 6;
+    }
 
     // ----------------------------------------------------------------
     //  PERMISOS

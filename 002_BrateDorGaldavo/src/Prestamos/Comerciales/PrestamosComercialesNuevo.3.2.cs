@@ -1,11 +1,5 @@
-using BrateDor.Galdavo.API.AutoComplete.Clientes;
-using BrateDor.Galdavo.API.AutoComplete.Comerciales;
-using BrateDor.Galdavo.API.DTO.Prestamos.Comerciales;
-using BrateDor.Galdavo.API.DTO.Respuesta;
-using BrateDor.Galdavo.API.Entidades.Prestamos.Comerciales;
 using BrateDor.Galdavo.API.Shared;
 using BrateDor.Galdavo.Compartido;
-using BrateDor.Galdavo.Modelos.Prestamos.Hipotecarios.AutoComplete;
 using BrateDor.Galdavo.Prestamos.Comerciales;
 using DevExpress.Utils;
 using DevExpress.Utils.Extensions;
@@ -20,7 +14,6 @@ using DevExpress.XtraLayout;
 using Microsoft.VisualBasic;
 using System.Drawing;
 using System.Windows.Forms;
-using static BrateDor.Galdavo.API.Comerciales.AutoCompletePrestamosComerciales.PrestamosComercialesModel.AutoCompleteGestoresViewModel;
 
 namespace BrateDor.Galdavo.Prestamos.Comerciales;
 
@@ -38,6 +31,8 @@ public partial class PrestamosComercialesNuevo : FadeInForm
         validaciones.SetValidationRule(txtTasaInteres, null);
     }
 
+    // Older simulation of the same handler; the build takes Calcular from PrestamosComercialesNuevo.cs.
+#if SIMULACION_ANTERIOR
     /// <summary>
     /// Runs on every EditValueChanged of the amount and the term boxes, so it fires on each
     /// keystroke in the amount. It only updates the four result boxes.
@@ -97,6 +92,7 @@ public partial class PrestamosComercialesNuevo : FadeInForm
             }
         }
     }
+#endif
     /// <summary>
     /// Abre un formulario nuevo de préstamos comerciales con los datos del cliente encontrado
     /// </summary>

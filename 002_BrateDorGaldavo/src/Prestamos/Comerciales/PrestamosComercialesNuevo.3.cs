@@ -1,7 +1,5 @@
 using BrateDor.Galdavo.API;
-using BrateDor.Galdavo.API.Abstractions;
 using BrateDor.Galdavo.API.Shared;
-using BrateDor.Galdavo.Prestamos.Reportes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

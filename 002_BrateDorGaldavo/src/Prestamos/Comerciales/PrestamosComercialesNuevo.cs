@@ -1,6 +1,8 @@
+using BrateDor.Galdavo.API;
 using BrateDor.Galdavo.API.Loaders;
 using BrateDor.Galdavo.API.Servicios.Prestamos;
 using BrateDor.Galdavo.API.Shared;
+using BrateDor.Galdavo.Properties;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
@@ -10,6 +12,77 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
 {
     public partial class PrestamosComercialesNuevo : FadeInForm
     {
+        private readonly PrestamosApiService _prestamosApiService;
+        private readonly IManejarFormularioPrestamo? _manejarAcciones;
+        private CancellationTokenSource? _cancellationToken;
+        private List<PaymentTermViewModel> _paymentTerms = [];
+        private List<LoanModalityLookupResult> _loanModalities = [];
+        private List<Negocio> _negociosCache = [];
+        private ClienteRegistroDetalleResponse? _clienteDetalle;
+        private string? _seleccionadoClienteId;
+        private string? _seleccionadoNegocioId;
+        private bool _modifiedFees;
+        private bool _modifiedInternally;
+        // Employee loans, as in Reestructuracion: branch 8 with role 5 or 17. Only they type the rate.
+        private readonly bool _isEmployeeLoan = Settings.Default.UsuarioSucursalId == 8 && Settings.Default.UsuarioCargoId is 5 or 17;
+        private readonly DateTimeOffset _today = DateTimeOffset.UtcNow.ToOffset(TimeSpan.FromHours(-6));
+
+        public PrestamosComercialesNuevo(PrestamosApiService prestamosApiService) : this()
+        {
+            _prestamosApiService = prestamosApiService;
+        }
+
+        private async void PrestamosComercialesNuevo_Load(object sender, EventArgs e)
+        {
+            var cancellationToken = _cancellationToken = new CancellationTokenSource();
+            dtpFechaDesembolso.DateTime = _today.DateTime;
+            txtTasaInteres.Properties.ReadOnly = !_isEmployeeLoan;
+
+            SplashScreenManager.ShowForm(this, typeof(CargandoListado), true, true, false);
+            try
+            {
+                var sucursalId = Settings.Default.UsuarioSucursalId;
+                var terminos = await _prestamosApiService.GetTerminosPagoAsync(cancellationToken.Token);
+                var modalidades = await _prestamosApiService.GetModalidadesAsync(cancellationToken.Token);
+                var clientes = await _prestamosApiService.GetClientesRegistroAsync(sucursalId, cancellationToken.Token);
+                var empleados = await _prestamosApiService.GetEmpleadosRegistroAsync(sucursalId, cancellationToken.Token);
+                if (IsDisposed) return;
+
+                _paymentTerms = [.. terminos.Select(t => new PaymentTermViewModel(t.Id, t.Nombre, t.Dias))];
+                _loanModalities = [.. modalidades.Select(m => new LoanModalityLookupResult(m.Id, m.Nombre, m.Descripcion, m.Activa, m.TipoCreditoId, m.TipoAgrupacionId))];
+                var asesores = empleados.Select(x => new KeyValueResult<string>(x.Id, x.Nombre)).ToList();
+
+                Vincular(sleTerminoPagos, _paymentTerms, "Value");
+                Vincular(selectTipoCredito, _loanModalities.Where(m => m.IsActive).ToList(), "Name");
+                Vincular(selectClienteId, clientes.Where(c => !c.Excluir).ToList(), "Nombre");
+                Vincular(selectGestorId, asesores, "Value");
+                Vincular(selectPromotorId, asesores, "Value");
+
+                selectGestorId.EditValue = selectPromotorId.EditValue = Global.UsuarioAsesorId;
+                selectClienteId.Enabled = true;
+            }
+            catch (OperationCanceledException) when (cancellationToken.IsCancellationRequested)
+            {
+            }
+            catch (HttpRequestException ex)
+            {
+                Dialogos.MostrarMensaje(this, "NO SE HAN PODIDO CARGAR LOS CATALOGOS: " + ex.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            finally
+            {
+                Dialogos.CerrarEspera();
+            }
+        }
+
+        private static void Vincular(SearchLookUpEdit editor, object datos, string campoTexto)
+        {
+            editor.Properties.DataSource = datos;
+            editor.Properties.ValueMember = "Id";
+            editor.Properties.DisplayMember = campoTexto;
+        }
+
+        private bool ValidarFormulario() => validaciones.Validate();
+
         private async void selectClienteId_EditValueChanged(object sender, EventArgs e)
         {
             if (selectClienteId.EditValue == null) return;

@@ -1,8 +1,7 @@
 using BrateDor.Galdavo.API.Loaders;
 using BrateDor.Galdavo.API.Servicios.Prestamos;
 using BrateDor.Galdavo.API.Shared;
-using BrateDor.Galdavo.API.Shared.Dialogos;
-using BrateDor.Galdavo.Models.enums;
+using static BrateDor.Galdavo.API.Shared.Dialogos;
 using System.Net;
 using System.Threading;
 using DefaultBoolean = DevExpress.Utils.DefaultBoolean;

@@ -1,7 +1,6 @@
 using BrateDor.Galdavo.API;
 using BrateDor.Galdavo.API.Servicios.Clientes;
 using BrateDor.Galdavo.API.Servicios.Prestamos;
-using BrateDor.Galdavo.API.Servicios.Vehiculos;
 using BrateDor.Galdavo.API.Shared;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -382,8 +381,8 @@ namespace BrateDor.Galdavo.Prestamos.Proyecciones
                 txtSegundoApellido.EditValue = NormalizarTexto(_client.SecondLastName);
 
                 // Unknown gender or civil-status ids select nothing.
-                cbxGenero.SelectedItem = _personGenreRecords.Where(record => record.Id == _client.PersonGender).Select(record => record.Value).FirstOrDefault();
-                cbxEstadoCivil.SelectedItem = _civilStatusRecords.Where(record => record.Id == _client.CivilStatus).Select(record => record.Value).FirstOrDefault();
+                cbxGenero.SelectedItem = _personGenreRecords.Where(record => record.Id == _client.GenreId).Select(record => record.Value).FirstOrDefault();
+                cbxEstadoCivil.SelectedItem = _civilStatusRecords.Where(record => record.Id == _client.CivilStatusId).Select(record => record.Value).FirstOrDefault();
 
                 // The credit fields are unlocked only after a client passes the checks.
                 sleTipoCredito.ReadOnly = sleGestor.ReadOnly = slePromotor.ReadOnly = cbxFrecuencia.ReadOnly = cbxPlazo.ReadOnly = txtImporte.ReadOnly = false;

@@ -1,6 +1,5 @@
 using BrateDor.Galdavo.API.AutoComplete;
 using BrateDor.Galdavo.API.Loaders;
-using BrateDor.Galdavo.API.Servicios.Identificacion;
 using BrateDor.Galdavo.API.Servicios.Prestamos;
 using BrateDor.Galdavo.API.Shared;
 using BrateDor.Galdavo.Properties;

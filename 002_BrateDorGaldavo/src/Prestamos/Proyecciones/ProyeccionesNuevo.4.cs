@@ -1,17 +1,9 @@
 using BrateDor.Galdavo.API;
 using BrateDor.Galdavo.API.AutoComplete;
-using BrateDor.Galdavo.API.Core;
 using BrateDor.Galdavo.API.Loaders;
-using BrateDor.Galdavo.API.Preferences;
-using BrateDor.Galdavo.API.Servicios.Catalogs;
-using BrateDor.Galdavo.API.Servicios.Email;
-using BrateDor.Galdavo.API.Servicios.Employees;
 using BrateDor.Galdavo.API.Servicios.Prestamos;
-using BrateDor.Galdavo.API.Servicios.Global;
-using BrateDor.Galdavo.API.Servicios.People;
 
 using BrateDor.Galdavo.API.Shared;
-using BrateDor.Galdavo.API.Validaciones;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -24,7 +16,6 @@ using DevExpress.XtraSplashScreen;
 using Microsoft.Extensions.Configuration;
 
 using System.ComponentModel.DataAnnotations;
-using static BrateDor.Galdavo.API.Shared.Configuration;
 using static BrateDor.Galdavo.API.Shared.Dialogos;
 
 namespace BrateDor.Galdavo.Prestamos.Proyecciones;
@@ -40,6 +31,12 @@ public partial class ProyeccionesNuevo : FadeInOutForm, ICancellable
     {
         validaciones.SetValidationRule(editor, new ValidacionCapturaProyeccion(cumple, mensaje));
     }
+
+    private void Establecer(BaseEdit editor, Func<object?, bool> cumple, string mensaje) => EstablecerRegla(editor, cumple, mensaje);
+
+    private bool ValidarTipoCredito(object? v) => EsModalidadValida(v);
+
+    private bool ValidarDeduccion(object? v) => EsMontoValido(v);
 
     private bool EsModalidadValida(object? v)
     {

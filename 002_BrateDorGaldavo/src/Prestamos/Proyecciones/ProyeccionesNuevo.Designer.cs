@@ -25,6 +25,7 @@ namespace BrateDor.Galdavo.Prestamos.Proyecciones
         {
             components = new System.ComponentModel.Container();
             paletaGraficos = new PaletaGraficos(components);
+            splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(BrateDor.Galdavo.API.Loaders.CargandoListado), true, true);
             ConditionValidationRule conditionValidationRule1 = new ConditionValidationRule();
             ConditionValidationRule conditionValidationRule2 = new ConditionValidationRule();
             XYDiagram xyDiagram1 = new XYDiagram();

@@ -39,6 +39,7 @@ namespace BrateDor.Galdavo.Prestamos.Proyecciones
         private SearchControl buscarDetalle;
         private LayoutControlItem itemBuscarDetalle;
         private PaletaGraficos paletaGraficos;
+        private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
         private DXValidationProvider validaciones;
         private LabelControl lblTitulo;
         private LabelControl lblDescripcion;

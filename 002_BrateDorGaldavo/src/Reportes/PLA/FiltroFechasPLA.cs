@@ -1,4 +1,3 @@
-using BrateDor.Galdavo.Models.DataBase;
 using DevExpress.XtraReports.UI;
 using Microsoft.Extensions.DependencyInjection;
 using System;

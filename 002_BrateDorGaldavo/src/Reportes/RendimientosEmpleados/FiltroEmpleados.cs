@@ -1,9 +1,7 @@
 using BrateDor.Galdavo.API.Servicios.Empresa;
 using BrateDor.Galdavo.API.Shared;
 using BrateDor.Galdavo.Models;
-using BrateDor.Galdavo.Models.Operation;
 using BrateDor.Galdavo.Models.Organisation;
-using BrateDor.Galdavo.Reportes.CollectionPerformanceComparison;
 using DevExpress.DataAccess.Sql;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;

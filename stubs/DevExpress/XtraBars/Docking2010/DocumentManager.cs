@@ -36,7 +36,7 @@ namespace DevExpress.XtraBars.Docking2010
         {
             if (tabs != null) return;
             tabs = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
-            close = new ToolStripButton("✕") { Alignment = ToolStripItemAlignment.Right, ToolTipText = "Cerrar" };
+            close = new ToolStripButton("X") { Alignment = ToolStripItemAlignment.Right, ToolTipText = "Cerrar" };
             close.Click += (s, e) => mdiParent.ActiveMdiChild?.Close();
             tabs.Items.Add(close);
             mdiParent.Controls.Add(tabs);

@@ -10,11 +10,13 @@ namespace DevExpress.XtraBars.Navigation
 
     public class NavigationPage : NavigationPageBase { }
 
-    public class NavigationFrame : Panel
+    public class NavigationFrame : Panel, System.ComponentModel.ISupportInitialize
     {
         internal NavigationPageBase selected;
         public NavigationFrame() { Pages = new NavigationPageCollection(this); }
         public NavigationPageCollection Pages { get; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public NavigationPageBase SelectedPage
         {
             get => selected;

@@ -159,7 +159,7 @@ namespace DevExpress.XtraBars.Ribbon
     }
 
     // Radial menu shown as a context menu of its links at the given screen point.
-    public class RadialMenu : Component
+    public class RadialMenu : Component, ISupportInitialize
     {
         ContextMenuStrip menu;
         public RadialMenu() { }
@@ -182,6 +182,8 @@ namespace DevExpress.XtraBars.Ribbon
         }
 
         public void HidePopup() => menu?.Close();
+        public void BeginInit() { }
+        public void EndInit() { }
 
         // Disposed after the clicked item's handler has run.
         void BeginInvokeDispose(ContextMenuStrip m)

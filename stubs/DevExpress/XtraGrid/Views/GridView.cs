@@ -189,6 +189,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         DataGridView Grid => control?.Grid;
         GridColumn ColumnAt(int index) => index >= 0 && index < gridColumns.Count ? gridColumns[index] : null;
 
+        protected override void Dispose(bool disposing) { if (disposing) findTimer.Dispose(); base.Dispose(disposing); }
         public override void BeginInit() => initializing = true;
         public override void EndInit() { initializing = false; BuildColumns(); }
 
@@ -291,7 +292,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (source is IBindingList old) old.ListChanged -= OnListChanged;
             var ds = control.DataSource;
             virtualSource = ds as VirtualServerModeSource;
-            source = virtualSource != null ? virtualSource.Rows : ds == null ? null : ListBindingHelper.GetList(ds, control.DataMember) as IEnumerable;
+            source = virtualSource != null ? virtualSource.Rows : ds == null ? null : ListOf(ds, control.DataMember);
             if (source is IBindingList bl) bl.ListChanged += OnListChanged;
             props = virtualSource?.RowType != null ? TypeDescriptor.GetProperties(virtualSource.RowType)
                 : source != null ? ListBindingHelper.GetListItemProperties(source) : PropertyDescriptorCollection.Empty;
@@ -306,6 +307,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             BuildColumns();
             ReloadRows();
             if (virtualSource != null) _ = virtualSource.Reload();
+        }
+
+        // A list data source is shown as is (a DataMember left from the designer is ignored); otherwise DataMember names the list.
+        static IEnumerable ListOf(object ds, string member)
+        {
+            if (ds is not IList && !string.IsNullOrEmpty(member))
+                try { return ListBindingHelper.GetList(ds, member) as IEnumerable; } catch (ArgumentException) { }
+            return ListBindingHelper.GetList(ds) as IEnumerable;
         }
 
         void OnListChanged(object sender, ListChangedEventArgs e) { if (e.ListChangedType != ListChangedType.ItemChanged) ReloadRows(); else Grid?.Invalidate(); }
@@ -627,6 +636,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (control == null || !control.FilterRow.Visible) return;
             foreach (Control box in control.FilterRow.Controls)
             {
+                if ((int)box.Tag >= Grid.ColumnCount) continue;
                 var r = Grid.GetColumnDisplayRectangle((int)box.Tag, false);
                 box.Visible = r.Width > 0;
                 box.SetBounds(r.X, 0, r.Width, control.FilterRow.Height);

@@ -290,14 +290,14 @@ public class Reestructuracion : BaseForm
         txtNCuotas.EditValue = 365 / terminoPagoId / 12 * cuotasMensuales;
 
         var cronograma = _prestamosComercialesService.CalculateCronograma(
-            prestamoId: string.Empty,
-            cuotas: cuotasMensuales,
-            fechaRegistro: dtpFechaRegistro.DateTime,
-            fechaPrimerCuota: dtpFechaPrimerCuota.DateTime,
-            dias: terminoPagoId,
-            valorCuota: cantidad,
-            otrosCargos: gastoAdministrativo,
-            interes: tasaInteres);
+            clientId: string.Empty,
+            period: cuotasMensuales,
+            givenDate: dtpFechaRegistro.DateTime,
+            startDate: dtpFechaPrimerCuota.DateTime,
+            term: terminoPagoId,
+            amount: cantidad,
+            feeRate: gastoAdministrativo,
+            taxRate: tasaInteres);
 
         // Totals are taken from the projected schedule rather than from a formula, so they always
         // match what CalculateCronograma produces. The installment amount shown is the last row's
@@ -338,19 +338,19 @@ public class Reestructuracion : BaseForm
         var fechaPrimerCuota = dtpFechaPrimerCuota.DateTime;
 
         var request = new ReestructurarPrestamoRequest(
-            Cantidad: cantidad,
-            Saldo: _preparacion.Saldo,
-            SaldoCapital: _preparacion.SaldoCapital,
-            SaldoOtrosCargos: _preparacion.OtrosCargos,
-            SaldoOtrosCargosAbonado: _preparacion.AbonadoOtrosCargos,
-            CuotasPagadas: _preparacion.CantidadAbonos,
-            CuotasMensuales: cuotasMensuales,
+            Importe: cantidad,
+            SaldoAnterior: _preparacion.Saldo,
+            SaldoCapitalAnterior: _preparacion.SaldoCapital,
+            OtrosCargosAnteriores: _preparacion.OtrosCargos,
+            AbonadoOtrosCargosAnterior: _preparacion.AbonadoOtrosCargos,
+            CantidadAbonosAnterior: _preparacion.CantidadAbonos,
+            Plazo: cuotasMensuales,
             Interes: tasaInteres,
-            OtrosCargos: gastoAdministrativo,
+            PorcentajeOtrosCargos: gastoAdministrativo,
             TerminoPagoId: terminoPagoId,
-            FechaRegistro: new DateTimeOffset(fechaRegistro.Year, fechaRegistro.Month, fechaRegistro.Day, 0, 0, 0, TimeSpan.FromHours(-6)),
+            FechaDesembolso: new DateTimeOffset(fechaRegistro.Year, fechaRegistro.Month, fechaRegistro.Day, 0, 0, 0, TimeSpan.FromHours(-6)),
             FechaPrimerCuota: new DateTimeOffset(fechaPrimerCuota.Year, fechaPrimerCuota.Month, fechaPrimerCuota.Day, 0, 0, 0, TimeSpan.FromHours(-6)),
-            Descripcion: meDescripcion.Text);
+            DescripcionCredito: meDescripcion.Text);
 
         // Disabled for the duration of the call so a second click cannot submit the restructuring
         // twice. The finally block re-enables it and closes the wait screen on every path.
