@@ -349,6 +349,7 @@ internal static class Program
 		builder.Services.AddTransient<ArqueoIndividualReporte>();
 		builder.Services.AddTransient<ArqueosListado>();
 		builder.Services.AddTransient<ArqueoNuevo>();
+		builder.Services.AddTransient<Transacciones.Gastos.GastosOperativosForm>();
 		#endregion
 
 		// Rethrown with the environment name and configuration folder so a missing setting can be

@@ -62,6 +62,7 @@ namespace BrateDor.Galdavo.Clientes
                 return;
             }
             await CancelAsync();
+            MostrarDialogo<ClientesRegistro>(Program.ServiceProvider);
         }
         public async Task AbrirNuevoNegocio()
         {

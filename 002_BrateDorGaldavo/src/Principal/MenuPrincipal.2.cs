@@ -399,7 +399,7 @@ public partial class MenuPrincipal : FadeInOutRibbonForm, ICancellator, ICancell
         btnCambiarContra.Name = "btnCambiarContra";
         btnCambiarContra.Visibility = BarItemVisibility.Never;
         btnCambiarContra.VisibleInSearchMenu = false;
-        btnCambiarContra.ItemClick += new ItemClickEventHandler(this.btnNuevoPrestamo_ItemClick);
+        btnCambiarContra.ItemClick += new ItemClickEventHandler(this.btnCambiarContra_ItemClick);
         btnNuevoPrestamo.Caption = "Nuevo";
         btnNuevoPrestamo.Id = 29;
         btnNuevoPrestamo.ImageOptions.LargeImageIndex = 50;

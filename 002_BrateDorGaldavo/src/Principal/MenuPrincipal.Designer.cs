@@ -390,6 +390,11 @@ namespace BrateDor.Galdavo.Principal
             this.ObtenerFormulario<UsuariosLista>(form => form.AbrirRecuperarClave());
         }
 
+        private void btnCambiarContra_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ObtenerFormulario<UsuariosLista>(form => form.AbrirCambiarClave());
+        }
+
         // CLIENTES
         private void btnNuevoC_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -421,7 +426,7 @@ namespace BrateDor.Galdavo.Principal
         // EMPLEADOS
         private void btnEliminarE_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.ObtenerFormulario<EmpleadosLista>(form => form.AbrirModificar());
+            this.ObtenerFormulario<EmpleadosLista>(async form => await form.AbrirEliminar());
         }
     }
 }

@@ -146,10 +146,11 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public GroupStyle GroupStyle { get; set; }
         public bool ShowCaption { get; set { field = value; UpdateCaption(); } } = true;
-        Font CaptionFont => AppearanceCaption.Font ?? new Font(Font, FontStyle.Bold);
+        Font boldFont;
+        Font CaptionFont => AppearanceCaption.Font ?? (boldFont ??= new Font(Font, FontStyle.Bold));
         int CaptionHeight => ShowCaption ? CaptionFont.Height + 8 : 0;
         void UpdateCaption() { Padding = new Padding(2, CaptionHeight + 2, 2, 2); Invalidate(); }
-        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); UpdateCaption(); }
+        protected override void OnFontChanged(EventArgs e) { boldFont = null; base.OnFontChanged(e); UpdateCaption(); }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -212,7 +212,7 @@ namespace DevExpress.XtraEditors
         {
             if (!Properties.MaskSettings.IsNumeric) return text;
             var t = text.Replace(Culture.NumberFormat.CurrencySymbol, "").Trim();
-            var percent = t.Contains('%');
+            var percent = t.Contains('%') || (MaskFormat ?? "").StartsWith("P", StringComparison.OrdinalIgnoreCase);
             t = t.Replace("%", "").Trim();
             if (t.Length == 0) return AllowNull ? null : 0m;
             if (!decimal.TryParse(t, NumberStyles.Any, Culture, out var d)) return EditValue;
@@ -308,7 +308,10 @@ namespace DevExpress.XtraEditors
         protected override object NormalizeValue(object value)
         {
             value = base.NormalizeValue(value);
-            try { return value == null ? null : Convert.ToDecimal(value, CultureInfo.CurrentCulture); } catch (FormatException) { return 0m; }
+            decimal d;
+            try { if (value == null) return null; d = Convert.ToDecimal(value, CultureInfo.CurrentCulture); } catch (FormatException) { return 0m; }
+            var p = Properties;
+            return p.MinValue == 0 && p.MaxValue == 0 ? d : Math.Min(Math.Max(d, p.MinValue), Math.Max(p.MinValue, p.MaxValue));
         }
 
         protected override void ShowValue()

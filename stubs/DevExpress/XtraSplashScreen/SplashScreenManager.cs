@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraSplashScreen: shows a wait form without blocking the caller (a modeless window
-// over its parent form on the caller's UI thread) and closes it again.
+// over its parent form on the parent's UI thread) and closes it again.
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraWaitForm;
@@ -11,7 +11,6 @@ namespace DevExpress.XtraSplashScreen
         static Form current;
         readonly Form parentForm;
         readonly Type waitFormType;
-        Form waitForm;
 
         public SplashScreenManager() { }
         public SplashScreenManager(IContainer container) { container?.Add(this); }
@@ -41,18 +40,10 @@ namespace DevExpress.XtraSplashScreen
             current = null;
         }
 
-        public void ShowWaitForm()
-        {
-            if (waitForm is { IsDisposed: false, Visible: true }) throw new InvalidOperationException("Wait Form has already been displayed");
-            waitForm = Open(parentForm, waitFormType ?? typeof(WaitForm));
-        }
+        // One wait form is open at a time, whichever way it was shown, so the static CloseForm also closes it.
+        public void ShowWaitForm() => ShowForm(parentForm, waitFormType ?? typeof(WaitForm));
 
-        public void CloseWaitForm()
-        {
-            if (waitForm is not { IsDisposed: false }) throw new InvalidOperationException("Wait Form is not displayed");
-            Close(waitForm);
-            waitForm = null;
-        }
+        public void CloseWaitForm() => CloseForm(false);
 
         static Form Open(Form parent, Type formType)
         {

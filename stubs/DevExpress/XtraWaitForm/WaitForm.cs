@@ -43,7 +43,8 @@ namespace DevExpress.XtraWaitForm
         public int BarAnimationElementThickness { get; set; } = 4;
         public int ImageHorzOffset { get; set; } = 20;
 
-        Font CaptionFont => AppearanceCaption.Font ?? new Font(Font.FontFamily, Font.Size + 3);
+        Font bigFont;
+        Font CaptionFont => AppearanceCaption.Font ?? (bigFont ??= new Font(Font.FontFamily, Font.Size + 3));
         Font DescriptionFont => AppearanceDescription.Font ?? Font;
         const int Indicator = 32;
         int TextLeft => ImageHorzOffset + Indicator + 12;
@@ -59,6 +60,7 @@ namespace DevExpress.XtraWaitForm
 
         protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); timer.Enabled = Visible; }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
+        protected override void OnFontChanged(EventArgs e) { bigFont = null; base.OnFontChanged(e); FitHeight(); }
 
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -47,6 +47,12 @@ namespace BrateDor.Galdavo.Seguridad.Usuarios
             MostrarDialogo<UsuariosRecuperarClave>(Program.ServiceProvider, dialogo => dialogo.UsuarioId = usuario.Id);
         }
 
+        public void AbrirCambiarClave()
+        {
+            if (Seleccionado() is not { } usuario) return;
+            MostrarDialogo<UsuariosCambioClave>(Program.ServiceProvider, dialogo => dialogo.UsuarioId = usuario.Id);
+        }
+
         public async Task AbrirEliminar()
         {
             if (Seleccionado() is not { } usuario) return;
