@@ -13,7 +13,7 @@ public static class Abonos
     private static readonly string[] Metodos = ["EFECTIVO", "CHEQUE", "TRANSFERENCIA"];
 
     /// <summary>Loan balance right after this payment, taking the loan's payments in date order.</summary>
-    private static decimal SaldoTras(Abono a, Prestamo p)
+    public static decimal SaldoTras(Abono a, Prestamo p)
         => Math.Max(0m, p.Total - D.Abonos.Where(x => x.PrestamoId == p.Id && (x.Fecha < a.Fecha || x.Fecha == a.Fecha && string.CompareOrdinal(x.Id, a.Id) <= 0)).Sum(x => x.Monto));
 
     /// <summary>A payment counted in a finished cash count can no longer change.</summary>

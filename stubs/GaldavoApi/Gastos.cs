@@ -11,8 +11,8 @@ public static class Gastos
         "TotalImpuestos", "TotalRetenciones", "FormaPago", "ReferenciaPago", "ProveedorNombre", "NumeroFactura"];
     private static readonly string[] TiposFactura = ["application/pdf", "image/jpeg", "image/png"];
 
-    private static decimal Numero(Gasto g, string campo) => decimal.TryParse(g.Campos.GetValueOrDefault(campo), NumberStyles.Number, CultureInfo.InvariantCulture, out var n) ? n : 0;
-    private static DateOnly Fecha(Gasto g, string campo) => DateOnly.TryParseExact(g.Campos.GetValueOrDefault(campo), "yyyy-MM-dd", out var f) ? f : default;
+    public static decimal Numero(Gasto g, string campo) => decimal.TryParse(g.Campos.GetValueOrDefault(campo), NumberStyles.Number, CultureInfo.InvariantCulture, out var n) ? n : 0;
+    public static DateOnly Fecha(Gasto g, string campo) => DateOnly.TryParseExact(g.Campos.GetValueOrDefault(campo), "yyyy-MM-dd", out var f) ? f : default;
 
     /// <summary>Reads the multipart capture into the expense; null when it is valid.</summary>
     private static async Task<string?> Leer(HttpRequest request, Gasto g)

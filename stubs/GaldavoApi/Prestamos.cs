@@ -119,30 +119,8 @@ public static class Prestamos
             return cierres;
         });
 
-        // Report data for any report class: the loans of the branch given in its parameters.
-        g.MapPost("reportes/{reporte}", (string reporte, Dictionary<string, JsonElement> parametros, HttpContext ctx) =>
-        {
-            var sucursal = parametros.FirstOrDefault(p => p.Key.Equals("SucursalId", StringComparison.OrdinalIgnoreCase)).Value is { ValueKind: JsonValueKind.Number } v
-                ? v.GetInt32() : ctx.Ses().SucursalId;
-            var s = BuscarSucursal(sucursal);
-            return new
-            {
-                Principal = reporte,
-                Tablas = new[]
-                {
-                    Tabla(reporte, [("Id", "String"), ("Cliente", "String"), ("Cedula", "String"), ("Gestor", "String"), ("ImporteCredito", "Decimal"),
-                            ("Total", "Decimal"), ("Saldo", "Decimal"), ("SaldoEnMora", "Decimal"), ("DiasEnMora", "Int32"), ("Estado", "String"),
-                            ("FechaDesembolso", "DateTimeOffset"), ("FechaVencimiento", "DateTimeOffset")],
-                        D.Prestamos.Where(p => p.SucursalId == sucursal).Select(p => new object?[]
-                        {
-                            p.Id, BuscarCliente(p.ClienteId)?.Nombre, BuscarCliente(p.ClienteId)?.Identificacion, NombreEmpleado(p.EmpleadoId), p.ImporteCredito,
-                            p.Total, Saldo(p), Mora(p).SaldoEnMora, Mora(p).DiasEnMora, p.Estado, p.FechaDesembolso, p.FechaVencimiento
-                        })),
-                    Tabla("Sucursal", [("Id", "Int32"), ("Nombre", "String"), ("Razon_social", "String"), ("Ruc", "String"), ("Direccion", "String"), ("Telefono", "String")],
-                        s is null ? [] : [[s.Id, s.Nombre, s.RazonSocial, s.Ruc, s.Direccion, s.Telefono]])
-                }
-            };
-        });
+        // Report data of the report classes, computed in Reportes.
+        g.MapPost("reportes/{reporte}", Reportes.Responder);
 
         g.MapGet("", (int? sucursalId) => D.Prestamos.Where(p => sucursalId is null || p.SucursalId == sucursalId).OrderByDescending(p => p.Fecha).Select(ListaItem));
 
@@ -344,7 +322,7 @@ public static class Prestamos
             if (BuscarPrestamo(id) is not { } p) return Results.NotFound();
             if (Cat("estadosLegacy").All(e => e.Code != r.Id)) return Falla("EL ESTADO NO EXISTE.");
             if (r.EstadoAnteriorId != p.IdEstadoLegacy) return Falla("EL ESTADO DEL PRÉSTAMO FUE MODIFICADO POR OTRO USUARIO. VUELVA A CARGARLO.", 409);
-            p.IdEstadoLegacy = r.Id;
+            (p.IdEstadoLegacy, p.FechaEstadoLegacy) = (r.Id, Ahora());
             return Results.NoContent();
         });
 

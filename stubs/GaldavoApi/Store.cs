@@ -200,6 +200,7 @@ public sealed class Prestamo
     public string? ModoCancelacion { get; set; }
     public int SucursalId { get; set; }
     public int IdEstadoLegacy { get; set; } = 1;
+    public DateTimeOffset? FechaEstadoLegacy { get; set; }
     public int IdTipoPrestamoLegacy { get; set; } = 19;
     public int CodigoTipoGarantia { get; set; } = 5;
     public int CodigoFormaRecuperacion { get; set; } = 2;
@@ -475,13 +476,16 @@ public static class Db
 
     public sealed record EstadoMora(decimal SaldoEnMora, int DiasEnMora, int CuotasAtrasadas, int CuotasPagadas);
 
-    /// <summary>Arrears of an active loan: instalments due by today that the payments do not cover.</summary>
-    public static EstadoMora Mora(Prestamo p)
+    /// <summary>
+    /// Arrears of an active loan (or, given a day, of a loan in force that day): instalments due by then
+    /// that the payments made by then do not cover.
+    /// </summary>
+    public static EstadoMora Mora(Prestamo p, DateOnly? al = null)
     {
-        var pagado = Pagado(p);
+        var pagado = al is { } d ? D.Abonos.Where(a => a.PrestamoId == p.Id && Dia(a.Fecha) <= d).Sum(a => a.Monto) : Pagado(p);
         var pagadas = p.MontoCuota > 0 ? (int)Math.Min(p.CantidadCuotas, Math.Floor(pagado / p.MontoCuota)) : 0;
-        if (p.Estado != "ACTIVO" || p.MontoCuota <= 0) return new(0, 0, 0, pagadas);
-        var hoy = Ahora().Date;
+        if (!(al is { } dia ? Vigente(p, dia) : p.Estado == "ACTIVO") || p.MontoCuota <= 0) return new(0, 0, 0, pagadas);
+        var hoy = al?.ToDateTime(TimeOnly.MinValue) ?? Ahora().Date;
         var dias = DiasTermino(p);
         var primera = p.FechaPrimerCuota.Date;
         var vencidas = Enumerable.Range(0, p.CantidadCuotas).Count(k => primera.AddDays(k * dias) <= hoy);
@@ -489,6 +493,10 @@ public static class Db
         var diasMora = mora > 0 ? Math.Max(0, (hoy - primera.AddDays(pagadas * dias)).Days) : 0;
         return new(mora, diasMora, (int)Math.Ceiling(mora / p.MontoCuota), pagadas);
     }
+
+    /// <summary>A loan in force on the day: disbursed by then and not yet cancelled.</summary>
+    public static bool Vigente(Prestamo p, DateOnly dia)
+        => p.Estado is "ACTIVO" or "CANCELADO" && Dia(p.FechaDesembolso) <= dia && (p.FechaCancelado is not { } c || Dia(c) > dia);
 
     public sealed record Plan(int Cuotas, decimal MontoCuota, decimal Total, decimal OtrosCargos, DateTimeOffset Vencimiento);
 
