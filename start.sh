@@ -10,6 +10,8 @@ mkdir -p "$state"
 for c in wine:wine xvfb-run:xvfb xauth:xauth openssl:openssl update-ca-certificates:ca-certificates; do
   command -v "${c%%:*}" >/dev/null 2>&1 || { apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq wine wine64 xvfb xauth openssl ca-certificates >/dev/null; break; }
 done
+[ -f /usr/share/wine/fonts/tahoma.ttf ] && [ -f /usr/share/fonts/truetype/liberation/LiberationSans-Regular.ttf ] ||
+  { apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq fonts-wine fonts-liberation >/dev/null; }
 
 if [ ! -f "$state/galdavo.pfx" ]; then
   openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj "/CN=localhost" \
@@ -31,8 +33,14 @@ trap 'kill $api 2>/dev/null' EXIT
 export WINEPREFIX="${WINEPREFIX:-$root/.wine}" WINEDEBUG=-all
 [ -d "$WINEPREFIX/drive_c" ] || { WINEDLLOVERRIDES="mscoree,mshtml=" wineboot -i >/dev/null 2>&1; wineserver -w; }
 export WINEDLLOVERRIDES="mshtml="
+# This Wine finds its own fonts (Tahoma, Marlett) only inside the prefix, and the forms' "Segoe UI" is not
+# on Linux: without both, GDI+ throws "Font '?' cannot be found" when the first form is built.
+[ -f "$WINEPREFIX/drive_c/windows/Fonts/tahoma.ttf" ] || cp /usr/share/wine/fonts/*.ttf "$WINEPREFIX/drive_c/windows/Fonts/"
+grep -q '"Segoe UI"=' "$WINEPREFIX/system.reg" || { for f in "Segoe UI" "Segoe UI Semibold"; do
+  wine reg add 'HKLM\Software\Microsoft\Windows NT\CurrentVersion\FontSubstitutes' /v "$f" /d "Liberation Sans" /f >/dev/null; done; wineserver -w; }
 if [ -n "${DISPLAY:-}" ]; then
   wine "$state/app/BrateDor.Galdavo.exe"
 else
-  xvfb-run -a -s "-screen 0 1400x900x24" wine "$state/app/BrateDor.Galdavo.exe"
+  # Xvfb has no window manager: Wine's own desktop gives the windows their frames and maximizes the menu.
+  xvfb-run -a -s "-screen 0 1400x900x24" wine explorer /desktop=Galdavo,1400x900 "$state/app/BrateDor.Galdavo.exe"
 fi

@@ -48,7 +48,7 @@ namespace BrateDor.Galdavo;
 
 internal static class Program
 {
-	public static IServiceProvider ServiceProvider { get; private set; } = default!;
+	public static IServiceProvider ServiceProvider { get; internal set; } = default!;
 
 	[STAThread]
 	private static void Main()
@@ -135,7 +135,7 @@ internal static class Program
 		Application.Run(ServiceProvider.GetRequiredService<LogInView>());
 	}
 
-	private static HostApplicationBuilder CreateHostBuilder()
+	internal static HostApplicationBuilder CreateHostBuilder()
 	{
 		var builder = Host.CreateApplicationBuilder(new HostApplicationBuilderSettings
 		{

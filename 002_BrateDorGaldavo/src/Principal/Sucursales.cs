@@ -100,6 +100,10 @@ namespace BrateDor.Galdavo.Principal
 				lblEstado.Text = "VALIDANDO PERMISOS PARA LA SUCURSAL…";
 
 				await _autenticaciones.SwitchContextAsync(sucursal.Id, _cancellationToken.Token);
+				// The session now works on this branch; MenuPrincipal and the screens read it from Settings.
+				Properties.Settings.Default.UsuarioSucursalId = sucursal.Id;
+				Properties.Settings.Default.UsuarioSucursal = sucursal.Nombre;
+				Properties.Settings.Default.Save();
 				// Setting DialogResult on a modal dialog closes it, and the finally block then
 				// leaves the controls disabled.
 				DialogResult = DialogResult.OK;

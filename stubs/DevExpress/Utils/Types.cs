@@ -43,8 +43,10 @@ namespace DevExpress.Utils
         public Image this[string name] => keys.Where(k => k.Value == name && k.Key < Count).Select(k => this[k.Key]).FirstOrDefault();
     }
 
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public Images Images { get; } = new Images();
@@ -69,8 +71,10 @@ namespace DevExpress.Utils.Animation
 
 namespace DevExpress.Utils.Behaviors
 {
-    public class BehaviorManager : Component
+    public class BehaviorManager : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
     }
@@ -88,9 +92,11 @@ namespace DevExpress.Utils.Layout
     public enum StackPanelLayoutDirection { LeftToRight, RightToLeft, TopDown, BottomUp }
 
     // Lays its controls out in one line.
-    public class StackPanel : FlowLayoutPanel
+    public class StackPanel : FlowLayoutPanel, ISupportInitialize
     {
         public StackPanel() { WrapContents = false; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public LabelVertAlignment LabelVertAlignment { get; set; }
         public StackPanelLayoutDirection LayoutDirection
         {
@@ -103,7 +109,11 @@ namespace DevExpress.Utils.Layout
 namespace DevExpress.Utils.Svg
 {
     // Vector image; held and passed around, drawn by nothing here.
-    public class SvgImage { }
+    public class SvgImage
+    {
+        public SvgImage() { }
+        public SvgImage(Stream stream) { }
+    }
 
     public static class CommonSvgImages { }
 }

@@ -175,7 +175,7 @@ namespace DevExpress.XtraCharts
             var step = (raw / magnitude <= 1 ? 1 : raw / magnitude <= 2 ? 2 : raw / magnitude <= 5 ? 5 : 10) * magnitude;
             min = Math.Floor(min / step) * step;
             max = Math.Ceiling(max / step) * step;
-            var ticks = Enumerable.Range(0, (int)Math.Round((max - min) / step) + 1).Select(i => min + i * step).ToList();
+            var ticks = Enumerable.Range(0, (int)Math.Round((max - min) / step) + 1).Select(i => Math.Round(min + i * step, 10)).ToList();
             var tickTexts = ticks.Select(v => Fill(diagram.AxisY.Label.TextPattern ?? "{V}", _ => v)).ToList();
             var argTexts = args.Select(a => Fill(diagram.AxisX.Label.TextPattern ?? "{A}", _ => a)).ToList();
             var left = (rotated ? argTexts : tickTexts).Max(t => g.MeasureString(t, Font).Width) + 6;

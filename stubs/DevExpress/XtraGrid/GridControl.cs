@@ -42,6 +42,7 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public void RefreshDataSource() => View?.ReloadRows();
+        public new bool Focus() => Grid.Focus();
         public void BeginInit() { }
         public void EndInit() { }
         void ISearchControlClient.ApplyFindFilter(string text) { if (View != null) View.FindFilterText = text; }

@@ -12,6 +12,7 @@ namespace DevExpress.XtraLayout
         readonly Dictionary<BaseLayoutItem, Label> captions = new();
         readonly List<(Rectangle Bounds, string Text, Font Font)> frames = new();
         readonly HashSet<Control> hidden = new();
+        int alignedWidth;
 
         public LayoutControl() { AutoScroll = true; SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true); }
         public LayoutControlGroup Root { get => root; set { root = value; PerformLayout(); } }
@@ -27,7 +28,9 @@ namespace DevExpress.XtraLayout
             if (root == null || IsDisposed) return;
             frames.Clear();
             var p = root.Padding;
+            // Items shrink down to 3/4 of their designer extent; below that the control scrolls.
             var (w, h) = Extent(root.Items);
+            (w, h) = (w * 3 / 4, h * 3 / 4);
             var inner = new Rectangle(AutoScrollPosition.X + p.Left, AutoScrollPosition.Y + p.Top,
                 Math.Max(ClientSize.Width - p.Left - p.Right, w), Math.Max(ClientSize.Height - p.Top - p.Bottom, h));
             AutoScrollMinSize = new Size(w + p.Left + p.Right, h + p.Top + p.Bottom);
@@ -43,7 +46,6 @@ namespace DevExpress.XtraLayout
         {
             var edges = spans.SelectMany(s => new[] { s.Start, s.Start + s.Length }).Append(0).Distinct().OrderBy(e => e).ToList();
             int total = edges[^1], extra = available - total;
-            var grow = new double[edges.Count];
             var flexible = Enumerable.Range(0, edges.Count - 1).Where(k => !spans.Any(s => s.Fixed && s.Start <= edges[k] && s.Start + s.Length >= edges[k + 1])).ToList();
             int flexLength = flexible.Sum(k => edges[k + 1] - edges[k]);
             var mapped = new int[edges.Count];
@@ -63,6 +65,10 @@ namespace DevExpress.XtraLayout
         void ArrangeItems(IList<BaseLayoutItem> items, Rectangle area, bool visible, BaseLayoutItem parent)
         {
             if (items.Count == 0) return;
+            // Left captions without a set width share the widest one of their group, so the editors line up.
+            var previous = alignedWidth;
+            alignedWidth = items.OfType<LayoutControlItem>().Where(i => i.TextVisible && !string.IsNullOrEmpty(i.Text) && i.TextLocation != Locations.Top && i.TextSize.Width <= 0)
+                .Select(i => TextRenderer.MeasureText(i.Text, i.AppearanceItemCaption.Font ?? parent.AppearanceItemCaption.Font ?? Font).Width).DefaultIfEmpty(0).Max();
             var mapX = Axis(items.Select(i => (i.Location.X, i.Size.Width, i.MaxSize.Width > 0 && i.MaxSize.Width <= i.Size.Width)).ToList(), area.Width);
             var mapY = Axis(items.Select(i => (i.Location.Y, i.Size.Height, i.MaxSize.Height > 0 && i.MaxSize.Height <= i.Size.Height || SingleLine(i))).ToList(), area.Height);
             foreach (var item in items)
@@ -72,6 +78,7 @@ namespace DevExpress.XtraLayout
                 var rect = new Rectangle(area.X + x, area.Y + y, mapX(item.Location.X + item.Size.Width) - x, mapY(item.Location.Y + item.Size.Height) - y);
                 Arrange(item, rect, visible, parent);
             }
+            alignedWidth = previous;
         }
 
         // Editors of one line, labels and buttons keep their height; grids, memos, pictures and containers take the extra height.
@@ -120,6 +127,7 @@ namespace DevExpress.XtraLayout
                     if (label != null)
                     {
                         var textSize = li.TextSize.Width > 0 ? li.TextSize : TextRenderer.MeasureText(li.Text, label.Font);
+                        if (li.TextSize.Width <= 0 && li.TextLocation != Locations.Top) textSize.Width = Math.Max(textSize.Width, alignedWidth);
                         if (li.TextLocation == Locations.Top)
                         {
                             label.Bounds = new Rectangle(inner.X, inner.Y, inner.Width, textSize.Height);

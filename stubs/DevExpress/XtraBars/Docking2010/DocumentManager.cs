@@ -53,11 +53,11 @@ namespace DevExpress.XtraBars.Docking2010
                 var tab = new ToolStripButton(child.Text) { Tag = child };
                 tab.Click += (s, e) => child.Activate();
                 child.TextChanged += (s, e) => tab.Text = child.Text;
-                child.FormClosed += (s, e) => { tabs.Items.Remove(tab); tab.Dispose(); close.Visible = tabs.Items.Count > 1; };
+                child.FormClosed += (s, e) => { tabs.Items.Remove(tab); tab.Dispose(); tabs.Visible = tabs.Items.Count > 1; };
                 tabs.Items.Insert(tabs.Items.Count - 1, tab);
             }
             foreach (var tab in tabs.Items.OfType<ToolStripButton>().Where(t => t != close)) tab.Checked = tab.Tag == active;
-            close.Visible = tabs.Items.Count > 1;
+            tabs.Visible = tabs.Items.Count > 1;
             if (active != null && active.WindowState != FormWindowState.Maximized) active.WindowState = FormWindowState.Maximized;
         }
     }

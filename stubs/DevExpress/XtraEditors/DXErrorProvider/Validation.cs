@@ -103,6 +103,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
                 var icon = errorType switch { ErrorType.Information => SystemIcons.Information, ErrorType.Warning => SystemIcons.Warning, _ => SystemIcons.Error };
                 providers[errorType] = provider = new ErrorProvider { Icon = new Icon(icon, 16, 16), BlinkStyle = ErrorBlinkStyle.NeverBlink, ContainerControl = ContainerControl };
             }
+            // Inside the editor's right edge, where a layout would otherwise clip it.
+            provider.SetIconPadding(control, -20);
             provider.SetError(control, errorText);
         }
 
