@@ -30,14 +30,7 @@ dotnet run --no-build --project stubs/GaldavoApi -- --urls https://127.0.0.1:544
 api=$!
 trap 'kill $api 2>/dev/null' EXIT
 
-export WINEPREFIX="${WINEPREFIX:-$root/.wine}" WINEDEBUG=-all
-[ -d "$WINEPREFIX/drive_c" ] || { WINEDLLOVERRIDES="mscoree,mshtml=" wineboot -i >/dev/null 2>&1; wineserver -w; }
-export WINEDLLOVERRIDES="mshtml="
-# This Wine finds its own fonts (Tahoma, Marlett) only inside the prefix, and the forms' "Segoe UI" is not
-# on Linux: without both, GDI+ throws "Font '?' cannot be found" when the first form is built.
-[ -f "$WINEPREFIX/drive_c/windows/Fonts/tahoma.ttf" ] || cp /usr/share/wine/fonts/*.ttf "$WINEPREFIX/drive_c/windows/Fonts/"
-grep -q '"Segoe UI"=' "$WINEPREFIX/system.reg" || { for f in "Segoe UI" "Segoe UI Semibold"; do
-  wine reg add 'HKLM\Software\Microsoft\Windows NT\CurrentVersion\FontSubstitutes' /v "$f" /d "Liberation Sans" /f >/dev/null; done; wineserver -w; }
+. "$root/wineprefix.sh" "$root/.wine"
 if [ -n "${DISPLAY:-}" ]; then
   wine "$state/app/BrateDor.Galdavo.exe"
 else

@@ -26,10 +26,8 @@ if [ -d tests/BrateDor.Galdavo.Tests ]; then
   rid=win-x64; [ "$(uname -m)" = aarch64 ] && rid=win-arm64
   out="$root/tests/BrateDor.Galdavo.Tests/bin/publish-$rid"
   if dotnet publish tests/BrateDor.Galdavo.Tests -nologo -v q -r "$rid" --self-contained -o "$out"; then
-    export WINEPREFIX="${WINEPREFIX:-$root/.wine}" WINEDEBUG=-all
-    [ -d "$WINEPREFIX/drive_c" ] || { WINEDLLOVERRIDES="mscoree,mshtml=" wineboot -i >/dev/null 2>&1; wineserver -w; }
-    # Wine's own mscoree must stay on: it loads the runtime's IL-only assemblies.
-    WINEDLLOVERRIDES="mshtml=" timeout 1800 xvfb-run -a -s "-screen 0 1400x900x24" wine "$out/BrateDor.Galdavo.Tests.exe" -noColor -parallel none 2>&1 | tee "$log"
+    . "$root/wineprefix.sh" "$root/.wine"
+    timeout 1800 xvfb-run -a -s "-screen 0 1400x900x24" wine "$out/BrateDor.Galdavo.Tests.exe" -noColor -parallel none 2>&1 | tee "$log"
     [ "${PIPESTATUS[0]}" -eq 0 ] || status=1
     count "$log" BrateDor.Galdavo.Tests
   else

@@ -35,9 +35,6 @@ public partial class MenuPrincipal : FadeInOutRibbonForm, ICancellator, ICancell
         _isSupervisorRegional = cargoId == 10;
         // Only the roles that work across branches may switch the session's branch.
         _canChangeBranch = _isAdmin || _isSupervisorRegional || _isAuditor;
-        // The designer hides the button; it is shown to those roles only.
-        btnCambiarSucursal.Enabled = _canChangeBranch;
-        btnCambiarSucursal.Visibility = _canChangeBranch ? BarItemVisibility.Always : BarItemVisibility.Never;
     }
 
     #region EVENTS

@@ -89,11 +89,11 @@ namespace DevExpress.Data.Filtering
 {
     public enum FindPanelParserKind { Default, And, Or, Exact, Visual }
 
-    // Filter criteria of the forms the code writes: terms "Func([Field], ?)" or "[Field] = ?" (values as ? parameters
+    // Filter criteria of the forms the code writes: terms "Func([Field], ?)" or "[Field] = ?" / "> 0" (values as ? parameters
     // or 'quoted' literals) joined by OR / AND. Fit(row) tells whether a row object passes.
     public class CriteriaOperator
     {
-        static readonly System.Text.RegularExpressions.Regex Term = new(@"^\s*(?:(?<f>\w+)\(\s*\[(?<p>[^\]]+)\]\s*,\s*(?<v>\?|'[^']*')\s*|\[(?<p>[^\]]+)\]\s*(?<op>=|<>|!=)\s*(?<v>\?|'[^']*'))\s*$");
+        static readonly System.Text.RegularExpressions.Regex Term = new(@"^\s*(?:(?<f>\w+)\(\s*\[(?<p>[^\]]+)\]\s*,\s*(?<v>\?|'[^']*')\s*|\[(?<p>[^\]]+)\]\s*(?<op>=|<>|!=|>|<)\s*(?<v>\?|'[^']*'|-?[\d.]+))\s*$");
         readonly List<List<(string Func, string Field, string Value)>> anyOf = new();
 
         public string Text { get; private set; }
@@ -132,6 +132,7 @@ namespace DevExpress.Data.Filtering
                     "endswith" => text.EndsWith(t.Value ?? "", StringComparison.CurrentCultureIgnoreCase),
                     "contains" => text.Contains(t.Value ?? "", StringComparison.CurrentCultureIgnoreCase),
                     "=" => string.Equals(text, t.Value, StringComparison.CurrentCultureIgnoreCase),
+                    ">" or "<" => decimal.TryParse(text, out var a) && decimal.TryParse(t.Value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var b) && (t.Func == ">" ? a > b : a < b),
                     _ => !string.Equals(text, t.Value, StringComparison.CurrentCultureIgnoreCase)
                 };
             }));

@@ -33,12 +33,12 @@ namespace BrateDor.Galdavo.Compartido.Alertas
             // 
             // AlertaConfirmacion
             // 
-            ActiveControl = btnNo;
             AutoScaleDimensions = new SizeF(96F, 96F);
             AutoScaleMode = AutoScaleMode.Dpi;
             CancelButton = btnNo;
             ClientSize = new Size(520, 202);
             Controls.AddRange(new Control[] { lblTitulo, lblSubtitulo, btnNo, btnSi });
+            ActiveControl = btnNo;
             FormBorderStyle = FormBorderStyle.FixedSingle;
             IconOptions.Image = Properties.Resources.favicon_32x32;
             MaximizeBox = false;
