@@ -27,7 +27,7 @@ if [ -d tests/BrateDor.Galdavo.Tests ]; then
   out="$root/tests/BrateDor.Galdavo.Tests/bin/publish-$rid"
   if dotnet publish tests/BrateDor.Galdavo.Tests -nologo -v q -r "$rid" --self-contained -o "$out"; then
     . "$root/wineprefix.sh" "$root/.wine"
-    timeout 1800 xvfb-run -a -s "-screen 0 1400x900x24" wine "$out/BrateDor.Galdavo.Tests.exe" -noColor -parallel none 2>&1 | tee "$log"
+    timeout 1800 xvfb-run -a -s "-screen 0 1400x900x24" wine "$out/BrateDor.Galdavo.Tests.exe" -noColor -parallelMode none 2>&1 | tee "$log"
     [ "${PIPESTATUS[0]}" -eq 0 ] || status=1
     count "$log" BrateDor.Galdavo.Tests
   else

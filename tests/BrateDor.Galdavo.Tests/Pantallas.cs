@@ -1,0 +1,102 @@
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text;
+
+namespace BrateDor.Galdavo.Tests;
+
+/// <summary>
+/// Runs a screen of the program as a user meets it: on an STA thread with its own message loop. The message
+/// boxes it shows (XtraMessageBox is a Win32 message box) are answered Yes/OK and their texts kept.
+/// </summary>
+internal sealed class Pantalla
+{
+    public List<string> Mensajes { get; } = [];
+    private readonly HashSet<nint> _respondidas = [];
+
+    /// <summary>
+    /// Shows the form made by <paramref name="crear"/>, runs <paramref name="accion"/> on its thread once it is
+    /// shown, then closes every form left open.
+    /// </summary>
+    public static Pantalla Ejecutar<T>(Func<T> crear, Func<T, Pantalla, Task> accion) where T : Form
+    {
+        var pantalla = new Pantalla();
+        Exception? fallo = null;
+        var hilo = new Thread(() =>
+        {
+            var idHilo = GetCurrentThreadId();
+            using var vigia = new System.Threading.Timer(_ => pantalla.Responder(idHilo), null, 200, 200);
+            try
+            {
+                var form = crear();
+                form.Shown += async (_, _) =>
+                {
+                    try
+                    {
+                        await accion(form, pantalla);
+                    }
+                    catch (Exception ex)
+                    {
+                        fallo = ex;
+                    }
+                    foreach (var abierto in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                        abierto.Dispose();
+                    Application.ExitThread();
+                };
+                Application.Run(form);
+            }
+            catch (Exception ex)
+            {
+                fallo ??= ex;
+            }
+        });
+        hilo.SetApartmentState(ApartmentState.STA);
+        hilo.Start();
+        Assert.True(hilo.Join(TimeSpan.FromMinutes(2)), "LA PANTALLA NO TERMINÓ.");
+        if (fallo is not null)
+            throw new Exception("FALLÓ LA PANTALLA: " + string.Join(" | ", pantalla.Mensajes), fallo);
+        return pantalla;
+    }
+
+    /// <summary>Waits on the screen's thread, letting its loop run, until the condition holds.</summary>
+    public static async Task<T> Esperar<T>(Func<T?> valor, int segundos = 30) where T : class
+    {
+        for (var i = 0; i < segundos * 10; i++)
+        {
+            if (valor() is { } v) return v;
+            await Task.Delay(100);
+        }
+        throw new TimeoutException("NO APARECIÓ LO ESPERADO.");
+    }
+
+    /// <summary>The first open form of type T.</summary>
+    public static T? Abierta<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault();
+
+    /// <summary>A private field of a form (its designer's controls are private).</summary>
+    public static T Campo<T>(object objeto, string nombre) =>
+        (T)objeto.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(objeto)!;
+
+    private void Responder(int idHilo)
+    {
+        lock (_respondidas) EnumThreadWindows(idHilo, (ventana, _) =>
+        {
+            var clase = new StringBuilder(64);
+            GetClassName(ventana, clase, clase.Capacity);
+            if (clase.ToString() != "#32770" || !_respondidas.Add(ventana)) return true;
+            var texto = new StringBuilder(1024);
+            GetDlgItemText(ventana, 0xFFFF, texto, texto.Capacity);
+            Mensajes.Add(texto.ToString());
+            const int IdYes = 6, IdOk = 1;
+            PostMessage(ventana, 0x0111, GetDlgItem(ventana, IdYes) != 0 ? IdYes : IdOk, 0);
+            return true;
+        }, 0);
+    }
+
+    private delegate bool EnumWindowsProc(nint ventana, nint dato);
+
+    [DllImport("kernel32")] private static extern int GetCurrentThreadId();
+    [DllImport("user32")] private static extern bool EnumThreadWindows(int idHilo, EnumWindowsProc proc, nint dato);
+    [DllImport("user32", CharSet = CharSet.Unicode)] private static extern int GetClassName(nint ventana, StringBuilder clase, int largo);
+    [DllImport("user32", CharSet = CharSet.Unicode)] private static extern int GetDlgItemText(nint ventana, int id, StringBuilder texto, int largo);
+    [DllImport("user32")] private static extern nint GetDlgItem(nint ventana, int id);
+    [DllImport("user32")] private static extern bool PostMessage(nint ventana, int mensaje, nint w, nint l);
+}
