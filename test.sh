@@ -27,12 +27,12 @@ if [ -d tests/BrateDor.Galdavo.Tests ]; then
   out="$root/tests/BrateDor.Galdavo.Tests/bin/publish-$rid"
   if dotnet publish tests/BrateDor.Galdavo.Tests -nologo -v q -r "$rid" --self-contained -o "$out"; then
     . "$root/wineprefix.sh" "$root/.wine"
-    # One process per namespace (a folder of tests): Wine has ended a process that opened many forms.
-    for ns in "" $(cd tests/BrateDor.Galdavo.Tests && ls -d */ 2>/dev/null | grep -v -E '^(bin|obj)/$' | tr -d /); do
-      timeout 1200 xvfb-run -a -s "-screen 0 1400x900x24" wine "$out/BrateDor.Galdavo.Tests.exe" -noColor -parallelMode none \
-        -namespace "BrateDor.Galdavo.Tests${ns:+.$ns}" 2>&1 | tee "$log"
+    # One process per namespace of tests: Wine has ended a process that opened many forms.
+    for ns in $(grep -rhoP '^namespace \K[\w.]+' tests/BrateDor.Galdavo.Tests --include=*.cs --exclude-dir=bin --exclude-dir=obj | sort -u); do
+      timeout 600 xvfb-run -a -s "-screen 0 1400x900x24" wine "$out/BrateDor.Galdavo.Tests.exe" -noColor -parallelMode none \
+        -namespace "$ns" 2>&1 | tee "$log"
       [ "${PIPESTATUS[0]}" -eq 0 ] || status=1
-      count "$log" "BrateDor.Galdavo.Tests${ns:+.$ns}"
+      count "$log" "$ns"
     done
   else
     status=1; failed=$((failed + 1))

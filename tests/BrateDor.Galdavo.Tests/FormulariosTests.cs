@@ -1,12 +1,16 @@
+using BrateDor.Galdavo.API.Alerts;
 using BrateDor.Galdavo.API.Loaders;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace BrateDor.Galdavo.Tests;
 
 [Collection(GaldavoCollection.Nombre)]
 public sealed class FormulariosTests(GaldavoFixture f)
 {
-    [Fact]
-    public void GuardandoInformacion_se_muestra()
+    [Theory]
+    [InlineData(typeof(AccesoRestringido))]
+    [InlineData(typeof(GuardandoInformacion))]
+    public void Formulario_de_004_se_muestra(Type tipo)
     {
         var mostrado = false;
         Exception? fallo = null;
@@ -14,7 +18,7 @@ public sealed class FormulariosTests(GaldavoFixture f)
         {
             try
             {
-                using var form = f.Get<GuardandoInformacion>();
+                using var form = (Form)f.Services.GetRequiredService(tipo);
                 form.Shown += (_, _) => { mostrado = true; form.Close(); };
                 Application.Run(form);
             }

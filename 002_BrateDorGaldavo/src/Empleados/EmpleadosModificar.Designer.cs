@@ -141,7 +141,7 @@ namespace BrateDor.Galdavo.Empleados
             cbxCargos.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             cbxCargos.Size = new System.Drawing.Size(271, 22);
             cbxCargos.TabIndex = 5;
-            conditionValidationRule1.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.Equals;
+            conditionValidationRule1.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.NotEquals;
             conditionValidationRule1.ErrorText = "SELECCIONE UN CARGO";
             conditionValidationRule1.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Information;
             conditionValidationRule1.Value1 = "SELECCIONE UN CARGO";

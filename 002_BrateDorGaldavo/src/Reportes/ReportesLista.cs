@@ -31,13 +31,13 @@ namespace BrateDor.Galdavo.Reportes
 
         private void ReportesLista_Load(object sender, EventArgs e)
         {
-            // Roles as the main menu reads them: 5 and 17 are administrators, the rest go by cargo name.
-            var cargo = Settings.Default.UsuarioCargo;
-            var admin = Settings.Default.UsuarioCargoId is 5 or 17;
-            var operador = cargo == "OPERADOR";
-            var contador = cargo == "CONTADOR";
-            var auditor = cargo == "AUDITOR";
-            var cartera = admin || operador || auditor || cargo is "OFICIAL DE CREDITO" or "SUPERVISOR" or "SUPERVISOR REGIONAL";
+            // Roles by position id, as the main menu reads them: 5 and 17 are administrators.
+            var cargo = Settings.Default.UsuarioCargoId;
+            var admin = cargo is 5 or 17;
+            var operador = cargo == 6;
+            var contador = cargo == 1;
+            var auditor = cargo == 9;
+            var cartera = admin || operador || auditor || cargo is 7 or 8 or 10; // supervisor, credit officer, regional supervisor
             var caja = admin || operador || contador;
 
             var reportes = new List<Reporte>();

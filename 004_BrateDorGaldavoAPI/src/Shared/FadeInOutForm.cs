@@ -17,7 +17,8 @@ public class FadeInOutForm : FadeOutForm
 
     private void FadeIn(object? sender, EventArgs? e)
     {
-        if (Opacity >= 1)
+        // The dialog may close before it has faded in; its timer must not touch the disposed form.
+        if (IsDisposed || Opacity >= 1)
         {
             _fadeInTimer.Stop();
         }

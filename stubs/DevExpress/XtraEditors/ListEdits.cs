@@ -56,7 +56,8 @@ namespace DevExpress.XtraEditors
         public int SelectedIndex
         {
             get => Combo?.SelectedIndex ?? Properties.Items.IndexOf(EditValue);
-            set { if (Combo != null) Combo.SelectedIndex = value; else EditValue = value >= 0 ? Properties.Items[value] : null; }
+            // An index past the items selects nothing instead of throwing.
+            set { if (Combo != null) Combo.SelectedIndex = value < Combo.Items.Count ? value : -1; else EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         }
 
         public object SelectedItem { get => SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; set => EditValue = value; }
@@ -130,7 +131,13 @@ namespace DevExpress.XtraEditors
         public LookUpEditBase()
         {
             Combo.Format += (s, e) => e.Value = GetMember(e.ListItem, Properties.DisplayMember) is var d && d != null ? Convert.ToString(d, CultureInfo.CurrentCulture) : "";
-            Combo.SelectedIndexChanged += (s, e) => { if (!Updating && Combo.SelectedIndex >= 0) SetValueFromUser(ValueOf(rows[Combo.SelectedIndex])); };
+            // The native box reselects the first row whose text matches (e.g. on losing focus); with the list closed
+            // that is no choice of the user's, so the chosen row stays when it shows the same text.
+            Combo.SelectedIndexChanged += (s, e) =>
+            {
+                if (!Updating && Combo.SelectedIndex >= 0 && (Combo.DroppedDown || Combo.GetItemText(GetSelectedDataRow()) != Combo.GetItemText(rows[Combo.SelectedIndex])))
+                    SetValueFromUser(ValueOf(rows[Combo.SelectedIndex]));
+            };
             Combo.Leave += (s, e) => { if (Combo.SelectedIndex < 0) { if (Combo.Text.Length == 0) SetValueFromUser(null); ShowValue(); } };
         }
 

@@ -1,0 +1,78 @@
+using System.Reflection;
+using BrateDor.Galdavo.API.Servicios.Transacciones;
+using BrateDor.Galdavo.API.Servicios.Transacciones.Arqueos;
+using BrateDor.Galdavo.Compartido.Alertas;
+using BrateDor.Galdavo.Transacciones.Arqueos;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using static BrateDor.Galdavo.Tests.Pantalla;
+
+namespace BrateDor.Galdavo.Tests.Transacciones;
+
+/// <summary>
+/// A day's cash count of branch 2 (operador2; its only collector is E0017, who has no payments there): the
+/// collector's count from ArqueosListado, the general count's closing and its report. One flow, as each step needs the last.
+/// </summary>
+[Collection(GaldavoCollection.Nombre)]
+public sealed class ArqueosTests(GaldavoFixture f)
+{
+    private readonly CancellationToken _ct = TestContext.Current.CancellationToken;
+    private ArqueosApiService Api => f.Get<ArqueosApiService>();
+
+    private static async Task<T> Enfocar<T>(GridView grid, Func<T, bool> condicion) where T : class
+    {
+        var fila = await Esperar(() => Enumerable.Range(0, grid.DataRowCount).Select(grid.GetRow).OfType<T>().FirstOrDefault(condicion));
+        grid.FocusedRowHandle = Enumerable.Range(0, grid.DataRowCount).First(i => grid.GetRow(i) == fila);
+        return fila;
+    }
+
+    [Fact]
+    public async Task Arqueo_de_gestor_finaliza_el_general_y_se_imprime()
+    {
+        await f.IniciarSesionAsync("operador2");
+        (Properties.Settings.Default.UsuarioSucursalId, Properties.Settings.Default.UsuarioCargoId, Properties.Settings.Default.EmpleadoId) = (2, 6, "E0018");
+        try
+        {
+            var general = (await Api.GeneralesAsync(_ct))[0];
+            var individual = (await Api.IndividualesAsync(general.Id, _ct)).Single(i => i.Nombre.StartsWith("JOSÉ MANUEL"));
+            var filasReporte = 0;
+
+            Ejecutar(f.Get<ArqueosListado>, async (listado, p) =>
+            {
+                var generales = Campo<GridView>(listado, "gridViewGenerales");
+                await Enfocar<ArqueoGeneralDto>(generales, g => g.Id == general.Id);
+                await (Task)typeof(ArqueosListado).GetMethod("CargarIndividual", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(listado, null)!;
+                await Enfocar<ArqueoIndividualDto>(Campo<GridView>(listado, "gridViewIndividuales"), i => i.Id == individual.Id);
+
+                listado.BeginInvoke(listado.AbrirArqueo);
+                var arqueo = await Esperar(Abierta<ArqueoNuevo>);
+                await Esperar(() => Campo<BaseEdit>(arqueo, "txtNombre").EditValue);
+                Campo<BaseEdit>(arqueo, "cbxDCordobas").EditValue = "500";
+                var cantidad = Campo<BaseEdit>(arqueo, "txtCantidadCordobas");
+                cantidad.EditValue = "2";
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(cantidad, [new KeyPressEventArgs('\r')]);
+                await Esperar(() => Campo<BaseEdit>(arqueo, "txtTotalCordobas").EditValue is 1000m ? "" : null);
+                Campo<SimpleButton>(arqueo, "btnGuardar").PerformClick();
+                await Esperar(() => Abierta<ArqueoNuevo>() is null ? "" : null);
+
+                await Enfocar<ArqueoGeneralDto>(generales, g => g.Id == general.Id);
+                listado.BeginInvoke(() => listado.FinalizarArqueo());
+                Campo<SimpleButton>(await Esperar(Abierta<AlertaConfirmacion>), "btnSi").PerformClick();
+                await Enfocar<ArqueoGeneralDto>(generales, g => g.Id == general.Id && g.Estado == "FINALIZADO");
+
+                await listado.ImprimirGeneral();
+                var tabla = await Esperar(() => Application.OpenForms.Cast<Form>().Where(x => x.Text == "ARQUEO GENERAL").SelectMany(x => x.Controls.OfType<DataGridView>()).FirstOrDefault(g => g.Rows.Count > 0));
+                filasReporte = tabla.Rows.Count;
+            });
+
+            var detalle = await Api.ObtenerAsync(individual.Id, _ct);
+            Assert.Equal((500m, 2, "FINALIZADO"), (detalle.Cordobas.Single().Denominacion, detalle.Cordobas.Single().Cantidad, detalle.Estado));
+            Assert.Equal("FINALIZADO", (await Api.GeneralesAsync(_ct)).Single(g => g.Id == general.Id).Estado);
+            Assert.True(filasReporte > 0);
+        }
+        finally
+        {
+            await f.IniciarSesionAsync();
+        }
+    }
+}
