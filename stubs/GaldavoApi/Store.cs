@@ -399,7 +399,8 @@ public static class Db
     /// <summary>Nicaragua time (UTC-6), as the program reckons "today".</summary>
     public static DateTimeOffset Ahora() => DateTimeOffset.UtcNow.ToOffset(TimeSpan.FromHours(-6));
     public static DateOnly Hoy() => DateOnly.FromDateTime(Ahora().DateTime);
-    public static DateOnly Dia(DateTimeOffset f) => DateOnly.FromDateTime(f.ToOffset(TimeSpan.FromHours(-6)).DateTime);
+    // An unset date (e.g. a registered loan delivered without a disbursement date) is the earliest day, not an overflow.
+    public static DateOnly Dia(DateTimeOffset f) => f == default ? DateOnly.MinValue : DateOnly.FromDateTime(f.ToOffset(TimeSpan.FromHours(-6)).DateTime);
 
     /// <summary>Ids are text: a prefix and the next number after the highest one in use.</summary>
     public static string NuevoId(string prefijo, IEnumerable<string> existentes, int digitos = 6)
