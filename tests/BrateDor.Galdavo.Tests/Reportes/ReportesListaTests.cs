@@ -1,0 +1,110 @@
+using System.Data;
+using BrateDor.Galdavo.Compartido.Filtros;
+using BrateDor.Galdavo.Reportes;
+using BrateDor.Galdavo.Reportes.Contabilidad;
+using BrateDor.Galdavo.Reportes.PLA;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using static BrateDor.Galdavo.Tests.Pantalla;
+using Settings = BrateDor.Galdavo.Properties.Settings;
+
+namespace BrateDor.Galdavo.Tests.Reportes;
+
+/// <summary>Reports opened from ReportesLista: the preview's grid holds the rows the stand-in computes.</summary>
+[Collection(GaldavoCollection.Nombre)]
+public sealed class ReportesListaTests(GaldavoFixture f)
+{
+    private static void Usuario(int cargoId, string cargo)
+    {
+        Settings.Default.UsuarioSucursalId = 1;
+        Settings.Default.UsuarioCargoId = cargoId;
+        Settings.Default.UsuarioCargo = cargo;
+    }
+
+    private static List<string> Nombres(ReportesLista lista, string campo)
+    {
+        var vista = Campo<GridView>(lista, "gridView");
+        return Enumerable.Range(0, vista.DataRowCount).Select(i => (string)vista.GetRowCellValue(i, campo)).ToList();
+    }
+
+    /// <summary>Focuses the report by name and presses ABRIR REPORTE, then waits for its filter dialog.</summary>
+    private static async Task<T> AbrirAsync<T>(ReportesLista lista, string nombre) where T : Form
+    {
+        Campo<GridView>(lista, "gridView").FocusedRowHandle = Nombres(lista, "Nombre").IndexOf(nombre);
+        lista.BeginInvoke(() => Campo<SimpleButton>(lista, "btnAbrir").PerformClick());
+        return await Esperar(Abierta<T>);
+    }
+
+    private static Task<DataTable> VistaPreviaAsync(string titulo) => Esperar(() =>
+        Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Text == titulo)?.Controls.OfType<DataGridView>().FirstOrDefault()?.DataSource as DataTable);
+
+    [Fact]
+    public void Un_rol_ve_solo_sus_grupos_de_reportes()
+    {
+        var (cargoId, cargo) = (Settings.Default.UsuarioCargoId, Settings.Default.UsuarioCargo);
+        List<string> Grupos(int id, string nombre)
+        {
+            List<string> grupos = [];
+            Usuario(id, nombre);
+            Ejecutar(f.Get<ReportesLista>, (lista, _) =>
+            {
+                grupos = Nombres(lista, "Grupo").Distinct().ToList();
+                return Task.CompletedTask;
+            });
+            return grupos;
+        }
+        Assert.Equal(["CAJA", "CONTABILIDAD"], Grupos(1, "CONTADOR"));
+        Assert.Equal(["CARTERA"], Grupos(8, "OFICIAL DE CRÉDITO"));
+        Usuario(cargoId, cargo);
+    }
+
+    [Fact]
+    public async Task Desembolsos_muestra_los_creditos_del_rango_y_la_sucursal()
+    {
+        await f.IniciarSesionAsync();
+        Usuario(5, "ADMINISTRADOR");
+        List<string> prestamos = [];
+        var pantalla = Ejecutar(f.Get<ReportesLista>, async (lista, _) =>
+        {
+            var filtro = await AbrirAsync<FiltroRangoFecha>(lista, "DESEMBOLSOS");
+            Campo<DateEdit>(filtro, "dtpDesde").DateOnly = new(2026, 11, 1);
+            Campo<DateEdit>(filtro, "dtpHasta").DateOnly = new(2026, 11, 30);
+            Campo<SimpleButton>(filtro, "btnAceptar").PerformClick();
+            prestamos = (await VistaPreviaAsync("DESEMBOLSOS")).Rows.Cast<DataRow>().Select(r => (string)r["Prestamo"]).ToList();
+        });
+        // P000002 was disbursed in August; P000003 belongs to branch 2 (other tests may add loans).
+        Assert.Contains("P000001", prestamos);
+        Assert.DoesNotContain("P000002", prestamos);
+        Assert.DoesNotContain("P000003", prestamos);
+        Assert.Empty(pantalla.Mensajes);
+    }
+
+    [Fact]
+    public async Task Los_filtros_de_contabilidad_y_PLA_abren_sus_reportes_con_los_datos_del_periodo()
+    {
+        await f.IniciarSesionAsync();
+        Usuario(5, "ADMINISTRADOR");
+        DataTable ingresos = null!, rte = null!;
+        var pantalla = Ejecutar(f.Get<ReportesLista>, async (lista, _) =>
+        {
+            var mes = await AbrirAsync<FiltroFechaMes>(lista, "INGRESOS Y EGRESOS");
+            Campo<DateEdit>(mes, "dtpfechaMes").EditValue = new DateTime(2026, 11, 15);
+            Campo<SimpleButton>(mes, "btnEnviar").PerformClick();
+            ingresos = await VistaPreviaAsync("INGRESOS Y EGRESOS");
+            mes.Close();
+
+            var pla = await AbrirAsync<FiltroFechasPLA>(lista, "REPORTE RTE");
+            Campo<DateEdit>(pla, "dtpfechaDesde").EditValue = new DateTime(2026, 8, 1);
+            Campo<DateEdit>(pla, "dtpFechaHasta").EditValue = new DateTime(2026, 11, 30);
+            Campo<SimpleButton>(pla, "btnEnviar").PerformClick();
+            rte = await VistaPreviaAsync("REPORTE RTE");
+        });
+        Assert.Empty(pantalla.Mensajes);
+        // November disbursements of every branch, as the stand-in's store holds them.
+        var desembolsado = GaldavoApi.Db.D.Prestamos.Where(x => x.Estado is "ACTIVO" or "CANCELADO" && x.FechaDesembolso.Year == 2026 && x.FechaDesembolso.Month == 11).Sum(x => x.ImporteCredito);
+        Assert.Equal(desembolsado, ingresos.Rows.Cast<DataRow>().Single(r => (string)r["Concepto"] == "DESEMBOLSOS")["Monto"]);
+        // No client paid the equivalent of US$10,000 in cash: the RTE table comes with its columns and no rows.
+        Assert.Equal(["Cliente", "Abonos", "Monto"], rte.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Take(3));
+        Assert.Empty(rte.Rows);
+    }
+}
