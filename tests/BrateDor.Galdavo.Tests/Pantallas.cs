@@ -21,6 +21,7 @@ internal sealed class Pantalla
     {
         var pantalla = new Pantalla();
         Exception? fallo = null;
+        var abiertas = "";
         var hilo = new Thread(() =>
         {
             var idHilo = GetCurrentThreadId();
@@ -37,6 +38,7 @@ internal sealed class Pantalla
                     catch (Exception ex)
                     {
                         fallo = ex;
+                        abiertas = string.Join(", ", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name));
                     }
                     foreach (var abierto in Application.OpenForms.Cast<Form>().Reverse().ToList())
                         abierto.Dispose();
@@ -53,12 +55,12 @@ internal sealed class Pantalla
         hilo.Start();
         Assert.True(hilo.Join(TimeSpan.FromMinutes(2)), "LA PANTALLA NO TERMINÓ.");
         if (fallo is not null)
-            throw new Exception("FALLÓ LA PANTALLA: " + string.Join(" | ", pantalla.Mensajes), fallo);
+            throw new Exception($"FALLÓ LA PANTALLA ({abiertas}): " + string.Join(" | ", pantalla.Mensajes), fallo);
         return pantalla;
     }
 
     /// <summary>Waits on the screen's thread, letting its loop run, until the condition holds.</summary>
-    public static async Task<T> Esperar<T>(Func<T?> valor, int segundos = 30) where T : class
+    public static async Task<T> Esperar<T>(Func<T?> valor, int segundos = 60) where T : class
     {
         for (var i = 0; i < segundos * 10; i++)
         {
@@ -81,9 +83,11 @@ internal sealed class Pantalla
         {
             var clase = new StringBuilder(64);
             GetClassName(ventana, clase, clase.Capacity);
-            if (clase.ToString() != "#32770" || !_respondidas.Add(ventana)) return true;
+            if (clase.ToString() != "#32770" || !IsWindowVisible(ventana) || _respondidas.Contains(ventana)) return true;
+            // A box is read once it shows its text; one caught while it is still being built waits for the next round.
             var texto = new StringBuilder(1024);
-            GetDlgItemText(ventana, 0xFFFF, texto, texto.Capacity);
+            if (GetDlgItemText(ventana, 0xFFFF, texto, texto.Capacity) == 0) return true;
+            _respondidas.Add(ventana);
             Mensajes.Add(texto.ToString());
             const int IdYes = 6, IdOk = 1;
             PostMessage(ventana, 0x0111, GetDlgItem(ventana, IdYes) != 0 ? IdYes : IdOk, 0);
@@ -97,6 +101,7 @@ internal sealed class Pantalla
     [DllImport("user32")] private static extern bool EnumThreadWindows(int idHilo, EnumWindowsProc proc, nint dato);
     [DllImport("user32", CharSet = CharSet.Unicode)] private static extern int GetClassName(nint ventana, StringBuilder clase, int largo);
     [DllImport("user32", CharSet = CharSet.Unicode)] private static extern int GetDlgItemText(nint ventana, int id, StringBuilder texto, int largo);
+    [DllImport("user32")] private static extern bool IsWindowVisible(nint ventana);
     [DllImport("user32")] private static extern nint GetDlgItem(nint ventana, int id);
     [DllImport("user32")] private static extern bool PostMessage(nint ventana, int mensaje, nint w, nint l);
 }

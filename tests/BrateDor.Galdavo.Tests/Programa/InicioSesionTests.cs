@@ -12,6 +12,8 @@ public sealed class InicioSesionTests(GaldavoFixture f)
 {
     private static async Task IngresarAsync(LogInView login, string usuario, string clave)
     {
+        // As a user does, once the window has faded in: a fade-out started meanwhile would take turns with it.
+        await Esperar(() => login.Opacity >= 1 ? login : null);
         Campo<TextEdit>(login, "txtUserName").EditValue = usuario;
         Campo<ButtonEdit>(login, "txtPassword").EditValue = clave;
         Campo<SimpleButton>(login, "btnIngresar").PerformClick();

@@ -73,7 +73,7 @@ public sealed class AbonosTests(GaldavoFixture f) : IAsyncLifetime
             await EnfocarAsync(lista, id);
             lista.BeginInvoke(() => lista.AbrirModificar());
             var dialogo = await Esperar(Abierta<AbonosModificar>);
-            await Esperar(() => Campo<TextEdit>(dialogo, "txtAbono").Text is { Length: > 0 } t ? t : null);
+            await Esperar(() => Campo<ComboBoxEdit>(dialogo, "cbMetodo").EditValue);
             Campo<ComboBoxEdit>(dialogo, "cbMetodo").EditValue = "TRANSFERENCIA";
             Campo<ComboBoxEdit>(dialogo, "cbBanco").Text = "BANPRO";
             Campo<TextEdit>(dialogo, "txtReferencia").Text = "TRF-777";

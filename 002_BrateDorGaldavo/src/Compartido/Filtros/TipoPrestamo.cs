@@ -1,36 +1,14 @@
-using BrateDor.Galdavo.API.Shared;
-using DevExpress.XtraEditors;
-
 namespace BrateDor.Galdavo.Compartido.Filtros
 {
     /// <summary>
     /// Asks for a loan type (the Tipo a loan is registered with) and hands it to OnContinue.
     /// </summary>
-    public partial class TipoPrestamo : BaseForm
+    public class TipoPrestamo : FiltroSeleccion
     {
-        public Action<string>? OnContinue;
-
         public TipoPrestamo()
+            : base("SELECCIONAR TIPO DE PRÉSTAMO", "TIPO DE PRÉSTAMO:",
+                Lista("cbxTipo", "NUEVO", "REPRESTAMO", "REACTIVACION"), "SELECCIONE UN TIPO.")
         {
-            InitializeComponent();
-        }
-
-        private void TipoPrestamo_Load(object sender, EventArgs e)
-        {
-            if (OnContinue is null)
-                XtraMessageBox.Show(this, "NO SE HA DEFINIDO UNA ACCIÓN PARA CONTINUAR.", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-
-        private void btnAceptar_Click(object sender, EventArgs e)
-        {
-            if (cbxTipo.SelectedIndex < 0)
-            {
-                XtraMessageBox.Show(this, "SELECCIONE UN TIPO.", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-
-            OnContinue?.Invoke(cbxTipo.Text);
-            Close();
         }
     }
 }
