@@ -44,6 +44,7 @@ public sealed class ClientesPantallasTests
         var catalogos = await api.GetCatalogosAsync(PaisId, Ct);
         Ejecutar(f.Get<ClientesLista>, async (lista, p) =>
         {
+            await Esperar(() => Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl").DataSource);
             lista.BeginInvoke(() => lista.AbrirNuevo());
             var r = await Esperar(Abierta<ClientesRegistro>);
             var sexo = Campo<ComboBoxEdit>(r, "cbxSexo");
@@ -105,7 +106,8 @@ public sealed class ClientesPantallasTests
         Ejecutar(() => { var r = f.Get<ClienteReferenciaNuevo>(); r.ClientId = id; r.ClientName = "PRUEBA GALDAVO"; return r; }, async (r, p) =>
         {
             var genero = Campo<SearchLookUpEdit>(r, "cbxGenero");
-            await Esperar(() => genero.Properties.DataSource);
+            // The form takes no save while it still loads the client's references.
+            await Esperar(() => Campo<DevExpress.XtraGrid.GridControl>(r, "gridControl1").DataSource);
             Campo<BaseEdit>(r, "txtPrimerNombre").EditValue = "MARTA";
             Campo<BaseEdit>(r, "txtPrimerApellido").EditValue = "REFERENTE";
             Campo<BaseEdit>(r, "txtTelefono").EditValue = "77665544";

@@ -61,6 +61,7 @@ public sealed class ProyeccionesTests(GaldavoFixture f)
         var antes = (await Api.GetListaAsync(1)).Select(p => p.Id).ToHashSet();
         Ejecutar(f.Get<ProyeccionesLista>, async (lista, p) =>
         {
+            await Esperar(() => Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl").DataSource);
             lista.BeginInvoke(lista.CrearProyeccion);
             var filtro = await Esperar(Abierta<FiltroFecha>);
             filtro.BeginInvoke(() => Campo<SimpleButton>(filtro, "btnAceptar").PerformClick());
