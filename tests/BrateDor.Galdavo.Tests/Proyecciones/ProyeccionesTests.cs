@@ -107,7 +107,8 @@ public sealed class ProyeccionesTests(GaldavoFixture f)
         var motivo = (await Api.GetMotivosAsync())![0];
         Ejecutar(() => { var e = f.Get<ProyeccionesEntrega>(); e.ProyeccionId = id; return e; }, async (e, p) =>
         {
-            await Esperar(() => Campo<GridControl>(e, "gridControl").DataSource);
+            // The rejection reasons load after the rows; a save started before them sends none.
+            await Esperar(() => Campo<GridControl>(e, "gridControl").DataSource is not null && Campo<CancellationTokenSource?>(e, "_cancellationToken") is null ? e : null);
             var vista = Campo<GridView>(e, "gridView");
             Editar(vista, 0, "Estado", "ENTREGADO");
             Editar(vista, 1, "Estado", "DENEGADO");

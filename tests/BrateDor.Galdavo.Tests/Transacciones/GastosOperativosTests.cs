@@ -23,6 +23,7 @@ public sealed class GastosOperativosTests(GaldavoFixture f) : IAsyncLifetime
         {
             var conceptos = Campo<LookUpEdit>(form, "conceptos");
             var lista = (ConceptoGasto[])await Esperar(() => conceptos.Properties.DataSource);
+            await Esperar(() => Campo<SimpleButton>(form, "registrar").Enabled ? form : null);
             conceptos.EditValue = lista[0].Id;
             Campo<MemoEdit>(form, "descripcion").Text = "COMBUSTIBLE DE MOTOCICLETA";
             Campo<TextEdit>(form, "numeroFactura").Text = "F-1001";
