@@ -70,6 +70,9 @@ internal sealed class Pantalla
         throw new TimeoutException("NO APARECIÓ LO ESPERADO.");
     }
 
+    /// <summary>Waits until the form's grid ("gridControl") has its rows: the screen's first load is done.</summary>
+    public static Task<object> Cargada(Form form) => Esperar(() => Campo<DevExpress.XtraGrid.GridControl>(form, "gridControl").DataSource);
+
     /// <summary>The first open form of type T.</summary>
     public static T? Abierta<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault();
 

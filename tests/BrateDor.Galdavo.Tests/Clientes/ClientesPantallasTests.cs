@@ -44,7 +44,7 @@ public sealed class ClientesPantallasTests
         var catalogos = await api.GetCatalogosAsync(PaisId, Ct);
         Ejecutar(f.Get<ClientesLista>, async (lista, p) =>
         {
-            await Esperar(() => Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl").DataSource);
+            await Cargada(lista);
             lista.BeginInvoke(() => lista.AbrirNuevo());
             var r = await Esperar(Abierta<ClientesRegistro>);
             var sexo = Campo<ComboBoxEdit>(r, "cbxSexo");

@@ -47,7 +47,7 @@ public sealed class EmpleadosTests(GaldavoFixture f)
         var cedula = Cedula();
         var p = Ejecutar(AbrirLista, async (lista, _) =>
         {
-            await Esperar(() => Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl").DataSource);
+            await Cargada(lista);
             lista.BeginInvoke(lista.AbrirNuevo);
             var nuevo = await Esperar(Abierta<EmpleadosNuevo>);
             var cargos = Campo<ComboBoxEdit>(nuevo, "cbxCargos");

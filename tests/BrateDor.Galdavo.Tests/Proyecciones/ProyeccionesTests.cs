@@ -61,7 +61,7 @@ public sealed class ProyeccionesTests(GaldavoFixture f)
         var antes = (await Api.GetListaAsync(1)).Select(p => p.Id).ToHashSet();
         Ejecutar(f.Get<ProyeccionesLista>, async (lista, p) =>
         {
-            await Esperar(() => Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl").DataSource);
+            await Cargada(lista);
             lista.BeginInvoke(lista.CrearProyeccion);
             var filtro = await Esperar(Abierta<FiltroFecha>);
             filtro.BeginInvoke(() => Campo<SimpleButton>(filtro, "btnAceptar").PerformClick());
@@ -91,7 +91,7 @@ public sealed class ProyeccionesTests(GaldavoFixture f)
         var id = await ProyeccionAsync("0010000000101A");
         Ejecutar(() => { var a = f.Get<ProyeccionesAsignar>(); a.ProyeccionId = id; return a; }, async (a, p) =>
         {
-            await Esperar(() => Campo<GridControl>(a, "gridControl").DataSource);
+            await Cargada(a);
             Editar(Campo<GridView>(a, "gridView"), 0, "Desembolsador", "MARVIN JOSÉ ARAGÓN TÉLLEZ");
             Campo<SimpleButton>(a, "btnGuardar").PerformClick();
             await Esperar(() => p.Mensajes.FirstOrDefault());
@@ -108,7 +108,8 @@ public sealed class ProyeccionesTests(GaldavoFixture f)
         Ejecutar(() => { var e = f.Get<ProyeccionesEntrega>(); e.ProyeccionId = id; return e; }, async (e, p) =>
         {
             // The rejection reasons load after the rows; a save started before them sends none.
-            await Esperar(() => Campo<GridControl>(e, "gridControl").DataSource is not null && Campo<CancellationTokenSource?>(e, "_cancellationToken") is null ? e : null);
+            await Cargada(e);
+            await Esperar(() => Campo<CancellationTokenSource?>(e, "_cancellationToken") is null ? e : null);
             var vista = Campo<GridView>(e, "gridView");
             Editar(vista, 0, "Estado", "ENTREGADO");
             Editar(vista, 1, "Estado", "DENEGADO");
