@@ -24,6 +24,7 @@ update-ca-certificates >/dev/null 2>&1
 rid=win-x64; [ "$(uname -m)" = aarch64 ] && rid=win-arm64
 dotnet build stubs/GaldavoApi -nologo -v q
 dotnet publish 002_BrateDorGaldavo -nologo -v q -r "$rid" --self-contained -o "$state/app"
+dotnet publish stubs/DocxViewer -nologo -v q -r "$rid" --self-contained -o "$state/app"
 
 dotnet run --no-build --project stubs/GaldavoApi -- --urls https://127.0.0.1:5443 \
   --cert "$state/galdavo.pfx" --cert-password galdavo &
@@ -31,6 +32,10 @@ api=$!
 trap 'kill $api 2>/dev/null' EXIT
 
 . "$root/wineprefix.sh" "$root/.wine"
+# The program opens its .docx documents with the shell: the DocxViewer stand-in is the program registered for them.
+viewer="Z:${state//\//\\}\\app\\DocxViewer.exe"
+wine reg add 'HKCR\.docx' /ve /d Galdavo.Docx /f >/dev/null
+wine reg add 'HKCR\Galdavo.Docx\shell\open\command' /ve /d "\"$viewer\" \"%1\"" /f >/dev/null
 if [ -n "${DISPLAY:-}" ]; then
   wine "$state/app/BrateDor.Galdavo.exe"
 else

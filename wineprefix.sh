@@ -1,5 +1,7 @@
 # Sourced by start.sh and test.sh: makes the Wine prefix that runs the Windows builds ($1 = its default folder).
 export WINEPREFIX="${WINEPREFIX:-$1}" WINEDEBUG=-all
+# The program runs in the branch's time zone (Nicaragua, UTC-6), the one the GaldavoApi stand-in reckons "today" in.
+export TZ=America/Managua
 # Wine's Mono and Gecko installers are turned off while the prefix is made, as nothing here can download them.
 [ -d "$WINEPREFIX/drive_c" ] || { WINEDLLOVERRIDES="mscoree,mshtml=" wineboot -i >/dev/null 2>&1; wineserver -w; }
 # Wine's own mscoree must stay on afterwards: it loads the runtime's IL-only assemblies.

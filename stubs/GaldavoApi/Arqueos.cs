@@ -67,7 +67,6 @@ public static class Arqueos
             if (a.Metodo != "EFECTIVO" && i.Registros.All(r => !(r.Tipo == "DEPOSITO" && r.AbonoId == a.Id)))
                 Agregar(i, new RegistroArqueo { Tipo = "DEPOSITO", EmpleadoId = a.EmpleadoId, Fecha = a.Fecha.DateTime, Cantidad = 1, Denominacion = a.Monto, AbonoId = a.Id });
         }
-        if (i.Estado == "PENDIENTE") i.Estado = "EN PROCESO";
     }
 
     private static void Agregar(ArqueoIndividual i, RegistroArqueo r)
@@ -229,7 +228,7 @@ public static class Arqueos
             return Results.Ok(tipo switch
             {
                 "general" => new { Principal = "ArqueoGeneral", Tablas = new[] { tablaGeneral, tablaIndividuales } },
-                "detallado" => new { Principal = "ArqueoGeneral", Tablas = new[] { tablaGeneral, tablaIndividuales, tablaRegistros } },
+                "detallado" => new { Principal = "Registros", Tablas = new[] { tablaRegistros, tablaGeneral, tablaIndividuales } },
                 _ => new { Principal = "ArqueoIndividual", Tablas = new[] { tablaIndividuales, tablaRegistros, tablaGeneral } }
             });
         });

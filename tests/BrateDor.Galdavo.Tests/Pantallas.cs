@@ -73,6 +73,36 @@ internal sealed class Pantalla
     /// <summary>Waits until the form's grid ("gridControl") has its rows: the screen's first load is done.</summary>
     public static Task<object> Cargada(Form form) => Esperar(() => Campo<DevExpress.XtraGrid.GridControl>(form, "gridControl").DataSource);
 
+    /// <summary>
+    /// Right-clicks the focused row of the form's grid, as a user opens a list's menu, and clicks the item of that
+    /// menu with the given caption: mouse messages to the grid and to the menu it shows.
+    /// </summary>
+    public static async Task MenuContextual(Form form, string opcion)
+    {
+        var grid = Campo<DevExpress.XtraGrid.GridControl>(form, "gridControl").Controls.OfType<DataGridView>().First();
+        var celda = grid.GetCellDisplayRectangle(grid.CurrentCell!.ColumnIndex, grid.CurrentCell.RowIndex, false);
+        Clic(grid, new Point(celda.X + celda.Width / 2, celda.Y + celda.Height / 2), 0x0204, 2);
+        var radial = Campo<DevExpress.XtraBars.Ribbon.RadialMenu>(form, "radialMenu");
+        var menu = await Esperar(() => Campo<ContextMenuStrip?>(radial, "menu") is { Visible: true } m ? m : null);
+        var item = menu.Items.Cast<ToolStripItem>().First(i => i.Text == opcion && i.Available);
+        Clic(menu, new Point(item.Bounds.X + item.Bounds.Width / 2, item.Bounds.Y + item.Bounds.Height / 2), 0x0201, 1);
+    }
+
+    /// <summary>Presses a key in the control as many times as given (the key's message, as a user's key sends it).</summary>
+    public static void Teclas(Control control, Keys tecla, int veces)
+    {
+        for (var i = 0; i < veces; i++) SendMessage(control.Handle, 0x0100, (nint)tecla, 0);
+    }
+
+    // Button down then up (mensaje, mensaje + 1) at a point of the control, after the mouse has moved there.
+    private static void Clic(Control control, Point punto, int mensaje, int boton)
+    {
+        var lugar = punto.Y << 16 | punto.X;
+        PostMessage(control.Handle, 0x0200, 0, lugar);
+        PostMessage(control.Handle, mensaje, boton, lugar);
+        PostMessage(control.Handle, mensaje + 1, 0, lugar);
+    }
+
     /// <summary>The first open form of type T.</summary>
     public static T? Abierta<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault();
 
@@ -107,4 +137,5 @@ internal sealed class Pantalla
     [DllImport("user32")] private static extern bool IsWindowVisible(nint ventana);
     [DllImport("user32")] private static extern nint GetDlgItem(nint ventana, int id);
     [DllImport("user32")] private static extern bool PostMessage(nint ventana, int mensaje, nint w, nint l);
+    [DllImport("user32")] private static extern nint SendMessage(nint ventana, int mensaje, nint w, nint l);
 }

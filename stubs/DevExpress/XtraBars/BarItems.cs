@@ -58,7 +58,7 @@ namespace DevExpress.XtraBars
             var o = ImageOptions;
             t.Image = large ? o.LargeImage ?? (images != null && o.LargeImageIndex >= 0 && o.LargeImageIndex < images.Images.Count ? images.Images[o.LargeImageIndex] : null) ?? o.Image : o.Image ?? o.LargeImage;
             if (large && !menu) { t.TextImageRelation = TextImageRelation.ImageAboveText; t.ImageScaling = ToolStripItemImageScaling.None; }
-            if (t is not ToolStripDropDownItem && t is not ToolStripLabel) t.Click += (s, e) => OnItemClick();
+            if (t is not ToolStripLabel && t is not ToolStripDropDownItem { HasDropDownItems: true }) t.Click += (s, e) => OnItemClick();
             links.Add(t);
             Apply(t);
             return t;

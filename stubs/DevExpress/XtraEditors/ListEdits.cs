@@ -56,8 +56,8 @@ namespace DevExpress.XtraEditors
         public int SelectedIndex
         {
             get => Combo?.SelectedIndex ?? Properties.Items.IndexOf(EditValue);
-            // An index past the items selects nothing instead of throwing.
-            set { if (Combo != null) Combo.SelectedIndex = value < Combo.Items.Count ? value : -1; else EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
+            // An index past the items (or -1) selects nothing and clears the value instead of throwing.
+            set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null;
         }
 
         public object SelectedItem { get => SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; set => EditValue = value; }
@@ -127,6 +127,7 @@ namespace DevExpress.XtraEditors
     public class LookUpEditBase : PopupBaseEdit
     {
         List<object> rows = new();
+        string shownMember;
 
         public LookUpEditBase()
         {
@@ -179,9 +180,10 @@ namespace DevExpress.XtraEditors
             var newRows = FilterRows(source?.Cast<object>() ?? Enumerable.Empty<object>()).ToList();
             RunUpdating(() =>
             {
-                if (!newRows.SequenceEqual(rows))
+                // The box keeps the text each row had when it was added, so a new display member re-adds them.
+                if (!newRows.SequenceEqual(rows) || shownMember != p.DisplayMember)
                 {
-                    rows = newRows;
+                    (rows, shownMember) = (newRows, p.DisplayMember);
                     Combo.Items.Clear();
                     Combo.Items.AddRange(rows.ToArray());
                 }
@@ -243,6 +245,7 @@ namespace DevExpress.XtraEditors
         {
             value = base.NormalizeValue(value);
             if (value is DateTimeOffset o) value = o.DateTime;
+            if (value is DateLimit l) value = l.Value;
             if (value is string s) value = DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d) ? d : null;
             if (value is DateOnly) dateOnlyValues = true; else if (value is DateTime) dateOnlyValues = false;
             return value;

@@ -89,7 +89,10 @@ namespace DevExpress.XtraReports.UI
             form.Controls.Add(grid);
             form.Controls.Add(top);
             form.Shown += (_, _) => Cargar();
+            var activa = Form.ActiveForm;
             form.Show();
+            // Opened from a modal dialog, the preview comes back to the front once the dialog's owner has been reactivated.
+            if (activa is { Modal: true }) activa.FormClosed += (_, _) => { if (form.IsHandleCreated && !form.IsDisposed) form.BeginInvoke(form.Activate); };
         }
     }
 }

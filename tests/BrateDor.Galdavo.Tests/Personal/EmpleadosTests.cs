@@ -1,7 +1,6 @@
 using System.Reflection;
 using BrateDor.Galdavo.API.Servicios.Empresa;
 using BrateDor.Galdavo.Empleados;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using static BrateDor.Galdavo.Tests.Pantalla;
@@ -96,7 +95,7 @@ public sealed class EmpleadosTests(GaldavoFixture f)
             await SeleccionarAsync(lista, eliminado);
             await lista.AbrirEliminar();
             await SeleccionarAsync(lista, deBaja);
-            Campo<BarButtonItem>(lista, "btnBaja").PerformClick();
+            await MenuContextual(lista, "DAR DE BAJA");
             await Esperar(() => p.Mensajes.Contains("EL EMPLEADO SE DIO DE BAJA CORRECTAMENTE") ? p : null);
         });
 

@@ -170,7 +170,10 @@ public sealed class PrestamosPantallasTests(GaldavoFixture f) : IAsyncLifetime
             Campo<SearchLookUpEdit>(form, "selectPromotorId").EditValue = "E0007";
             Campo<SearchLookUpEdit>(form, "selectTipoCredito").EditValue = Guid.Parse("E9994D48-CBFC-5EA1-89FC-CFDA03590D36");
             Campo<MemoEdit>(form, "txtDescripcion").Text = "CAPITAL DE TRABAJO";
-            Campo<SearchLookUpEdit>(form, "sleTerminoPagos").EditValue = Mensual;
+            // The payment term is picked from its list with the keyboard, as a user does: MENSUAL is the fifth.
+            var terminos = Campo<SearchLookUpEdit>(form, "sleTerminoPagos");
+            Teclas(terminos.Controls.OfType<ComboBox>().Single(), Keys.Down, 5);
+            await Esperar(() => Equals(terminos.EditValue, Mensual) ? terminos : null);
             Campo<ComboBoxEdit>(form, "cbxPlazo").EditValue = "4";
             Campo<TextEdit>(form, "txtImporte").EditValue = "6000";
             cuota = Campo<TextEdit>(form, "txtCuota").Text;
@@ -181,8 +184,10 @@ public sealed class PrestamosPantallasTests(GaldavoFixture f) : IAsyncLifetime
         var creado = (await Api.GetListaAsync(1, _ct)).Single(p => p.Cedula == cedula);
         var detalle = await Api.GetAsync(creado.Id, _ct);
         Assert.False(string.IsNullOrEmpty(cuota));
-        Assert.Equal((6000m, 4, cuota, "RECIBIDA", "N" + cedula, "E0004", "E0007"),
-            (creado.ImporteCredito, creado.CantidadCuotas, creado.MontoCuota.ToString("N2"), creado.Estado, detalle!.NegocioId, detalle.EmpleadoId, detalle.PromotorId));
+        // The payment term's lookup gets its display member after its data source: the text picked is the term's name.
+        Assert.Equal((6000m, 4, cuota, "RECIBIDA", "N" + cedula, "E0004", "E0007", "MENSUAL"),
+            (creado.ImporteCredito, creado.CantidadCuotas, creado.MontoCuota.ToString("N2"), creado.Estado, detalle!.NegocioId, detalle.EmpleadoId, detalle.PromotorId,
+             GaldavoApi.Db.BuscarPrestamo(creado.Id)!.Modalidad));
     }
 
     [Fact]

@@ -84,11 +84,14 @@ public sealed class ReportesListaTests(GaldavoFixture f)
     {
         await f.IniciarSesionAsync();
         Usuario(5, "ADMINISTRADOR");
+        // A loan disbursed today, so that the month the filter opens on has a disbursement.
+        var hoy = GaldavoApi.Db.Ahora();
+        GaldavoApi.Db.D.Prestamos.Add(new GaldavoApi.Prestamo { Id = "PMES" + Guid.NewGuid().ToString("N")[..8], Estado = "ACTIVO", SucursalId = 1, ImporteCredito = 4321, FechaDesembolso = hoy });
         DataTable ingresos = null!, rte = null!;
         var pantalla = Ejecutar(f.Get<ReportesLista>, async (lista, _) =>
         {
+            // INGRESOS Y EGRESOS is sent for the month the filter opens on, the current one.
             var mes = await AbrirAsync<FiltroFechaMes>(lista, "INGRESOS Y EGRESOS");
-            Campo<DateEdit>(mes, "dtpfechaMes").EditValue = new DateTime(2026, 11, 15);
             Campo<SimpleButton>(mes, "btnEnviar").PerformClick();
             ingresos = await VistaPreviaAsync("INGRESOS Y EGRESOS");
             mes.Close();
@@ -100,8 +103,8 @@ public sealed class ReportesListaTests(GaldavoFixture f)
             rte = await VistaPreviaAsync("REPORTE RTE");
         });
         Assert.Empty(pantalla.Mensajes);
-        // November disbursements of every branch, as the stand-in's store holds them.
-        var desembolsado = GaldavoApi.Db.D.Prestamos.Where(x => x.Estado is "ACTIVO" or "CANCELADO" && x.FechaDesembolso.Year == 2026 && x.FechaDesembolso.Month == 11).Sum(x => x.ImporteCredito);
+        // This month's disbursements of every branch, as the stand-in's store holds them.
+        var desembolsado = GaldavoApi.Db.D.Prestamos.Where(x => x.Estado is "ACTIVO" or "CANCELADO" && GaldavoApi.Db.Dia(x.FechaDesembolso) is var d && d.Year == hoy.Year && d.Month == hoy.Month).Sum(x => x.ImporteCredito);
         Assert.Equal(desembolsado, ingresos.Rows.Cast<DataRow>().Single(r => (string)r["Concepto"] == "DESEMBOLSOS")["Monto"]);
         // No client paid the equivalent of US$10,000 in cash: the RTE table comes with its columns and no rows.
         Assert.Equal(["Cliente", "Abonos", "Monto"], rte.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Take(3));

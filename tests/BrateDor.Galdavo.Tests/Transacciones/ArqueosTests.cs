@@ -1,3 +1,4 @@
+using System.Data;
 using System.Reflection;
 using BrateDor.Galdavo.API.Servicios.Transacciones;
 using BrateDor.Galdavo.API.Servicios.Transacciones.Arqueos;
@@ -36,6 +37,7 @@ public sealed class ArqueosTests(GaldavoFixture f)
             var general = (await Api.GeneralesAsync(_ct))[0];
             var individual = (await Api.IndividualesAsync(general.Id, _ct)).Single(i => i.Nombre.StartsWith("JOSÉ MANUEL"));
             var filasReporte = 0;
+            List<(string, decimal, int)> contados = [];
 
             Ejecutar(f.Get<ArqueosListado>, async (listado, p) =>
             {
@@ -47,11 +49,22 @@ public sealed class ArqueosTests(GaldavoFixture f)
                 listado.BeginInvoke(listado.AbrirArqueo);
                 var arqueo = await Esperar(Abierta<ArqueoNuevo>);
                 await Esperar(() => Campo<BaseEdit>(arqueo, "txtNombre").EditValue);
-                Campo<BaseEdit>(arqueo, "cbxDCordobas").EditValue = "500";
-                var cantidad = Campo<BaseEdit>(arqueo, "txtCantidadCordobas");
-                cantidad.EditValue = "2";
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(cantidad, [new KeyPressEventArgs('\r')]);
-                await Esperar(() => Campo<BaseEdit>(arqueo, "txtTotalCordobas").EditValue is 1000m ? "" : null);
+                var total = Campo<BaseEdit>(arqueo, "txtTotalCordobas");
+                async Task Contar(string denominacion, string unidades, decimal esperado)
+                {
+                    Campo<BaseEdit>(arqueo, "cbxDCordobas").EditValue = denominacion;
+                    var cantidad = Campo<BaseEdit>(arqueo, "txtCantidadCordobas");
+                    cantidad.EditValue = unidades;
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(cantidad, [new KeyPressEventArgs('\r')]);
+                    await Esperar(() => total.EditValue is decimal t && t == esperado ? "" : null);
+                }
+                await Contar("500", "2", 1000m);
+                await Contar("100", "3", 1300m);
+                // ELIMINAR DENOMINACIÓN removes the focused count while the count is pending.
+                await Enfocar<RegistroArqueoDto>(Campo<GridView>(arqueo, "gridViewCordobas"), r => r.Denominacion == 100m);
+                var eliminar = await Esperar(() => Campo<SimpleButton>(arqueo, "btnEliminarCordobas") is { Enabled: true } b ? b : null);
+                eliminar.PerformClick();
+                await Esperar(() => total.EditValue is 1000m ? "" : null);
                 Campo<SimpleButton>(arqueo, "btnGuardar").PerformClick();
                 await Esperar(() => Abierta<ArqueoNuevo>() is null ? "" : null);
 
@@ -63,12 +76,18 @@ public sealed class ArqueosTests(GaldavoFixture f)
                 await listado.ImprimirGeneral();
                 var tabla = await Esperar(() => Application.OpenForms.Cast<Form>().Where(x => x.Text == "ARQUEO GENERAL").SelectMany(x => x.Controls.OfType<DataGridView>()).FirstOrDefault(g => g.Rows.Count > 0));
                 filasReporte = tabla.Rows.Count;
+
+                // The detailed report lists what was counted.
+                await listado.ImprimirDetallado();
+                var conteos = await Esperar(() => Application.OpenForms.Cast<Form>().Where(x => x.Text == "ARQUEO DETALLADO").SelectMany(x => x.Controls.OfType<DataGridView>()).FirstOrDefault(g => g.Rows.Count > 0)?.DataSource as DataTable);
+                contados = conteos.Rows.Cast<DataRow>().Where(r => (string)r["ArqueoIndividualId"] == individual.Id).Select(r => ((string)r["Tipo"], Convert.ToDecimal(r["Denominacion"]), Convert.ToInt32(r["Cantidad"]))).ToList();
             });
 
             var detalle = await Api.ObtenerAsync(individual.Id, _ct);
             Assert.Equal((500m, 2, "FINALIZADO"), (detalle.Cordobas.Single().Denominacion, detalle.Cordobas.Single().Cantidad, detalle.Estado));
             Assert.Equal("FINALIZADO", (await Api.GeneralesAsync(_ct)).Single(g => g.Id == general.Id).Estado);
             Assert.True(filasReporte > 0);
+            Assert.Equal([("NIO", 500m, 2)], contados);
         }
         finally
         {
