@@ -103,6 +103,10 @@ internal sealed class Pantalla
         PostMessage(control.Handle, mensaje + 1, 0, lugar);
     }
 
+    /// <summary>Waits for the report preview with that title (a screen may share it) and gives the rows its grid shows.</summary>
+    public static Task<System.Data.DataTable> VistaPrevia(string titulo) => Esperar(() =>
+        Application.OpenForms.Cast<Form>().Where(x => x.Text == titulo).SelectMany(x => x.Controls.OfType<DataGridView>()).Select(g => g.DataSource).OfType<System.Data.DataTable>().FirstOrDefault());
+
     /// <summary>The first open form of type T.</summary>
     public static T? Abierta<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault();
 

@@ -35,9 +35,6 @@ public sealed class ReportesListaTests(GaldavoFixture f)
         return await Esperar(Abierta<T>);
     }
 
-    private static Task<DataTable> VistaPreviaAsync(string titulo) => Esperar(() =>
-        Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Text == titulo)?.Controls.OfType<DataGridView>().FirstOrDefault()?.DataSource as DataTable);
-
     [Fact]
     public void Un_rol_ve_solo_sus_grupos_de_reportes()
     {
@@ -70,7 +67,7 @@ public sealed class ReportesListaTests(GaldavoFixture f)
             Campo<DateEdit>(filtro, "dtpDesde").DateOnly = new(2026, 11, 1);
             Campo<DateEdit>(filtro, "dtpHasta").DateOnly = new(2026, 11, 30);
             Campo<SimpleButton>(filtro, "btnAceptar").PerformClick();
-            prestamos = (await VistaPreviaAsync("DESEMBOLSOS")).Rows.Cast<DataRow>().Select(r => (string)r["Prestamo"]).ToList();
+            prestamos = (await VistaPrevia("DESEMBOLSOS")).Rows.Cast<DataRow>().Select(r => (string)r["Prestamo"]).ToList();
         });
         // P000002 was disbursed in August; P000003 belongs to branch 2 (other tests may add loans).
         Assert.Contains("P000001", prestamos);
@@ -93,14 +90,14 @@ public sealed class ReportesListaTests(GaldavoFixture f)
             // INGRESOS Y EGRESOS is sent for the month the filter opens on, the current one.
             var mes = await AbrirAsync<FiltroFechaMes>(lista, "INGRESOS Y EGRESOS");
             Campo<SimpleButton>(mes, "btnEnviar").PerformClick();
-            ingresos = await VistaPreviaAsync("INGRESOS Y EGRESOS");
+            ingresos = await VistaPrevia("INGRESOS Y EGRESOS");
             mes.Close();
 
             var pla = await AbrirAsync<FiltroFechasPLA>(lista, "REPORTE RTE");
             Campo<DateEdit>(pla, "dtpfechaDesde").EditValue = new DateTime(2026, 8, 1);
             Campo<DateEdit>(pla, "dtpFechaHasta").EditValue = new DateTime(2026, 11, 30);
             Campo<SimpleButton>(pla, "btnEnviar").PerformClick();
-            rte = await VistaPreviaAsync("REPORTE RTE");
+            rte = await VistaPrevia("REPORTE RTE");
         });
         Assert.Empty(pantalla.Mensajes);
         // This month's disbursements of every branch, as the stand-in's store holds them.

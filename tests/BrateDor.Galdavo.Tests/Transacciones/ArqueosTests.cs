@@ -74,13 +74,11 @@ public sealed class ArqueosTests(GaldavoFixture f)
                 await Enfocar<ArqueoGeneralDto>(generales, g => g.Id == general.Id && g.Estado == "FINALIZADO");
 
                 await listado.ImprimirGeneral();
-                var tabla = await Esperar(() => Application.OpenForms.Cast<Form>().Where(x => x.Text == "ARQUEO GENERAL").SelectMany(x => x.Controls.OfType<DataGridView>()).FirstOrDefault(g => g.Rows.Count > 0));
-                filasReporte = tabla.Rows.Count;
+                filasReporte = (await VistaPrevia("ARQUEO GENERAL")).Rows.Count;
 
                 // The detailed report lists what was counted.
                 await listado.ImprimirDetallado();
-                var conteos = await Esperar(() => Application.OpenForms.Cast<Form>().Where(x => x.Text == "ARQUEO DETALLADO").SelectMany(x => x.Controls.OfType<DataGridView>()).FirstOrDefault(g => g.Rows.Count > 0)?.DataSource as DataTable);
-                contados = conteos.Rows.Cast<DataRow>().Where(r => (string)r["ArqueoIndividualId"] == individual.Id).Select(r => ((string)r["Tipo"], Convert.ToDecimal(r["Denominacion"]), Convert.ToInt32(r["Cantidad"]))).ToList();
+                contados = (await VistaPrevia("ARQUEO DETALLADO")).Rows.Cast<DataRow>().Where(r => (string)r["ArqueoIndividualId"] == individual.Id).Select(r => ((string)r["Tipo"], Convert.ToDecimal(r["Denominacion"]), Convert.ToInt32(r["Cantidad"]))).ToList();
             });
 
             var detalle = await Api.ObtenerAsync(individual.Id, _ct);
