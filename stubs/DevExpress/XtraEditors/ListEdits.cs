@@ -137,7 +137,10 @@ namespace DevExpress.XtraEditors
             Combo.SelectedIndexChanged += (s, e) =>
             {
                 if (!Updating && Combo.SelectedIndex >= 0 && (Combo.DroppedDown || Combo.GetItemText(GetSelectedDataRow()) != Combo.GetItemText(rows[Combo.SelectedIndex])))
+                {
                     SetValueFromUser(ValueOf(rows[Combo.SelectedIndex]));
+                    OnTextChanged(EventArgs.Empty);
+                }
             };
             Combo.Leave += (s, e) => { if (Combo.SelectedIndex < 0) { if (Combo.Text.Length == 0) SetValueFromUser(null); ShowValue(); } };
         }
@@ -171,6 +174,13 @@ namespace DevExpress.XtraEditors
         }
 
         protected override void OnInnerTextChanged() { }
+
+        // The native box shows a picked row's text before it reports the pick: the editor's TextChanged waits for the value.
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!Updating && Combo.SelectedIndex >= 0 && Combo.SelectedIndex < rows.Count && !Matches(ValueOf(rows[Combo.SelectedIndex]), EditValue)) return;
+            base.OnTextChanged(e);
+        }
 
         protected override void ApplyProperties()
         {
@@ -239,7 +249,20 @@ namespace DevExpress.XtraEditors
 
         public DateOnly DateOnly { get => DateOnly.FromDateTime(DateTime); set => EditValue = value; }
 
-        object FromPicker() => dateOnlyValues ? DateOnly.FromDateTime(Picker.Value) : Picker.Value.Date;
+        // What the user picks stays within Properties.MinDate/MaxDate, though the box may show a date put in by code beyond them.
+        object FromPicker()
+        {
+            var (min, max) = Limits();
+            var d = Picker.Value.Date < min ? min : Picker.Value.Date > max ? max : Picker.Value.Date;
+            return dateOnlyValues ? DateOnly.FromDateTime(d) : d;
+        }
+
+        (DateTime Min, DateTime Max) Limits()
+        {
+            var min = Properties.MinDate.Value; var max = Properties.MaxDate.Value;
+            max = max > DateTimePicker.MinimumDateTime && max < DateTimePicker.MaximumDateTime ? max : DateTimePicker.MaximumDateTime;
+            return (min > DateTimePicker.MinimumDateTime && min <= max ? min : DateTimePicker.MinimumDateTime, max);
+        }
 
         protected override object NormalizeValue(object value)
         {
@@ -271,24 +294,20 @@ namespace DevExpress.XtraEditors
             RunUpdating(() =>
             {
                 Picker.CustomFormat = EditValue == null ? " " : DisplayPattern;
-                if (EditValue != null) Picker.Value = Clamp(DateTime);
+                var (min, max) = Limits();
+                var d = EditValue == null ? min : DateTime < DateTimePicker.MinimumDateTime ? DateTimePicker.MinimumDateTime : DateTime > DateTimePicker.MaximumDateTime ? DateTimePicker.MaximumDateTime : DateTime;
+                Picker.MinDate = DateTimePicker.MinimumDateTime;
+                Picker.MaxDate = d > max ? d : max;
+                Picker.MinDate = d < min ? d : min;
+                if (EditValue != null) Picker.Value = d;
             });
         }
-
-        DateTime Clamp(DateTime d) => d < Picker.MinDate ? Picker.MinDate : d > Picker.MaxDate ? Picker.MaxDate : d;
 
         protected override void OnInnerTextChanged() { }
 
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
-            var min = Properties.MinDate.Value; var max = Properties.MaxDate.Value;
-            RunUpdating(() =>
-            {
-                Picker.MinDate = DateTimePicker.MinimumDateTime;
-                Picker.MaxDate = max > DateTimePicker.MinimumDateTime && max < DateTimePicker.MaximumDateTime ? max : DateTimePicker.MaximumDateTime;
-                Picker.MinDate = min > DateTimePicker.MinimumDateTime && min <= Picker.MaxDate ? min : DateTimePicker.MinimumDateTime;
-            });
             ShowValue();
         }
 

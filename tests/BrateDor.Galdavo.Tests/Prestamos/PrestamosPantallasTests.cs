@@ -87,7 +87,14 @@ public sealed class PrestamosPantallasTests(GaldavoFixture f) : IAsyncLifetime
         Ejecutar(f.Get<SolicitudesNuevo>, async (form, p) =>
         {
             await Esperar(() => form.sleCodigo.Properties.DataSource as List<PrestamoParaSolicitud>);
-            form.sleCodigo.EditValue = aprobar;
+            // The credit is picked from its open list with the keyboard, as a user does; its details show once it is picked.
+            var creditos = form.sleCodigo.Controls.OfType<ComboBox>().Single();
+            var credito = creditos.Items.Cast<PrestamoParaSolicitud>().ToList();
+            creditos.DroppedDown = true;
+            Teclas(creditos, Keys.Down, credito.FindIndex(c => c.Id == aprobar) + 1);
+            creditos.DroppedDown = false;
+            var elegido = credito.Single(c => c.Id == aprobar);
+            Assert.Equal((aprobar, elegido.Nombre, elegido.Saldo), (form.sleCodigo.EditValue as string, Campo<TextEdit>(form, "txtCliente").Text, Convert.ToDecimal(Campo<TextEdit>(form, "txtSaldo").EditValue)));
             Campo<ComboBoxEdit>(form, "cbxTipoSolicitud").Text = "REESTRUCTURACION";
             Campo<MemoEdit>(form, "meDescripcion").Text = "CLIENTE SOLICITA REESTRUCTURACION";
             Campo<SimpleButton>(form, "btnEnviarSolicitud").PerformClick();
@@ -199,11 +206,14 @@ public sealed class PrestamosPantallasTests(GaldavoFixture f) : IAsyncLifetime
         var solicitud = (await Api.GetSolicitudesAsync(_ct)).Single(s => s.Idp == anterior).Id;
         Assert.Null(await Api.RevisarSolicitudAsync(solicitud, new RevisionSolicitudRequest(true), _ct));
 
+        var primerCuota = DateTime.MinValue;
         Ejecutar(Con(f.Get<Reestructuracion>, r => r.PrestamoId = anterior), async (form, p) =>
         {
             await Esperar(() => Campo<TextEdit>(form, "txtNombre").Text is { Length: > 0 } t ? t : null);
             Campo<SearchLookUpEdit>(form, "sleTerminoPagos").EditValue = Mensual;
             Campo<ComboBoxEdit>(form, "cbxPlazo").EditValue = "6";
+            // MENSUAL puts the first payment past the picker's 15 days; the box shows the date that is sent.
+            primerCuota = Campo<DateEdit>(form, "dtpFechaPrimerCuota").Controls.OfType<DateTimePicker>().Single().Value.Date;
             Campo<MemoEdit>(form, "meDescripcion").Text = "REESTRUCTURACIÓN";
             Campo<SimpleButton>(form, "btnRegistrar").PerformClick();
             await Esperar(() => p.Mensajes.FirstOrDefault(m => m.StartsWith("EL PRESTAMO HA SIDO REESTRUCTURADO")));
@@ -212,7 +222,7 @@ public sealed class PrestamosPantallasTests(GaldavoFixture f) : IAsyncLifetime
         var lista = (await Api.GetListaAsync(1, _ct)).Where(p => GaldavoApi.Db.BuscarPrestamo(p.Id)!.ClienteId == cliente).ToList();
         Assert.Equal("CANCELADO", lista.Single(p => p.Id == anterior).Estado);
         var nuevo = lista.Single(p => p.Id != anterior);
-        Assert.Equal(("REESTRUCTURACION", "ACTIVO", 6), (nuevo.Tipo, nuevo.Estado, nuevo.CantidadCuotas));
+        Assert.Equal(("REESTRUCTURACION", "ACTIVO", 6, primerCuota), (nuevo.Tipo, nuevo.Estado, nuevo.CantidadCuotas, GaldavoApi.Db.BuscarPrestamo(nuevo.Id)!.FechaPrimerCuota.Date));
     }
 
     /// <summary>A new client's loan as registered (RECIBIDA), with its client's identification.</summary>
