@@ -179,15 +179,16 @@ public sealed class Prestamo
     public string Modalidad { get; set; } = "";
     public string? DescripcionCredito { get; set; }
     // Money is kept to the centavo, as a money column holds it.
-    public decimal ImporteCredito { get; set => field = Math.Round(value, 2, MidpointRounding.AwayFromZero); }
+    static decimal Centavos(decimal monto) => Math.Round(monto, 2, MidpointRounding.AwayFromZero);
+    public decimal ImporteCredito { get; set => field = Centavos(value); }
     public int Interes { get; set; }
     public decimal InteresGenerado { get; set; }
-    public decimal OtrosCargos { get; set => field = Math.Round(value, 2, MidpointRounding.AwayFromZero); }
-    public decimal Total { get; set => field = Math.Round(value, 2, MidpointRounding.AwayFromZero); }
+    public decimal OtrosCargos { get; set => field = Centavos(value); }
+    public decimal Total { get; set => field = Centavos(value); }
     public int Plazo { get; set; }
     public decimal PlazoMensual { get; set; }
     public int CantidadCuotas { get; set; }
-    public decimal MontoCuota { get; set => field = Math.Round(value, 2, MidpointRounding.AwayFromZero); }
+    public decimal MontoCuota { get; set => field = Centavos(value); }
     public DateTimeOffset Fecha { get; set; }
     public DateTimeOffset FechaDesembolso { get; set; }
     public DateTimeOffset FechaPrimerCuota { get; set; }

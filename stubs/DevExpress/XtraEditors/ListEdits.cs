@@ -178,7 +178,7 @@ namespace DevExpress.XtraEditors
         // The native box shows a picked row's text before it reports the pick: the editor's TextChanged waits for the value.
         protected override void OnTextChanged(EventArgs e)
         {
-            if (!Updating && Combo.SelectedIndex >= 0 && Combo.SelectedIndex < rows.Count && !Matches(ValueOf(rows[Combo.SelectedIndex]), EditValue)) return;
+            if (!Updating && Combo.SelectedIndex >= 0 && !Matches(ValueOf(rows[Combo.SelectedIndex]), EditValue)) return;
             base.OnTextChanged(e);
         }
 
@@ -253,9 +253,11 @@ namespace DevExpress.XtraEditors
         object FromPicker()
         {
             var (min, max) = Limits();
-            var d = Picker.Value.Date < min ? min : Picker.Value.Date > max ? max : Picker.Value.Date;
+            var d = Clamp(Picker.Value.Date, min, max);
             return dateOnlyValues ? DateOnly.FromDateTime(d) : d;
         }
+
+        static DateTime Clamp(DateTime d, DateTime min, DateTime max) => d < min ? min : d > max ? max : d;
 
         (DateTime Min, DateTime Max) Limits()
         {
@@ -295,7 +297,7 @@ namespace DevExpress.XtraEditors
             {
                 Picker.CustomFormat = EditValue == null ? " " : DisplayPattern;
                 var (min, max) = Limits();
-                var d = EditValue == null ? min : DateTime < DateTimePicker.MinimumDateTime ? DateTimePicker.MinimumDateTime : DateTime > DateTimePicker.MaximumDateTime ? DateTimePicker.MaximumDateTime : DateTime;
+                var d = EditValue == null ? min : Clamp(DateTime, DateTimePicker.MinimumDateTime, DateTimePicker.MaximumDateTime);
                 Picker.MinDate = DateTimePicker.MinimumDateTime;
                 Picker.MaxDate = d > max ? d : max;
                 Picker.MinDate = d < min ? d : min;
