@@ -301,6 +301,7 @@ public static class Prestamos
                 Estado = "ACTIVO", Tipo = "REESTRUCTURACION", Modalidad = NombreCat("terminosPago", termino).ToUpperInvariant(), ModalidadId = anterior.ModalidadId,
                 DescripcionCredito = Campo(r, "Descripcion", "DescripcionCredito")?.GetString(), ImporteCredito = monto, Interes = (int)tasa, Plazo = meses, PlazoMensual = meses,
                 CantidadCuotas = plan.Cuotas, MontoCuota = plan.MontoCuota, Total = plan.Total, OtrosCargos = plan.OtrosCargos, PorcentajeOtrosCargos = gasto,
+                PorcentajeInteres = tasa * 12m / (int)(365m / dias) / dias,
                 Fecha = Ahora(), FechaDesembolso = registro, FechaPrimerCuota = primera, FechaVencimiento = plan.Vencimiento, TerminoPagoId = termino,
                 SucursalId = anterior.SucursalId, Falso = anterior.Falso, ClasificacionId = anterior.ClasificacionId, EstadoId = anterior.EstadoId,
                 IndicadorGarantiaId = anterior.IndicadorGarantiaId, LoanTypeId = anterior.LoanTypeId, MetodologiaId = anterior.MetodologiaId,

@@ -81,11 +81,11 @@ internal sealed class Pantalla
     {
         var grid = Campo<DevExpress.XtraGrid.GridControl>(form, "gridControl").Controls.OfType<DataGridView>().First();
         var celda = grid.GetCellDisplayRectangle(grid.CurrentCell!.ColumnIndex, grid.CurrentCell.RowIndex, false);
-        Clic(grid, new Point(celda.X + celda.Width / 2, celda.Y + celda.Height / 2), 0x0204, 2);
+        Clic(grid.Handle, new Point(celda.X + celda.Width / 2, celda.Y + celda.Height / 2), 0x0204, 2);
         var radial = Campo<DevExpress.XtraBars.Ribbon.RadialMenu>(form, "radialMenu");
         var menu = await Esperar(() => Campo<ContextMenuStrip?>(radial, "menu") is { Visible: true } m ? m : null);
         var item = menu.Items.Cast<ToolStripItem>().First(i => i.Text == opcion && i.Available);
-        Clic(menu, new Point(item.Bounds.X + item.Bounds.Width / 2, item.Bounds.Y + item.Bounds.Height / 2), 0x0201, 1);
+        Clic(menu.Handle, new Point(item.Bounds.X + item.Bounds.Width / 2, item.Bounds.Y + item.Bounds.Height / 2), 0x0201, 1);
     }
 
     /// <summary>Presses a key in the control as many times as given (the key's message, as a user's key sends it).</summary>
@@ -95,12 +95,42 @@ internal sealed class Pantalla
     }
 
     // Button down then up (mensaje, mensaje + 1) at a point of the control, after the mouse has moved there.
-    private static void Clic(Control control, Point punto, int mensaje, int boton)
+    private static void Clic(nint ventana, Point punto, int mensaje, int boton)
     {
         var lugar = punto.Y << 16 | punto.X;
-        PostMessage(control.Handle, 0x0200, 0, lugar);
-        PostMessage(control.Handle, mensaje, boton, lugar);
-        PostMessage(control.Handle, mensaje + 1, 0, lugar);
+        PostMessage(ventana, 0x0200, 0, lugar);
+        PostMessage(ventana, mensaje, boton, lugar);
+        PostMessage(ventana, mensaje + 1, 0, lugar);
+    }
+
+    /// <summary>
+    /// Picks a day from a date box's calendar as a user does: a click on the box's button, then on that day in the
+    /// calendar it opens, found where the calendar itself says the day lies (its hit test).
+    /// </summary>
+    public static async Task ElegirDia(DateTimePicker caja, DateTime dia)
+    {
+        Clic(caja.Handle, new Point(caja.Width - 8, caja.Height / 2), 0x0201, 1);
+        const int DtmGetMonthCal = 0x1008, McmHitTest = 0x100E, MchtCalendarDate = 0x20001;
+        var calendario = (nint)await Esperar(() => SendMessage(caja.Handle, DtmGetMonthCal, 0, 0) is var h && IsWindowVisible(h) ? (object)h : null);
+        GetClientRect(calendario, out var area);
+        for (var y = 0; y < area.Bottom; y += 3)
+            for (var x = 0; x < area.Right; x += 3)
+            {
+                var prueba = new PruebaCalendario { Tamano = Marshal.SizeOf<PruebaCalendario>(), X = x, Y = y };
+                SendMessage(calendario, McmHitTest, 0, ref prueba);
+                if (prueba.Zona != MchtCalendarDate || new DateTime(prueba.Anio, prueba.Mes, prueba.Dia) != dia.Date) continue;
+                Clic(calendario, new Point(x, y), 0x0201, 1);
+                return;
+            }
+        throw new InvalidOperationException("EL CALENDARIO NO MUESTRA EL DÍA " + dia.ToShortDateString());
+    }
+
+    // MCHITTESTINFO: the point asked, the part of the calendar there and, on a day, its date (a SYSTEMTIME).
+    [StructLayout(LayoutKind.Sequential)]
+    private struct PruebaCalendario
+    {
+        public int Tamano, X, Y, Zona;
+        public short Anio, Mes, DiaSemana, Dia, Hora, Minuto, Segundo, Milisegundo;
     }
 
     /// <summary>Waits for the report preview with that title (a screen may share it) and gives the rows its grid shows.</summary>
@@ -142,4 +172,6 @@ internal sealed class Pantalla
     [DllImport("user32")] private static extern nint GetDlgItem(nint ventana, int id);
     [DllImport("user32")] private static extern bool PostMessage(nint ventana, int mensaje, nint w, nint l);
     [DllImport("user32")] private static extern nint SendMessage(nint ventana, int mensaje, nint w, nint l);
+    [DllImport("user32")] private static extern nint SendMessage(nint ventana, int mensaje, nint w, ref PruebaCalendario l);
+    [DllImport("user32")] private static extern bool GetClientRect(nint ventana, out Rectangle area);
 }

@@ -232,11 +232,13 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             Picker.ValueChanged += (s, e) => { if (Updating) return; SetValueFromUser(FromPicker()); ShowValue(); };
-            Picker.CloseUp += (s, e) => { if (EditValue == null) { SetValueFromUser(FromPicker()); ShowValue(); } };
+            Picker.CloseUp += (s, e) => { if (Vacio) { SetValueFromUser(FromPicker()); ShowValue(); } };
             Picker.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && !ReadOnly) { EditValue = null; e.Handled = true; } };
         }
 
         DateTimePicker Picker => (DateTimePicker)Inner;
+        // DateTime.MinValue is the null date: the box holds it as it holds null.
+        bool Vacio => DateTime == DateTime.MinValue;
         protected override Control CreateInner() => new DateTimePicker { Format = DateTimePickerFormat.Custom };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
@@ -295,13 +297,13 @@ namespace DevExpress.XtraEditors
         {
             RunUpdating(() =>
             {
-                Picker.CustomFormat = EditValue == null ? " " : DisplayPattern;
+                Picker.CustomFormat = Vacio ? " " : DisplayPattern;
                 var (min, max) = Limits();
-                var d = EditValue == null ? min : Clamp(DateTime, DateTimePicker.MinimumDateTime, DateTimePicker.MaximumDateTime);
+                var d = Vacio ? min : Clamp(DateTime, DateTimePicker.MinimumDateTime, DateTimePicker.MaximumDateTime);
                 Picker.MinDate = DateTimePicker.MinimumDateTime;
                 Picker.MaxDate = d > max ? d : max;
                 Picker.MinDate = d < min ? d : min;
-                if (EditValue != null) Picker.Value = d;
+                if (!Vacio) Picker.Value = d;
             });
         }
 

@@ -52,7 +52,12 @@ public sealed class ClientesPantallasTests
             Campo<BaseEdit>(r, "txtPrimerNombre").EditValue = "PRUEBA";
             Campo<BaseEdit>(r, "txtPrimerApellido").EditValue = "REGISTRO";
             Campo<BaseEdit>(r, "txtCelular").EditValue = "88776655";
-            Campo<BaseEdit>(r, "dtpFechaNacimiento").EditValue = new DateTime(1990, 4, 2);
+            // FECHA DE NACIMIENTO starts empty; the day its calendar opens at is picked there and fills EDAD.
+            var nacimiento = Campo<DateEdit>(r, "dtpFechaNacimiento").Controls.OfType<DateTimePicker>().Single();
+            Assert.Equal("", nacimiento.Text.Trim());
+            await ElegirDia(nacimiento, nacimiento.Value);
+            var edad = Campo<TextEdit>(r, "txtEdad");
+            await Esperar(() => edad.Text == "18" ? edad : null);
             Campo<BaseEdit>(r, "cbxTipoDocumento").EditValue = catalogos.Identificaciones.First().Id;
             Campo<BaseEdit>(r, "txtCedula").EditValue = cedula;
             foreach (var combo in new[] { "cbxSexo", "cbxEstadoCivil", "cbxTipoPersona", "cbxDepartamento", "cbxMunicipio" })
