@@ -105,9 +105,8 @@ public class ClientesRegistro : BaseForm, ICancellable
             txtSegundoApellido.Text = _clienteDetalle.SegundoApellido ?? string.Empty;
             txtCedula.Text = _clienteDetalle.Identificacion ?? string.Empty;
             txtCorreo.Text = _clienteDetalle.Correo ?? string.Empty;
-            // The age is the difference of calendar years only, without checking whether the
-            // birthday has passed. A client born in December 1990 shows 35 on any day of 2025.
-            txtEdad.Text = (DateTime.Now.Year - _clienteDetalle.FechaNacimiento.Year).ToString(CultureInfo.CurrentCulture);
+            // The age counts whole years, one less while this year's birthday has not yet passed.
+            txtEdad.Text = CalcularEdad(_clienteDetalle.FechaNacimiento).ToString(CultureInfo.CurrentCulture);
             txtCelular.Text = _clienteDetalle.Celular;
             txtTelefono.Text = _clienteDetalle.Telefono ?? string.Empty;
             meDireccion.Text = _clienteDetalle.DireccionPrimeraLinea ?? string.Empty;
@@ -226,9 +225,21 @@ public class ClientesRegistro : BaseForm, ICancellable
 
     private void dtpFechaNacimiento_EditValueChanged(object sender, EventArgs e)
     {
-        // The same year-only difference as on load, so the shown age can be one year above the
-        // real one until the birthday.
-        txtEdad.Text = (DateTime.Now.Year - dtpFechaNacimiento.DateTime.Year).ToString(CultureInfo.CurrentCulture);
+        // The same whole-year age as on load.
+        txtEdad.Text = CalcularEdad(DateOnly.FromDateTime(dtpFechaNacimiento.DateTime))
+            .ToString(CultureInfo.CurrentCulture);
+    }
+
+    private static int CalcularEdad(DateOnly nacimiento)
+    {
+        var hoy = DateOnly.FromDateTime(DateTime.Today);
+        var edad = hoy.Year - nacimiento.Year;
+        if (nacimiento > hoy.AddYears(-edad))
+        {
+            edad--;
+        }
+
+        return edad;
     }
 
     private void cbxDepartamento_SelectedIndexChanged(object sender, EventArgs e)
