@@ -149,11 +149,13 @@ namespace BrateDor.Galdavo.Clientes
             await CancelAsync();
             // The delete gets its own source so CancelAsync can stop it. It is kept apart from the
             // load source, which CargarDatos replaces.
-            _cancellationToken = new CancellationTokenSource();
+            CancellationTokenSource deleteCancellationToken = new();
+            _cancellationToken = deleteCancellationToken;
+            CancellationToken deleteToken = deleteCancellationToken.Token;
             try
             {
                 MostrarCargaClientes("Eliminando cliente", "Aplicando cambios y actualizando la lista...");
-                string? respuesta = await _clientesApiService.DeleteAsync(client.Id, _cancellationToken.Token);
+                string? respuesta = await _clientesApiService.DeleteAsync(client.Id, deleteToken);
                 // A non-blank reply is the server's rejection text, shown in upper case. A null or
                 // blank reply counts as success.
                 if (!string.IsNullOrWhiteSpace(respuesta))
@@ -163,15 +165,25 @@ namespace BrateDor.Galdavo.Clientes
                     return;
                 }
             }
-            catch (OperationCanceledException ex) when (ex.CancellationToken == _cancellationToken.Token)
+            catch (OperationCanceledException ex) when (ex.CancellationToken == deleteToken)
             {
                 CerrarCargaClientes();
+                return;
+            }
+            catch (HttpRequestException ex)
+            {
+                CerrarCargaClientes();
+                XtraMessageBox.Show(this, ex.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
             finally
             {
                 // The field is cleared here so that CancelAsync never cancels a disposed source.
-                _cancellationToken.Dispose();
-                _cancellationToken = null;
+                deleteCancellationToken.Dispose();
+                if (ReferenceEquals(_cancellationToken, deleteCancellationToken))
+                {
+                    _cancellationToken = null;
+                }
             }
             // Reload so the deleted row leaves the grid. CargarDatos shows its own overlay and
             // hides it when it finishes.
