@@ -38,6 +38,7 @@ public class CarteraDeCliente : FadeInForm, ICancellable
     private async void CarteraDeCliente_Load(object sender, EventArgs e)
     {
         _cancellationToken = new CancellationTokenSource();
+        var token = _cancellationToken.Token;
 
         try
         {
@@ -49,7 +50,7 @@ public class CarteraDeCliente : FadeInForm, ICancellable
                 && x.Estado == "ACTIVO",
 
                 x => new Empleado(x.Id, x.Nombre, x.Cedula),
-                _cancellationToken.Token);
+                token);
 
             // The drop-down is bound to the same list that the click and text handlers search, so
             // a selected Id always has a match unless the list is replaced.
@@ -57,14 +58,14 @@ public class CarteraDeCliente : FadeInForm, ICancellable
             sleIde.Properties.ValueMember = "Id";
             sleIde.Properties.DisplayMember = "Nombre";
         }
-        catch (OperationCanceledException ex) when (ex.CancellationToken == _cancellationToken.Token)
+        catch (OperationCanceledException ex) when (ex.CancellationToken == token)
         {
         }
         finally
         {
             // The field is cleared so CancelAsync, which returns early on null, does nothing once
             // loading has finished.
-            _cancellationToken.Dispose();
+            _cancellationToken?.Dispose();
             _cancellationToken = null;
         }
     }
@@ -79,7 +80,7 @@ public class CarteraDeCliente : FadeInForm, ICancellable
         // EditValue starts as an empty string, so with no selection no Id matches and no report is
         // opened.
         var seleccionado = _empleados.FirstOrDefault(
-            x => x.Id == sleIde.EditValue.ToString());
+            x => x.Id == sleIde.EditValue?.ToString());
 
         if (seleccionado != null)
         {
@@ -96,7 +97,7 @@ public class CarteraDeCliente : FadeInForm, ICancellable
     private void sleIdc_TextChanged(object sender, EventArgs e)
     {
         var name = _empleados.FirstOrDefault(
-            x => x.Id == sleIde.EditValue.ToString()
+            x => x.Id == sleIde.EditValue?.ToString()
         )?.Nombre;
 
         // The name box keeps its previous text while the typed or selected value matches no loaded
