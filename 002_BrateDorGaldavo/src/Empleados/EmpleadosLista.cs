@@ -99,11 +99,22 @@ namespace BrateDor.Galdavo.Empleados
             // The wait screen is closed before the result is checked, so it is gone whether the
             // call returns a message or null.
             SplashScreenManager.ShowForm(this, typeof(GuardandoInformacion), true, true, false);
-            var mensaje = await _empleadosApiService.DeleteAsync(_seleccionadoId);
-            Dialogos.CerrarEspera();
+            string? mensaje;
+            try
+            {
+                mensaje = await _empleadosApiService.DeleteAsync(_seleccionadoId);
+            }
+            catch (Exception ex) when (ex is HttpRequestException or TaskCanceledException)
+            {
+                mensaje = ex.Message;
+            }
+            finally
+            {
+                Dialogos.CerrarEspera();
+            }
 
-            // A non-null message is the server's reason for refusing the delete; null means
-            // success and triggers the reload.
+            // A non-null message is the server's reason for refusing the delete or the request
+            // error; null means success and triggers the reload.
             if (mensaje is not null)
             {
                 Dialogos.MostrarMensaje(this, mensaje, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -199,8 +210,19 @@ namespace BrateDor.Galdavo.Empleados
 
             SplashScreenManager.ShowForm(this, typeof(GuardandoInformacion), true, true, false);
             // Deactivation keeps the row; after the reload the format rule shows it as INACTIVO.
-            var mensaje = await _empleadosApiService.InactivarAsync(_seleccionadoId);
-            Dialogos.CerrarEspera();
+            string? mensaje;
+            try
+            {
+                mensaje = await _empleadosApiService.InactivarAsync(_seleccionadoId);
+            }
+            catch (Exception ex) when (ex is HttpRequestException or TaskCanceledException)
+            {
+                mensaje = ex.Message;
+            }
+            finally
+            {
+                Dialogos.CerrarEspera();
+            }
 
             if (mensaje is not null)
             {
