@@ -71,7 +71,7 @@ public partial class EmpleadosTrasladoCartera : BaseForm, ICancellable
             ActualizarResumen();
         }
         catch (OperationCanceledException) when (cancellation.IsCancellationRequested) { }
-        catch (HttpRequestException ex)
+        catch (Exception ex) when (ex is HttpRequestException or OperationCanceledException)
         {
             if (IsDisposed || Disposing) return;
             lblResumen.Text = "NO SE PUDO CARGAR LA CARTERA. UTILICE ACTUALIZAR PARA REINTENTAR.";
