@@ -78,7 +78,7 @@ public partial class PrestamosComercialesLista : BaseForm, IRefreshable, ICancel
 
         // Non-ACTIVO loans need the operator or admin role. ACTIVO loans are blocked for operators
         // but stay open to admins. Any other role is blocked in both cases.
-        if ((prestamo.Estado != "ACTIVO" && !_isOperator && !_isAdmin) || (prestamo.Estado == "ACTIVO" && _isOperator))
+        if ((prestamo.Estado != "ACTIVO" && !_isOperator && !_isAdmin) || (prestamo.Estado == "ACTIVO" && (_isOperator || !_isAdmin)))
         {
             XtraMessageBox.Show(this, $"EL CREDITO SE ENCUENTRA {prestamo.Estado} NO SE PUEDE MODIFICAR", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Information);
             return;
@@ -503,26 +503,38 @@ public partial class PrestamosComercialesLista : BaseForm, IRefreshable, ICancel
 
         await CancelAsync();
 
-        string? clienteId = (await _prestamosApiService.GetAsync(prestamo.Id))?.ClienteId;
+        try
+        {
+            string? clienteId = (await _prestamosApiService.GetAsync(prestamo.Id))?.ClienteId;
 
-        // The client is registered before the loan so the loan sync can refer to it. When the
-        // detail or ClienteId is null, only the loan is synced.
-        if (clienteId != null)
-            await _clienteSyncService.AddClientAsync(clienteId);
+            // The client is registered before the loan so the loan sync can refer to it. When the
+            // detail or ClienteId is null, only the loan is synced.
+            if (clienteId != null)
+                await _clienteSyncService.AddClientAsync(clienteId);
 
-        await _clienteSyncService.AddLoanAsync(prestamo.Id);
+            await _clienteSyncService.AddLoanAsync(prestamo.Id);
 
-        // A false result means the report could not be launched, for example when the loan is not
-        // yet synced.
-        var lanzado = await _clienteSyncService.LaunchReportAsync(prestamo.Id);
-        if (!lanzado)
+            // A false result means the report could not be launched, for example when the loan is not
+            // yet synced.
+            var lanzado = await _clienteSyncService.LaunchReportAsync(prestamo.Id);
+            if (!lanzado)
+            {
+                XtraMessageBox.Show(
+                    this,
+                    "NO SE PUDO GENERAR EL REPORTE DE NIVEL DE RIESGO. VERIFIQUE QUE EL PRESTAMO ESTE SINCRONIZADO E INTENTE NUEVAMENTE.",
+                    "AVISO",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+        catch (Exception ex)
         {
             XtraMessageBox.Show(
                 this,
-                "NO SE PUDO GENERAR EL REPORTE DE NIVEL DE RIESGO. VERIFIQUE QUE EL PRESTAMO ESTE SINCRONIZADO E INTENTE NUEVAMENTE.",
-                "AVISO",
+                ex.Message,
+                "ERROR",
                 MessageBoxButtons.OK,
-                MessageBoxIcon.Warning);
+                MessageBoxIcon.Error);
         }
     }
 
