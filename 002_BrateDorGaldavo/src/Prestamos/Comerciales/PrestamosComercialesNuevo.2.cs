@@ -39,6 +39,12 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
             // Days is 0 when the id is not in _paymentTerms, and CalcularCronograma divides by it.
             var term = _paymentTerms.Where(t => t.Id == termId).Select(t => t.Days).FirstOrDefault();
 
+            if (term <= 0)
+            {
+                Dialogos.MostrarMensaje(this, "SELECCIONE UN TERMINO DE PAGO", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
             if (_seleccionadoClienteId is null)
             {
                 Dialogos.MostrarMensaje(this, "SELECCIONE UN CLIENTE", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -110,7 +116,16 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
             }
 
             // A null allowance means no daily cap is applied.
-            var saldoImpulsadoHoy = await _prestamosApiService.GetSaldoImpulsadoHoyAsync(Settings.Default.UsuarioSucursalId);
+            decimal? saldoImpulsadoHoy;
+            try
+            {
+                saldoImpulsadoHoy = await _prestamosApiService.GetSaldoImpulsadoHoyAsync(Settings.Default.UsuarioSucursalId);
+            }
+            catch (Exception ex)
+            {
+                Dialogos.MostrarMensaje(this, "NO SE HA PODIDO CONSULTAR EL SALDO PARA IMPULSAR: " + ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (saldoImpulsadoHoy.HasValue && amount > saldoImpulsadoHoy)
             {
                 Dialogos.MostrarMensaje(this, "EL MONTO SUPERA EL TOTAL PARA IMPULSAR, SOLICITE AUMENTO PARA IMPULSAR", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -134,6 +149,11 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
             }
 
             var cronograma = CalcularCronograma(plazo, dtpFechaDesembolso.DateTime, dtpFechaPrimerCuota.DateTime, term, amount, feeRate, taxRate);
+            if (cronograma.Count == 0)
+            {
+                Dialogos.MostrarMensaje(this, "EL TERMINO DE PAGO NO ES VALIDO PARA EL PLAZO SELECCIONADO", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // The last row is used because the first row may carry extra or reduced interest for
             // its days.
             var montoCuota = cronograma.Count > 0
