@@ -296,12 +296,20 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
 
             // The branch's remaining disbursement allowance for today. A null result means no
             // limit is applied.
-            var total = await _prestamosApiService.GetSaldoImpulsadoHoyAsync(Settings.Default.UsuarioSucursalId);
-
-            if(total.HasValue && importe > total.Value)
+            try
             {
-                Dialogos.MostrarMensaje(this, "EL MONTO SUPERA EL TOTAL PARA IMPULSAR, SOLICITE AUMENTO PARA IMPULSAR", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                Dialogos.MostrarMensaje(this, $"EL SALDO PENDIENTE PARA IMPULSAR ES DE: C${total}", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                var total = await _prestamosApiService.GetSaldoImpulsadoHoyAsync(Settings.Default.UsuarioSucursalId);
+
+                if(total.HasValue && importe > total.Value)
+                {
+                    Dialogos.MostrarMensaje(this, "EL MONTO SUPERA EL TOTAL PARA IMPULSAR, SOLICITE AUMENTO PARA IMPULSAR", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Dialogos.MostrarMensaje(this, $"EL SALDO PENDIENTE PARA IMPULSAR ES DE: C${total}", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+            }
+            catch (Exception ex)
+            {
+                Dialogos.MostrarMensaje(this, "NO SE HA PODIDO CONSULTAR EL SALDO PARA IMPULSAR: " + ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
