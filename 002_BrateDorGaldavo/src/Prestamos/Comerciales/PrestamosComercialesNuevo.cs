@@ -231,6 +231,7 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
             // reset to the tier rate, so rate edits only matter for employee loans.
             if(!decimal.TryParse(txtTasaInteres.EditValue?.ToString(), out decimal tasaInteresValue))
             {
+                tasaInteresValue = tasaAnual;
                 txtTasaInteres.EditValue = tasaAnual;
             }
             else if (!_isEmployeeLoan && tasaAnual != tasaInteresValue)
