@@ -140,11 +140,13 @@ public class CambiarGestor : FadeInForm, ICancellable
     /// </summary>
     public async Task CancelAsync()
     {
-        if (_cancellationToken is null)
+        var cancellation = _cancellationToken;
+        if (cancellation is null)
             return;
-        await _cancellationToken.CancelAsync();
-        _cancellationToken.Dispose();
-        _cancellationToken = null;
+        await cancellation.CancelAsync();
+        cancellation.Dispose();
+        if (_cancellationToken == cancellation)
+            _cancellationToken = null;
     }
 
     protected override void Dispose(bool disposing)
