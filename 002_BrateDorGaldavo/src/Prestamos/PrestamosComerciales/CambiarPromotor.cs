@@ -143,10 +143,11 @@ namespace BrateDor.Galdavo.Prestamos.PrestamosComerciales
         /// </summary>
         public async Task CancelAsync()
         {
-            if (_cancellationToken is null) return;           
-            await _cancellationToken.CancelAsync();
-            _cancellationToken.Dispose();
-            _cancellationToken = null;  
+            var cancellation = _cancellationToken;
+            if (cancellation is null) return;           
+            await cancellation.CancelAsync();
+            cancellation.Dispose();
+            if (ReferenceEquals(_cancellationToken, cancellation)) _cancellationToken = null;  
         }
 
         protected override void Dispose(bool disposing)
