@@ -87,17 +87,18 @@ namespace BrateDor.Galdavo.Prestamos.PrestamosComerciales
                 return;
 
             btnActualizar.Enabled = false;
+            var seleccionado = _selected;
             try
             {
-                await _api.CambiarEstadoAsync(PrestamoId, new(_selected.Id, _estadoAnterior));
+                await _api.CambiarEstadoAsync(PrestamoId, new(seleccionado.Id, _estadoAnterior));
                 // After a successful change the new status becomes the previous one, so a second
                 // change from this window sends the right pair without reloading.
-                _estadoAnterior = _selected.Id;
+                _estadoAnterior = seleccionado.Id;
 
             }
             catch (HttpRequestException ex)
             {
-                XtraMessageBox.Show(this, ex.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                if (!IsDisposed) XtraMessageBox.Show(this, ex.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             finally
@@ -106,6 +107,9 @@ namespace BrateDor.Galdavo.Prestamos.PrestamosComerciales
                 // if the form still exists.
                 if (!IsDisposed) btnActualizar.Enabled = true;
             }
+
+            if (IsDisposed)
+                return;
 
             XtraMessageBox.Show(this, "LOS DATOS HAN SIDO ACTUALIZADOS CORRECTAMENTE", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
