@@ -99,8 +99,8 @@ public class Reestructuracion : BaseForm
 
         dtpFechaRegistro.DateTime = _today.Date;
         // The first installment must fall between today and 15 days from now.
-        dtpFechaPrimerCuota.Properties.MaxDate = _today.AddDays(15);
-        dtpFechaPrimerCuota.Properties.MinDate = _today;
+        dtpFechaPrimerCuota.Properties.MaxDate = _today.AddDays(15).DateTime;
+        dtpFechaPrimerCuota.Properties.MinDate = _today.Date;
         // The default first installment is one week away. When today is Saturday it is nine days
         // away instead, so it lands on the following Monday.
         dtpFechaVencimiento.DateTime = dtpFechaPrimerCuota.DateTime = _today.AddDays(_today.DayOfWeek is DayOfWeek.Saturday ? 9 : 7).DateTime;
