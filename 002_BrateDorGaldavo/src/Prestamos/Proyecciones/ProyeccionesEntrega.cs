@@ -186,7 +186,9 @@ public class ProyeccionesEntrega : FadeInForm, ICancellable
                 // A reason is sent only when both its text and its category match a loaded
                 // rejection type. Any other row, including every non-DENEGADO row, sends a null
                 // reason id.
-                var motivo = _rejectionTypes.FirstOrDefault(x => x.Value == item.Motivo && x.GroupValue == item.Categoria);
+                var motivo = estado.Value == "DENEGADO"
+                    ? _rejectionTypes.FirstOrDefault(x => x.Value == item.Motivo && x.GroupValue == item.Categoria)
+                    : null;
                 entregas.Add(new EntregaProyeccion(
                     item.Id,
                     item.Impulsado,
@@ -295,12 +297,10 @@ public class ProyeccionesEntrega : FadeInForm, ICancellable
             return;
         }
 
-        var estado = gridView.ActiveEditor?.EditValue?.ToString();
-        // Column-wide AllowEdit starts false in the designer and is toggled from the editor's
-        // value while the state is changing. ShowingEditor still applies the per-row DENEGADO
-        // check.
-        gridView.Columns["Categoria"].OptionsColumn.AllowEdit = estado == "DENEGADO";
-        gridView.Columns["Motivo"].OptionsColumn.AllowEdit = estado == "DENEGADO";
+        // Column-wide AllowEdit stays enabled for both columns. ShowingEditor applies the
+        // per-row DENEGADO check.
+        gridView.Columns["Categoria"].OptionsColumn.AllowEdit = true;
+        gridView.Columns["Motivo"].OptionsColumn.AllowEdit = true;
     }
 
     /// <summary>
@@ -769,7 +769,7 @@ public class ProyeccionesEntrega : FadeInForm, ICancellable
         colDetalleCategoria.FieldName = "Categoria";
         colDetalleCategoria.Name = "colDetalleCategoria";
         colDetalleCategoria.MinWidth = 100;
-        colDetalleCategoria.OptionsColumn.AllowEdit = false;
+        colDetalleCategoria.OptionsColumn.AllowEdit = true;
         colDetalleCategoria.UnboundDataType = typeof(string);
         colDetalleCategoria.Visible = true;
         colDetalleCategoria.VisibleIndex = 8;
@@ -788,7 +788,7 @@ public class ProyeccionesEntrega : FadeInForm, ICancellable
         colDetalleMotivo.FieldName = "Motivo";
         colDetalleMotivo.Name = "colDetalleMotivo";
         colDetalleMotivo.MinWidth = 100;
-        colDetalleMotivo.OptionsColumn.AllowEdit = false;
+        colDetalleMotivo.OptionsColumn.AllowEdit = true;
         colDetalleMotivo.UnboundDataType = typeof(string);
         colDetalleMotivo.Visible = true;
         colDetalleMotivo.VisibleIndex = 9;
