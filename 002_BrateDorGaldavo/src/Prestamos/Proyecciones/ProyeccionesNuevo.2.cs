@@ -314,13 +314,20 @@ namespace BrateDor.Galdavo.Prestamos.Proyecciones
 
                             ApplyAutoCompletePerson(person);
                         }
+                        else
+                        {
+                            EnableManualRegistration();
+                        }
                     }
                     else
                     {
                         EnableManualRegistration();
                     }
 
-                    return;
+                    if (_client is null)
+                    {
+                        return;
+                    }
                 }
 
                 // Past this point _client is not null.
