@@ -74,9 +74,11 @@ public partial class Inicio : BaseForm, ICancellable, IRefreshable
         ccActivosPorGestor.ToolTipEnabled = DevExpress.Utils.DefaultBoolean.True;
         serie.ToolTipPointPattern = "{HINT}: {V:#,0}";
 
-        // The bar's argument is the first word of Id, which keeps the axis short. The full Id goes
-        // to the tooltip, for example "Ana Pérez" is shown as "Ana".
-        serie.Points.AddRange(stats.Select(stat => new SeriesPoint(stat.Id.Split(' ')[0], stat.Count)
+        // The bar's argument is the first word of Id, which keeps the axis short, unless another Id
+        // shares that first word; then the full Id is used. The full Id goes to the tooltip, for
+        // example "Ana Pérez" is shown as "Ana".
+        serie.Points.AddRange(stats.Select(stat => new SeriesPoint(
+            stats.Count(s => s.Id.Split(' ')[0] == stat.Id.Split(' ')[0]) > 1 ? stat.Id : stat.Id.Split(' ')[0], stat.Count)
         {
             ToolTipHint = stat.Id,
         }).ToArray());
@@ -125,7 +127,8 @@ public partial class Inicio : BaseForm, ICancellable, IRefreshable
 
         // Same labelling as the active-loans chart: first word on the axis, full Id in the
         // tooltip, value taken from Total.
-        serie.Points.AddRange(stats.Select(stat => new SeriesPoint(stat.Id.Split(' ')[0], stat.Total)
+        serie.Points.AddRange(stats.Select(stat => new SeriesPoint(
+            stats.Count(s => s.Id.Split(' ')[0] == stat.Id.Split(' ')[0]) > 1 ? stat.Id : stat.Id.Split(' ')[0], stat.Total)
         {
             ToolTipHint = stat.Id,
         }).ToArray());
