@@ -43,7 +43,15 @@ namespace BrateDor.Galdavo.Principal
             // Package.Current only works when the app runs as an installed package; without
             // package identity this line throws. The check also runs after the status captions are
             // set, so they show before the await returns.
-            PackageUpdateAvailabilityResult result = await Package.Current.CheckUpdateAvailabilityAsync();
+            PackageUpdateAvailabilityResult result;
+            try
+            {
+                result = await Package.Current.CheckUpdateAvailabilityAsync();
+            }
+            catch (InvalidOperationException)
+            {
+                return;
+            }
             if (result.Availability == PackageUpdateAvailability.Available || result.Availability == PackageUpdateAvailability.Required)
             {
                 // The string is the ID of a notification defined in toastNotificationsManager1. It

@@ -35,8 +35,15 @@ namespace BrateDor.Galdavo.Principal
             // The check runs after the captions are set, so the user details show even while it
             // waits. Only Available or Required show the notice. The id passed to ShowNotification
             // must match a notification defined in toastNotificationsManager1.
-            if ((await Package.Current.CheckUpdateAvailabilityAsync()).Availability is PackageUpdateAvailability.Available or PackageUpdateAvailability.Required)
-                toastNotificationsManager1.ShowNotification("88513f5a-4ee2-4f6c-888c-cfb4d96c22d5");
+            // Without package identity Package.Current throws and no notice is shown.
+            try
+            {
+                if ((await Package.Current.CheckUpdateAvailabilityAsync()).Availability is PackageUpdateAvailability.Available or PackageUpdateAvailability.Required)
+                    toastNotificationsManager1.ShowNotification("88513f5a-4ee2-4f6c-888c-cfb4d96c22d5");
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
     }
 }
