@@ -546,17 +546,27 @@ namespace BrateDor.Galdavo.Principal
             // The loading form is shown without a modal loop, so the main window stays responsive
             // while the job runs.
             LoadingForm loadingForm = new();
-            loadingForm.Show();
-            loadingForm.SetStatus("Verificando cancelacion de clientes");
-            using IServiceScope serviceScope = Program.ServiceProvider.CreateAsyncScope();
-            // GetRequiredService throws if the job is not registered, rather than returning null.
-            SoftDeleteExpirationJob clientesCancellationJob = serviceScope.ServiceProvider.GetRequiredService<SoftDeleteExpirationJob>();
-            // Yielding posts the rest of the method back to the UI message loop, so the loading
-            // form can paint its status text before the job starts.
-            await Task.Yield();
-            await clientesCancellationJob.ExecuteAsync();
-            // The loading form is closed only after the job completes normally.
-            loadingForm.Close();
+            try
+            {
+                loadingForm.Show();
+                loadingForm.SetStatus("Verificando cancelacion de clientes");
+                using IServiceScope serviceScope = Program.ServiceProvider.CreateAsyncScope();
+                // GetRequiredService throws if the job is not registered, rather than returning null.
+                SoftDeleteExpirationJob clientesCancellationJob = serviceScope.ServiceProvider.GetRequiredService<SoftDeleteExpirationJob>();
+                // Yielding posts the rest of the method back to the UI message loop, so the loading
+                // form can paint its status text before the job starts.
+                await Task.Yield();
+                await clientesCancellationJob.ExecuteAsync();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                // The loading form is closed once the job has finished, whether or not it succeeded.
+                loadingForm.Close();
+            }
         }
 
         /// <summary>
