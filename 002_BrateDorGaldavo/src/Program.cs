@@ -379,10 +379,22 @@ internal static class Program
 	/// </summary>
 	private static readonly string Assembly = typeof(Program).Assembly.GetName().FullName;
 	/// <summary>
-	/// Read from the package identity during static initialization; without package identity this
-	/// throws when Program is first used.
+	/// Read from the package identity during static initialization; without package identity every
+	/// part of the version is zero.
 	/// </summary>
-	private static readonly Windows.ApplicationModel.PackageVersion Version = Windows.ApplicationModel.Package.Current.Id.Version;
+	private static readonly Windows.ApplicationModel.PackageVersion Version = ObtenerVersionPaquete();
+
+	private static Windows.ApplicationModel.PackageVersion ObtenerVersionPaquete()
+	{
+		try
+		{
+			return Windows.ApplicationModel.Package.Current.Id.Version;
+		}
+		catch
+		{
+			return default;
+		}
+	}
 
 	public static readonly string AppVersion = $"{Version.Major}.{Version.Minor}.{Version.Build}.{Version.Revision}";
 }
