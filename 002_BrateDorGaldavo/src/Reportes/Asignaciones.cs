@@ -657,7 +657,7 @@ namespace BrateDor.Galdavo.Reportes
             GroupHeader2.KeepTogether = true;
             GroupHeader2.Level = 1;
             GroupHeader2.Name = "GroupHeader2";
-            GroupHeader2.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBand;
+            GroupHeader2.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
             // 
             // xrLabel5
             // 
@@ -742,7 +742,7 @@ namespace BrateDor.Galdavo.Reportes
             xrLabel20.StylePriority.UseBorders = false;
             xrLabel20.StylePriority.UseFont = false;
             xrLabel20.StylePriority.UseTextAlignment = false;
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             xrLabel20.Summary = xrSummary1;
             xrLabel20.Text = "TOTAL DE CLIENTES";
             xrLabel20.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -765,7 +765,7 @@ namespace BrateDor.Galdavo.Reportes
             xrLabel18.StylePriority.UseBorders = false;
             xrLabel18.StylePriority.UseFont = false;
             xrLabel18.StylePriority.UseTextAlignment = false;
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             xrLabel18.Summary = xrSummary2;
             xrLabel18.Text = "TOTAL DE CLIENTES";
             xrLabel18.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;

@@ -12,7 +12,7 @@ namespace DevExpress.XtraReports.UI
 {
     public enum GroupFooterUnion { None, WithLastDetail }
     public enum GroupUnion { None, WholePage, WithFirstDetail }
-    public enum PageBreak { None, BeforeBand, AfterBand }
+    public enum PageBreak { None, BeforeBand, AfterBand, BeforeBandExceptFirstEntry }
     public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter, Inches }
     public enum SummaryRunning { None, Group, Page, Report }
     public enum XRColumnSortOrder { None, Ascending, Descending }
