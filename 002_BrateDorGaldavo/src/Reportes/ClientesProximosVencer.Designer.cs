@@ -1535,7 +1535,7 @@ namespace BrateDor.Galdavo.Reportes
             GroupHeader1.KeepTogether = true;
             GroupHeader1.Level = 2;
             GroupHeader1.Name = "GroupHeader1";
-            GroupHeader1.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBand;
+            GroupHeader1.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
             // 
             // GroupHeader2
             // 
