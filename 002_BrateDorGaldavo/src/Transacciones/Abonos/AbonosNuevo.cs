@@ -203,7 +203,8 @@ public class AbonosNuevo : FadeInForm
         // With EFECTIVO, or when a box is empty, bank and reference are sent as null. Only these
         // two payment details go into the request.
         string? banco = !string.IsNullOrEmpty(txtBanco.Text) && metodoTexto != "EFECTIVO" ? txtBanco.Text : null;
-        string? numeroReferencia = !string.IsNullOrEmpty(txtNReferencia.Text) && metodoTexto != "EFECTIVO" ? txtNReferencia.Text : null;
+        string numeroTexto = metodoTexto == "CHEQUE" ? txtCheque.Text : txtNReferencia.Text;
+        string? numeroReferencia = !string.IsNullOrEmpty(numeroTexto) && metodoTexto != "EFECTIVO" ? numeroTexto : null;
 
         string? result = await _abonosApiService.CreateAsync(new CrearAbonoRequest(
             PrestamoId: id,
