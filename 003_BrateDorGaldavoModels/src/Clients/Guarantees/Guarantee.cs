@@ -49,7 +49,17 @@ public sealed class Guarantee : Keyed
     [Required]
     [MaxLength(128)]
     [Column("Etiqueta")]
-    public string Label { get; init; }
+    public string Label
+    {
+        get => _label;
+        init
+        {
+            _label = value;
+            NormalizedLabel = value?.ToUpper()!;
+        }
+    }
+
+    private readonly string _label;
 
     [Required]
     [MaxLength(128)]
