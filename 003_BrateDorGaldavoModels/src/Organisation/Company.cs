@@ -36,6 +36,7 @@ namespace BrateDor.Galdavo.Models.Organisation
         public  string Name
         {
             get;
+            init;
         }
 
         /// <summary>
