@@ -108,15 +108,15 @@ public sealed class ClientesService
             
             var directory = Path.Combine(Path.GetTempPath(), "Galdavo");
             
-            var filePath = Path.Combine(directory, "carta_no_adeudo.docx");
+            var filePath = Path.Combine(directory, $"carta_no_adeudo_{Guid.NewGuid():N}.docx");
 
             if (!Directory.Exists(directory))
             {
                 Directory.CreateDirectory(directory);
             }
 
-            // The fixed file name means each letter overwrites the previous one. If that file is
-            // still open in Word, the delete throws and the splash is closed by the finally block.
+            // Each letter gets its own file name, so an earlier letter still open in Word does not
+            // block it.
             File.Delete(filePath);
 
             // Always starts from a fresh copy of the bundled template, so placeholders are present
@@ -195,13 +195,13 @@ public sealed class ClientesService
                     }
                 }
             
-                // Rewinds the stream so FeedData reads the rebuilt XML from the start; without it
-                // the part would be replaced with nothing.
-                newStream.Position = 0;
+                // Copies the rebuilt XML into a fresh stream positioned at the start so FeedData
+                // reads all of it; without it the part would be replaced with nothing.
+                using var feedStream = new MemoryStream(newStream.ToArray());
             
                 // Replaces the main part's XML inside the open package; the change is saved when
                 // the document is disposed, which must happen before the file is opened below.
-                mainPart.FeedData(newStream);
+                mainPart.FeedData(feedStream);
             }
 
             // UseShellExecute is needed to open a document path rather than run an executable.
