@@ -63,7 +63,7 @@ public sealed class MailKitService(IOptions<EmailOptions> emailOptions) : IEmail
     {
         // A mixed multipart holds the HTML body first, then the PDF as a Base64 attachment named
         // after the file.
-        var message = new MimeMessage
+        using var message = new MimeMessage
         {
             From = { this._address },
             To = { MailboxAddress.Parse(recipient) },
