@@ -173,6 +173,11 @@ public sealed class PrimSubmissionValidator
 
     private static string? ValidateInteger(string value, PrimField field)
     {
+        if (value.Length == 0 && field.AcceptsNull == 0)
+        {
+            return "el campo no puede ser nulo.";
+        }
+
         if (!value.All(char.IsDigit))
         {
             return "dato de tipo entero no válido.";
