@@ -41,7 +41,7 @@ public sealed class SendingInformationService
         try
         {
             SplashScreenManager.ShowForm(parent, typeof(CargandoListado), true, true, false);
-            string encryptionKeyPath = Path.Combine("D:", "CONAMI");
+            string encryptionKeyPath = Path.Combine(@"D:\", "CONAMI");
             string rootPath = Path.Combine(Path.GetTempPath(), "Galdavo");
             string path = Path.Combine(rootPath, "current");
 
