@@ -156,9 +156,9 @@ public sealed class PrestamosComercialesService
 
                                 .Replace("PRESTAMO_MONTO_LETRAS", $"{((int)data.Cantidad).ToWords().ToUpper()} CÓRDOBAS {(data.Cantidad - (int)data.Cantidad == 0.0m ? "NETOS" : "CON " + ((int)((data.Cantidad - (int)data.Cantidad) * 100)).ToWords().ToUpper() + " CENTAVOS")}")
                                 .Replace("PRESTAMO_MONTO", $"{data.Cantidad:N2}")
-                                .Replace("PRESTAMO_TASA_ANUAL_LETRAS", $"{((int)data.TasaAnual).ToWords().ToUpper()}{(data.TasaAnual - (int)data.TasaAnual == 0.0m ? "" : " PUNTO " + ((int)((data.TasaAnual - (int)data.TasaAnual) * 100)).ToWords().ToUpper() + " CENTAVOS")}")
+                                .Replace("PRESTAMO_TASA_ANUAL_LETRAS", $"{((int)data.TasaAnual).ToWords().ToUpper()}{(data.TasaAnual - (int)data.TasaAnual == 0.0m ? "" : " PUNTO " + ((int)((data.TasaAnual - (int)data.TasaAnual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TasaAnual - (int)data.TasaAnual) * 100)).ToWords().ToUpper())}")
                                 .Replace("PRESTAMO_TASA_ANUAL", $"{data.TasaAnual:N2}")
-                                .Replace("PRESTAMO_TASA_MENSUAL_LETRAS", $"{((int)data.TasaMensual).ToWords().ToUpper()}{(data.TasaMensual - (int)data.TasaMensual == 0.0m ? "" : " PUNTO " + ((int)((data.TasaMensual - (int)data.TasaMensual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TASA_MENSUAL_LETRAS", $"{((int)data.TasaMensual).ToWords().ToUpper()}{(data.TasaMensual - (int)data.TasaMensual == 0.0m ? "" : " PUNTO " + ((int)((data.TasaMensual - (int)data.TasaMensual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TasaMensual - (int)data.TasaMensual) * 100)).ToWords().ToUpper())}")
                                 .Replace("PRESTAMO_TASA_MENSUAL", $"{data.TasaMensual:N2}")
                                 .Replace("PRESTAMO_OTROS_CARGOS", $"{data.OtrosCargos:N2}")
                                 .Replace("PRESTAMO_PLAZO_LETRAS", $"{data.Plazo.ToWords()}")
@@ -171,9 +171,9 @@ public sealed class PrestamosComercialesService
                                 .Replace("PRESTAMO_CUOTA", $"{data.Cuota:N2}")
                                 .Replace("PRESTAMO_PERIODO", data.PeriodoLetras)
                                 .Replace("PRESTAMO_PRIMER_PAGO", data.PrimerPago?.ToString("dddd dd 'de' MMMM 'de' yyyy") ?? "")
-                                .Replace("PRESTAMO_TCEA_LETRAS", $"{((int)data.TceAnual).ToWords().ToUpper()}{(data.TceAnual - (int)data.TceAnual == 0.0m ? "" : " PUNTO " + ((int)((data.TceAnual - (int)data.TceAnual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TCEA_LETRAS", $"{((int)data.TceAnual).ToWords().ToUpper()}{(data.TceAnual - (int)data.TceAnual == 0.0m ? "" : " PUNTO " + ((int)((data.TceAnual - (int)data.TceAnual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TceAnual - (int)data.TceAnual) * 100)).ToWords().ToUpper())}")
                                 .Replace("PRESTAMO_TCEA", $"{data.TceAnual:N2}")
-                                .Replace("PRESTAMO_TCE_LETRAS", $"{((int)data.TceMensual).ToWords().ToUpper()}{(data.TceMensual - (int)data.TceMensual == 0.0m ? "" : " PUNTO " + ((int)((data.TceMensual - (int)data.TceMensual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TCE_LETRAS", $"{((int)data.TceMensual).ToWords().ToUpper()}{(data.TceMensual - (int)data.TceMensual == 0.0m ? "" : " PUNTO " + ((int)((data.TceMensual - (int)data.TceMensual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TceMensual - (int)data.TceMensual) * 100)).ToWords().ToUpper())}")
                                 .Replace("PRESTAMO_TCE", $"{data.TceMensual:N2}")
                                 .Replace("GARANTIAS_RESUMEN", string.Join(", ", data.Garantias))
                                 .Replace("GARANTIAS_VALOR_LETRAS", $"{((int)data.GarantiasValor).ToWords().ToUpper()} CÓRDOBAS {(data.GarantiasValor - (int)data.GarantiasValor == 0.0m ? "NETOS" : "CON " + ((int)((data.GarantiasValor - (int)data.GarantiasValor) * 100)).ToWords().ToUpper() + " CENTAVOS")}")
@@ -303,9 +303,9 @@ public sealed class PrestamosComercialesService
 
                                 .Replace("PRESTAMO_MONTO_LETRAS", $"{((int)data.Cantidad).ToWords().ToUpper()} CÓRDOBAS {(data.Cantidad - (int)data.Cantidad == 0.0m ? "NETOS" : "CON " + ((int)((data.Cantidad - (int)data.Cantidad) * 100)).ToWords().ToUpper() + " CENTAVOS")}")
                                 .Replace("PRESTAMO_MONTO", $"{data.Cantidad:N2}")
-                                .Replace("PRESTAMO_TASA_ANUAL_LETRAS", $"{((int)data.TasaAnual).ToWords().ToUpper()}{(data.TasaAnual - (int)data.TasaAnual == 0.0m ? "" : " PUNTO " + ((int)((data.TasaAnual - (int)data.TasaAnual) * 100)).ToWords().ToUpper() + " CENTAVOS")}")
+                                .Replace("PRESTAMO_TASA_ANUAL_LETRAS", $"{((int)data.TasaAnual).ToWords().ToUpper()}{(data.TasaAnual - (int)data.TasaAnual == 0.0m ? "" : " PUNTO " + ((int)((data.TasaAnual - (int)data.TasaAnual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TasaAnual - (int)data.TasaAnual) * 100)).ToWords().ToUpper())}")
                                 .Replace("PRESTAMO_TASA_ANUAL", $"{data.TasaAnual:N2}")
-                                .Replace("PRESTAMO_TASA_MENSUAL_LETRAS", $"{((int)data.TasaMensual).ToWords().ToUpper()}{(data.TasaMensual - (int)data.TasaMensual == 0.0m ? "" : " PUNTO " + ((int)((data.TasaMensual - (int)data.TasaMensual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TASA_MENSUAL_LETRAS", $"{((int)data.TasaMensual).ToWords().ToUpper()}{(data.TasaMensual - (int)data.TasaMensual == 0.0m ? "" : " PUNTO " + ((int)((data.TasaMensual - (int)data.TasaMensual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TasaMensual - (int)data.TasaMensual) * 100)).ToWords().ToUpper())}")
                                 .Replace("PRESTAMO_TASA_MENSUAL", $"{data.TasaMensual:N2}")
                                 .Replace("PRESTAMO_OTROS_CARGOS", $"{data.OtrosCargos:N2}")
                                 .Replace("PRESTAMO_PLAZO_LETRAS", $"{data.Plazo.ToWords()}")
@@ -318,9 +318,9 @@ public sealed class PrestamosComercialesService
                                 .Replace("PRESTAMO_CUOTA", $"{data.Cuota:N2}")
                                 .Replace("PRESTAMO_PERIODO", data.PeriodoLetras)
                                 .Replace("PRESTAMO_PRIMER_PAGO", data.PrimerPago?.ToString("dddd dd 'de' MMMM 'de' yyyy") ?? "")
-                                .Replace("PRESTAMO_TCEA_LETRAS", $"{((int)data.TceAnual).ToWords().ToUpper()}{(data.TceAnual - (int)data.TceAnual == 0.0m ? "" : " PUNTO " + ((int)((data.TceAnual - (int)data.TceAnual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TCEA_LETRAS", $"{((int)data.TceAnual).ToWords().ToUpper()}{(data.TceAnual - (int)data.TceAnual == 0.0m ? "" : " PUNTO " + ((int)((data.TceAnual - (int)data.TceAnual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TceAnual - (int)data.TceAnual) * 100)).ToWords().ToUpper())}")
                                 .Replace("PRESTAMO_TCEA", $"{data.TceAnual:N2}")
-                                .Replace("PRESTAMO_TCE_LETRAS", $"{((int)data.TceMensual).ToWords().ToUpper()}{(data.TceMensual - (int)data.TceMensual == 0.0m ? "" : " PUNTO " + ((int)((data.TceMensual - (int)data.TceMensual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TCE_LETRAS", $"{((int)data.TceMensual).ToWords().ToUpper()}{(data.TceMensual - (int)data.TceMensual == 0.0m ? "" : " PUNTO " + ((int)((data.TceMensual - (int)data.TceMensual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TceMensual - (int)data.TceMensual) * 100)).ToWords().ToUpper())}")
                                 .Replace("PRESTAMO_TCE", $"{data.TceMensual:N2}")
                                 .Replace("GARANTIAS_RESUMEN", string.Join(", ", data.Garantias))
                                 .Replace("GARANTIAS_VALOR_LETRAS", $"{((int)data.GarantiasValor).ToWords().ToUpper()} CÓRDOBAS {(data.GarantiasValor - (int)data.GarantiasValor == 0.0m ? "NETOS" : "CON " + ((int)((data.GarantiasValor - (int)data.GarantiasValor) * 100)).ToWords().ToUpper() + " CENTAVOS")}")
@@ -382,7 +382,7 @@ public sealed class PrestamosComercialesService
 
     /// <summary>
     /// This builds the overdue notice and opens it straight from the temp folder, without a save
-    /// dialog. Because the path is fixed, the next call deletes and replaces the file.
+    /// dialog. Each call writes to its own file name, so an open earlier notice does not block it.
     /// </summary>
     public async Task GenerarCartaAvisoCobro1_30(XtraForm parent, string prestamoId)
     {
@@ -395,7 +395,7 @@ public sealed class PrestamosComercialesService
 
             #region Plantilla de Word
             var tempFolder = Path.Combine(Path.GetTempPath(), "Galdavo");
-            var filePath = Path.Combine(tempFolder, "aviso_de_cobro_1_30.docx");
+            var filePath = Path.Combine(tempFolder, $"aviso_de_cobro_1_30_{Guid.NewGuid():N}.docx");
 
             if (!Directory.Exists(tempFolder))
                 Directory.CreateDirectory(tempFolder);
