@@ -31,7 +31,7 @@ public sealed class ProyeccionesApiService
     /// </summary>
     public async Task<List<ProyeccionApiResponse>> GetListaAsync(int sucursalId, CancellationToken cancellationToken = default)
         => await LeerAsync<List<ProyeccionApiResponse>>(
-            () => _httpClient.GetAsync($"api/proyecciones?sucursalId={sucursalId}", cancellationToken),
+            () => EnviarAutenticadoAsync<object>(HttpMethod.Get, $"api/proyecciones?sucursalId={sucursalId}", null, cancellationToken),
             cancellationToken) ?? [];
 
     /// <summary>
@@ -40,13 +40,13 @@ public sealed class ProyeccionesApiService
     /// </summary>
     public Task<ProyeccionApiResponse?> GetAsync(string id, CancellationToken cancellationToken = default)
         => LeerAsync<ProyeccionApiResponse>(
-            () => _httpClient.GetAsync($"api/proyecciones/{Uri.EscapeDataString(id)}", cancellationToken),
+            () => EnviarAutenticadoAsync<object>(HttpMethod.Get, $"api/proyecciones/{Uri.EscapeDataString(id)}", null, cancellationToken),
             cancellationToken,
             permitirNoEncontrado: true);
 
     public Task<List<DetalleProyeccionApiResponse>?> GetDetallesAsync(string id, CancellationToken cancellationToken = default)
         => LeerAsync<List<DetalleProyeccionApiResponse>>(
-            () => _httpClient.GetAsync($"api/proyecciones/{Uri.EscapeDataString(id)}/detalles", cancellationToken),
+            () => EnviarAutenticadoAsync<object>(HttpMethod.Get, $"api/proyecciones/{Uri.EscapeDataString(id)}/detalles", null, cancellationToken),
             cancellationToken,
             permitirNoEncontrado: true);
 
@@ -54,7 +54,7 @@ public sealed class ProyeccionesApiService
         string id,
         CancellationToken cancellationToken = default)
         => LeerAsync<List<EstadisticaColocacionApiResponse>>(
-            () => _httpClient.GetAsync($"api/proyecciones/{Uri.EscapeDataString(id)}/estadisticas-colocacion", cancellationToken),
+            () => EnviarAutenticadoAsync<object>(HttpMethod.Get, $"api/proyecciones/{Uri.EscapeDataString(id)}/estadisticas-colocacion", null, cancellationToken),
             cancellationToken,
             permitirNoEncontrado: true);
 
@@ -121,7 +121,7 @@ public sealed class ProyeccionesApiService
         int detalleId,
         CancellationToken cancellationToken = default)
         => LeerAsync<DetalleProyeccionApiResponse>(
-            () => _httpClient.GetAsync($"api/proyecciones/{Uri.EscapeDataString(id)}/detalles/{detalleId}", cancellationToken),
+            () => EnviarAutenticadoAsync<object>(HttpMethod.Get, $"api/proyecciones/{Uri.EscapeDataString(id)}/detalles/{detalleId}", null, cancellationToken),
             cancellationToken,
             permitirNoEncontrado: true);
 
