@@ -82,7 +82,8 @@ public sealed class AbonosService(SqlServerDbContext context)
     /// Returns whether the procedure produced a result row, not the new payment id it selects.
     /// </summary>
     public async Task<bool> AddAsync(string prestamoId, string empleadoId, decimal monto, string metodo, string banco, string referencia, bool deduccion = false)
-        => await context.Database
+    {
+        await using var enumerator = context.Database
             .SqlQuery<string>(
                 $@"    DECLARE @Id NVARCHAR(50);
 
@@ -99,8 +100,10 @@ public sealed class AbonosService(SqlServerDbContext context)
     SELECT @Id AS Value;"
             )
             .AsAsyncEnumerable()
-            .GetAsyncEnumerator()
-            .MoveNextAsync();
+            .GetAsyncEnumerator();
+
+        return await enumerator.MoveNextAsync();
+    }
 
     public async Task ProcesarIndicadorAsync(int sucursalId)
         => await context.Database.ExecuteSqlInterpolatedAsync($"EXEC Clients.sp_payment_classifications {sucursalId}");
