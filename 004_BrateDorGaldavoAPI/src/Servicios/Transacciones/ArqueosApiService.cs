@@ -66,7 +66,7 @@ public sealed class ArqueosApiService
 			if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized) _session.Limpiar();
 			// The default message is replaced only when the body is JSON with a string "detail"
 			// property. A body that is not JSON is ignored and the HTTP status message stays.
-			try { var error = await response.Content.ReadFromJsonAsync<JsonElement>(ct); if (error.TryGetProperty("detail", out var detail) && detail.ValueKind == JsonValueKind.String) message = detail.GetString()!; } catch (JsonException) { }
+			try { var error = await response.Content.ReadFromJsonAsync<JsonElement>(ct); if (error.ValueKind == JsonValueKind.Object && error.TryGetProperty("detail", out var detail) && detail.ValueKind == JsonValueKind.String) message = detail.GetString()!; } catch (JsonException) { }
 			throw new HttpRequestException(message, null, response.StatusCode);
 		}
 	}
