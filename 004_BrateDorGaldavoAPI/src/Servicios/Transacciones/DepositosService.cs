@@ -60,12 +60,15 @@ public sealed class DepositosService(SqlServerDbContext context) : IService<Depo
         var date = DateTime.Now.Date;
         var depositosCompletados = await context.Depositos
             .AsNoTracking()
-            .Where(deposito => deposito.AbonoId != null)
+            .Where(deposito => deposito.AbonoId != null &&
+                !(deposito.ArqueoIndividual.Estado != "FINALIZADO" &&
+                  deposito.Idai == arqueoIndividualId &&
+                  deposito.Referencia == null))
             .Select(deposito => deposito.AbonoId!)
             .ToListAsync();
 
-        // Picks today's TRANSFERENCIA payments by this employee whose Id no deposit holds in
-        // AbonoId yet. depositosCompletados is loaded in full and sent as an IN list.
+        // Picks today's TRANSFERENCIA payments by this employee whose Id no deposit kept by the
+        // delete below holds in AbonoId. depositosCompletados is loaded in full and sent as an IN list.
         var abonos = await context.Abonos
             .AsNoTracking()
             .Where(abono =>
@@ -75,6 +78,7 @@ public sealed class DepositosService(SqlServerDbContext context) : IService<Depo
                 !depositosCompletados.Contains(abono.Id))
             .Select(abono => new
             {
+                abono.Id,
                 abono.Amount,
                 abono.Date,
                 abono.Bank,
@@ -92,26 +96,21 @@ public sealed class DepositosService(SqlServerDbContext context) : IService<Depo
                 deposito.Referencia == null)
             .ExecuteDeleteAsync();
 
-        // New deposits get no AbonoId or Referencia, so the next refresh deletes and rebuilds
-        // them, and the payments are never marked covered. Banco takes Bank, else Reference, else
+        // New deposits get the payment's AbonoId but no Referencia, so the next refresh deletes
+        // and rebuilds them until a Referencia is set. Banco takes Bank, else Reference, else
         // "BAC".
         await context.Depositos.AddRangeAsync(abonos.Select(deposito =>
             new Deposito()
             {
                 Idai = arqueoIndividualId,
+                AbonoId = deposito.Id,
                 Banco = deposito.Bank ?? deposito.Reference ?? "BAC",
                 Fecha = deposito.Date,
                 Monto = deposito.Amount
             }));
 
-        try
-        {
-            // Any exception here is swallowed, so the caller is never told when the rebuilt
-            // deposits fail to save.
-            await context.SaveChangesAsync();
-        }
-        catch (Exception)
-        {
-        }
+        // Any exception here is passed on, so the caller is told when the rebuilt deposits fail
+        // to save.
+        await context.SaveChangesAsync();
     }
 }
