@@ -10,6 +10,7 @@ namespace BrateDor.Galdavo.API.Shared;
 public sealed class VirtualSourceProvider<TEntity, TViewModel> : ICancellable
 {
     private CancellationTokenSource? _cancellationTokenSource;
+    private Task _loadTask = Task.CompletedTask;
     private readonly VirtualServerModeSource _virtualData = new() { RowType = typeof(TViewModel) };
 
     private const int BatchSize = 35;
@@ -37,6 +38,10 @@ public sealed class VirtualSourceProvider<TEntity, TViewModel> : ICancellable
     private async Task<VirtualServerModeRowsTaskResult> LoadAsync(VirtualServerModeRowsEventArgs e)
     {
         await CancelAsync();
+        var previousLoad = _loadTask;
+        var loadCompletion = new TaskCompletionSource();
+        _loadTask = loadCompletion.Task;
+        await previousLoad;
         var gridView = _gridControl.MainView as GridView;
         var filter = gridView?.FindFilterText.Trim();
         var cancellationTokenSource = new CancellationTokenSource();
@@ -65,6 +70,7 @@ public sealed class VirtualSourceProvider<TEntity, TViewModel> : ICancellable
             cancellationTokenSource.Dispose();
             if (_cancellationTokenSource == cancellationTokenSource)
                 _cancellationTokenSource = null;
+            loadCompletion.TrySetResult();
         }
     }
 
