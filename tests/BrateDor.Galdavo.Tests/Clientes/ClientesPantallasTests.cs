@@ -75,7 +75,8 @@ public sealed class ClientesPantallasTests
     public async Task Modificar_y_eliminar_cliente_desde_la_lista()
     {
         var cedula = Clientes.NuevaCedula();
-        var id = await Clientes.CrearAsync(api, cedula, Ct);
+        // Born 30 years ago tomorrow, the client is still 29.
+        var id = await Clientes.CrearAsync(api, cedula, Ct, DateOnly.FromDateTime(DateTime.Today).AddYears(-30).AddDays(1));
         string? nombreEditado = null;
         var pantalla = Ejecutar(f.Get<ClientesLista>, async (lista, p) =>
         {
@@ -85,6 +86,7 @@ public sealed class ClientesPantallasTests
             var r = await Esperar(Abierta<ClientesRegistro>);
             var nombre = Campo<BaseEdit>(r, "txtPrimerNombre");
             await Esperar(() => nombre.Text == "PRUEBA" ? nombre : null);
+            Assert.Equal("29", Campo<TextEdit>(r, "txtEdad").Text);
             nombre.EditValue = "EDITADO";
             foreach (var combo in new[] { "cbxSexo", "cbxEstadoCivil", "cbxTipoPersona", "cbxDepartamento", "cbxMunicipio" })
                 Campo<ComboBoxEdit>(r, combo).SelectedIndex = 0;

@@ -252,6 +252,18 @@ public sealed class PrestamosPantallasTests(GaldavoFixture f) : IAsyncLifetime
 
         var prestamo = await Api.GetAsync(id, _ct);
         Assert.Equal((8000m, 5, 5, Mensual, "RECIBIDA"), (prestamo!.ImporteCredito, prestamo.Plazo, prestamo.CantidadCuotas, prestamo.TerminoPagoId, prestamo.Estado));
+
+        // An ACTIVO loan is open to admins alone: the list stops an auditor (cargo 9) before the dialog.
+        var (_, activo) = await PrestamoActivoAsync();
+        Properties.Settings.Default.UsuarioCargoId = 9;
+        var lista = Ejecutar(f.Get<PrestamosComercialesLista>, async (form, _) =>
+        {
+            var vista = Campo<GridView>(form, "gridView");
+            await Esperar(() => vista.LocateByValue("Id", activo) >= 0 ? vista : null);
+            vista.FocusedRowHandle = vista.LocateByValue("Id", activo);
+            await form.AbrirModificar();
+        });
+        Assert.Contains("EL CREDITO SE ENCUENTRA ACTIVO NO SE PUEDE MODIFICAR", lista.Mensajes);
     }
 
     [Fact]

@@ -49,7 +49,10 @@ public sealed class AbonosTests(GaldavoFixture f) : IAsyncLifetime
             var select = Campo<SearchLookUpEdit>(form, "selectId");
             await Esperar(() => select.Properties.DataSource);
             select.EditValue = "P000001";
-            Campo<ComboBoxEdit>(form, "cbxMetodoDePago").EditValue = "EFECTIVO";
+            // A cheque's number, typed in its own box, is the payment's reference.
+            Campo<ComboBoxEdit>(form, "cbxMetodoDePago").EditValue = "CHEQUE";
+            Campo<TextEdit>(form, "txtBanco").Text = "BANPRO";
+            Campo<TextEdit>(form, "txtCheque").Text = "123456";
             var abono = Campo<TextEdit>(form, "txtAbono");
             abono.Text = "125";
             typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(abono, [new KeyEventArgs(Keys.D5)]);
@@ -58,7 +61,9 @@ public sealed class AbonosTests(GaldavoFixture f) : IAsyncLifetime
         });
 
         var nuevo = (await Api.GetListaAsync(1, _ct)).Single(a => !antes.Contains(a.Id));
-        Assert.Equal(("P000001", 125m, "EFECTIVO"), (nuevo.PrestamoId, nuevo.Monto, nuevo.Metodo));
+        Assert.Equal(("P000001", 125m, "CHEQUE"), (nuevo.PrestamoId, nuevo.Monto, nuevo.Metodo));
+        var detalle = (await Api.GetAsync(nuevo.Id, _ct))!;
+        Assert.Equal(("BANPRO", "123456"), (detalle.Banco, detalle.NumeroCheque));
         Assert.Equal(saldo - 125m, (await Api.GetPrestamosActivosAsync(1, _ct)).Single(p => p.Id == "P000001").Saldo);
         Assert.Contains("EL PAGO HA SIDO APLICADO CORRECTAMENTE!", pantalla.Mensajes);
     }
