@@ -774,8 +774,7 @@ namespace BrateDor.Galdavo.API.Servicios.External
                 );
             }
 
-            // Situation 5 is JudicialCollection.
-            if (situation == 5 && group == 1 && classification is 1 or 2 or 6)
+            if (situation == JudicialCollection && group == 1 && classification is 1 or 2 or 6)
             {
                 Add(
                     errors,
@@ -785,7 +784,7 @@ namespace BrateDor.Galdavo.API.Servicios.External
                 );
             }
 
-            if (situation == 5 && group == 2 && classification is 1 or 6)
+            if (situation == JudicialCollection && group == 2 && classification is 1 or 6)
             {
                 Add(
                     errors,
@@ -795,7 +794,7 @@ namespace BrateDor.Galdavo.API.Servicios.External
                 );
             }
 
-            if (situation == 5 && group == 4 && classification is 1 or 6)
+            if (situation == JudicialCollection && group == 4 && classification is 1 or 6)
             {
                 Add(
                     errors,
@@ -890,7 +889,7 @@ namespace BrateDor.Galdavo.API.Servicios.External
             // Uses 01.001.117 for situation 6 (written off) and 01.001.118 for situation 1
             // (current); a credit can only be one of the two.
             if (
-                (isWrittenOff || situation == 1)
+                (isWrittenOff || situation == Current)
                 && granted >= expiration
             )
             {

@@ -92,30 +92,29 @@ public sealed class PrimSubmissionValidator
                 }
 
                 var values = record.Split('|');
-                var prefields = file.Fields ?? [];
+                var fields = file.Fields ?? [];
                 // A field-count mismatch skips all field checks for the record, because values
                 // could not be paired with layout positions.
-                if (values.Length != prefields.Count)
+                if (values.Length != fields.Count)
                 {
-                    errors.Add($"{file.Name}.txt [{line}]: cantidad de campos [{values.Length}] diferente de [{prefields.Count}].");
+                    errors.Add($"{file.Name}.txt [{line}]: cantidad de campos [{values.Length}] diferente de [{fields.Count}].");
                     continue;
                 }
 
-                for (var valueIndex = 0; valueIndex < prefields.Count; valueIndex++)
+                for (var valueIndex = 0; valueIndex < fields.Count; valueIndex++)
                 {
-                    var message = ValidateField(values[valueIndex], prefields[valueIndex]);
+                    var message = ValidateField(values[valueIndex], fields[valueIndex]);
                     if (message is not null)
                     {
-                        errors.Add($"{file.Name}.txt [{line}] [{prefields[valueIndex].Name}]: {message}");
+                        errors.Add($"{file.Name}.txt [{line}] [{fields[valueIndex].Name}]: {message}");
                     }
                 }
             }
         }
 
-        var errorsList = errors;
         // Business rules always run, even when the layout checks found errors, and their messages
         // follow the layout errors.
-        errorsList.AddRange(await PrimBusinessRulesValidator.ValidateAsync(
+        errors.AddRange(await PrimBusinessRulesValidator.ValidateAsync(
             submissionDirectory,
             reportDate,
             cancellationToken));
