@@ -407,8 +407,8 @@ public partial class PrestamosComercialesLista : BaseForm, IRefreshable, ICancel
             var esConsumo = prestamo.ModalidadReal?.Trim().ToUpperInvariant() is "PRÉSTAMOS PERSONAL" or "PRESTAMOS PERSONAL";
 
             await (esConsumo
-                ? _prestamosComercialesService.GetContracConsumotAsync(this, prestamo.Id)
-                : _prestamosComercialesService.GetContracComerciotAsync(this, prestamo.Id));
+                ? _prestamosComercialesService.GetContratoConsumoAsync(this, prestamo.Id)
+                : _prestamosComercialesService.GetContratoComercioAsync(this, prestamo.Id));
         }
         catch (HttpRequestException ex)
         {

@@ -83,7 +83,7 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
             var tipoCreditoId = selectedModality?.CreditTypeId;
 
             // This fallback applies when the modality is not found or has no grouping type.
-            var tipoAgroupacionId = selectedModality?.GroupingTypeId ?? Guid.Parse("428E1BCE-C824-4342-B2E9-08DD5FDF616E");
+            var tipoAgrupacionId = selectedModality?.GroupingTypeId ?? Guid.Parse("428E1BCE-C824-4342-B2E9-08DD5FDF616E");
             // Guid.ToString yields lowercase, so it is uppercased to match the literal. Only this
             // credit type maps to legacy type 9; everything else, including no modality, maps to
             // 19.
@@ -97,7 +97,7 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
 
             // The rate must be a whole number; a value like 2.5 fails int parsing and is reported
             // as invalid.
-            if (!int.TryParse(txtTasaInteres.EditValue?.ToString(), out int taxRate) || taxRate <= 0)
+            if (!int.TryParse(txtTasaInteres.EditValue?.ToString(), out int tasaInteres) || tasaInteres <= 0)
             {
                 Dialogos.MostrarMensaje(this, "LA TASA DE INTERES NO ES VALIDA", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -148,7 +148,7 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
                 tipo = (dtpFechaDesembolso.DateTime - _clienteDetalle.UltimaFechaCancelacion.Value.DateTime).Days <= 15 ? "REPRESTAMO" : "REACTIVACION";
             }
 
-            var cronograma = CalcularCronograma(plazo, dtpFechaDesembolso.DateTime, dtpFechaPrimerCuota.DateTime, term, amount, feeRate, taxRate);
+            var cronograma = CalcularCronograma(plazo, dtpFechaDesembolso.DateTime, dtpFechaPrimerCuota.DateTime, term, amount, feeRate, tasaInteres);
             if (cronograma.Count == 0)
             {
                 Dialogos.MostrarMensaje(this, "EL TERMINO DE PAGO NO ES VALIDO PARA EL PLAZO SELECCIONADO", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -165,7 +165,7 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
             // Cash flows for IRR: the amount paid out at time zero, then each installment. IRR
             // gives a per-period fraction. InteresGenerado multiplies it by whole periods per
             // year, e.g. 0.035 monthly * 12 = 0.42.
-            var xirr = cronograma.Select(p => (double)(p.Capital + p.Interes + p.OtrosCargos)).Prepend(-(double)amount).ToArray();
+            var flujos = cronograma.Select(p => (double)(p.Capital + p.Interes + p.OtrosCargos)).Prepend(-(double)amount).ToArray();
 
             // PorcentajeInteres repeats the daily rate from CalcularCronograma: 3 * 12 / 12 / 30 =
             // 0.1 for a 30-day term.
@@ -186,8 +186,8 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
                 Plazo = plazo,
                 CantidadCuotas = cronograma.Count,
                 MontoCuota = montoCuota,
-                Interes = taxRate,
-                InteresGenerado = (decimal)Financial.IRR(ref xirr) * (int)(365m / term),
+                Interes = tasaInteres,
+                InteresGenerado = (decimal)Financial.IRR(ref flujos) * (int)(365m / term),
                 Total = total,
                 Fecha = _today,
                 FechaDesembolso = dtpFechaDesembolso.DateTime,
@@ -195,7 +195,7 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
                 FechaVencimiento = dtpFechaVencimiento.DateTime,
                 PorcentajeOtrosCargos = feeRate,
 
-                PorcentajeInteres = taxRate * 12m / (int)(365m / term) / term,
+                PorcentajeInteres = tasaInteres * 12m / (int)(365m / term) / term,
                 PorcentajeCapital = 25,
                 Saldo = amount,
                 OtrosCargos = otrosCargos,
@@ -206,7 +206,7 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
 
                 // Tipo de crédito
                 ModalidadId = selectedModalityId,
-                TipoAgroupacionId = tipoAgroupacionId,
+                TipoAgroupacionId = tipoAgrupacionId,
                 LoanTypeId = tipoCreditoId,
                 MetodologiaId = Guid.Parse("169EEDF6-83A6-42D9-96D0-08DD5FDF6175"),
                 SituacionId = Guid.Parse("12E320FA-47A7-4E75-F1DB-08DD5FDF617B"),

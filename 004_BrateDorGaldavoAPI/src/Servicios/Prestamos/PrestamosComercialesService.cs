@@ -29,7 +29,7 @@ public sealed class PrestamosComercialesService
         _api = prestamosApiService;
     }
 
-    public IReadOnlyCollection<CronogramaComercial> CalculateCronograma(string clientId, int period, DateTimeOffset givenDate, DateTimeOffset startDate, int term, decimal amount, decimal feeRate, decimal taxRate, string? loanId = null)
+    public IReadOnlyCollection<CronogramaComercial> CalculateCronograma(string clientId, int period, DateTimeOffset givenDate, DateTimeOffset startDate, int term, decimal amount, decimal feeRate, decimal interestRate, string? loanId = null)
     {
         // The integer divisions make this the number of payment periods per month times period.
         // For term 30 that is 365/30 = 12, then 12/12 = 1, so installments equals period. For term
@@ -37,10 +37,10 @@ public sealed class PrestamosComercialesService
         // gives zero instalments.
         var installments = (365 / term / 12) * period;
         // This converts a monthly percentage rate to the rate for one term, using the whole number
-        // of terms in a year. For taxRate 3 and term 30 it is 3 * 12 / 12 = 3. For term 15 it is 3
+        // of terms in a year. For interestRate 3 and term 30 it is 3 * 12 / 12 = 3. For term 15 it is 3
         // * 12 / 24 = 1.5. The value stays in percent, so it is divided by 100 wherever it is
         // used.
-        var periodicRate = taxRate * 12 / ((int)(365m / term));
+        var periodicRate = interestRate * 12 / ((int)(365m / term));
         // This is the per-day percent used for the regular interest and for the first-period day
         // adjustment. For example, 3% over term 30 gives 0.1 per day.
         var dailyRate = periodicRate / term;
@@ -55,8 +55,8 @@ public sealed class PrestamosComercialesService
         // Both day adjustments use the full loan amount, because balance has not been reduced yet
         // at this point. For example, 10,000 * (0.1 * 10 / 100) = 100 of extra first-period
         // interest.
-        decimal addedDaysTaxed = addedDays == 0 ? 0 : balance * (dailyRate * addedDays / 100);
-        decimal removedDaysTaxed = removedDays == 0 ? 0 : balance * (dailyRate * removedDays / 100);
+        decimal addedDaysInterest = addedDays == 0 ? 0 : balance * (dailyRate * addedDays / 100);
+        decimal removedDaysInterest = removedDays == 0 ? 0 : balance * (dailyRate * removedDays / 100);
         
         #region Calcular
         // The lambda assigns capital and then reads it back in the same initializer so that
@@ -77,7 +77,7 @@ public sealed class PrestamosComercialesService
                 : startDate.AddDays(term * (payment - 1)).Date,
             Estado = "PENDIENTE",
             OtrosCargos = fee,
-            Interes = balance * (dailyRate * term / 100) + (payment == 1 ? addedDaysTaxed : 0) - (payment == 1 ? removedDaysTaxed : 0),
+            Interes = balance * (dailyRate * term / 100) + (payment == 1 ? addedDaysInterest : 0) - (payment == 1 ? removedDaysInterest : 0),
             Capital = capital = (decimal)PPmt((double)periodicRate / 100, payment, installments, (double)-amount),
             Balance = balance -= capital
         }).ToList();
@@ -89,7 +89,7 @@ public sealed class PrestamosComercialesService
     /// and opens the result. It returns null if there is no data, if the template has no body, or
     /// if the user cancels the save.
     /// </summary>
-    public async Task<ContratoPrestamoDatos?> GetContracComerciotAsync(XtraForm parent, string id, CancellationToken cancellationToken = default)
+    public async Task<ContratoPrestamoDatos?> GetContratoComercioAsync(XtraForm parent, string id, CancellationToken cancellationToken = default)
     {
         SplashScreenManager.ShowForm(parent, typeof(CargandoListado), true, true, false);
         try
@@ -241,7 +241,7 @@ public sealed class PrestamosComercialesService
     /// This does the same as the business contract, but uses the consumer template. It also fills
     /// in the client's own city and department and the business address.
     /// </summary>
-    public async Task<ContratoPrestamoDatos?> GetContracConsumotAsync(XtraForm parent, string id, CancellationToken cancellationToken = default)
+    public async Task<ContratoPrestamoDatos?> GetContratoConsumoAsync(XtraForm parent, string id, CancellationToken cancellationToken = default)
     {
         SplashScreenManager.ShowForm(parent, typeof(CargandoListado), true, true, false);
         try
@@ -422,7 +422,7 @@ public sealed class PrestamosComercialesService
                             {
                                 // The moratorium interest is printed only when data.Fake is set.
                                 // Otherwise it shows as zero.
-                                decimal noEstaEnMora = data.Fake ? data.SaldoEnMora : 0;
+                                decimal interesMoratorio = data.Fake ? data.SaldoEnMora : 0;
 
                                 writer.WriteStartElement(reader);
                                 // There is no split-marker joining for this template, so only
@@ -437,7 +437,7 @@ public sealed class PrestamosComercialesService
                                 .Replace("SALDO_CAPITAL", data.SaldoCapital.ToString("C2"))
                                 .Replace("SALDO_INTERES_CORRIENTE", data.SaldoInteres.ToString("C2"))
                                 .Replace("SALDO_OTROS_CARGOS", data.SaldoOtrosCargos.ToString("C2"))
-                                .Replace("SALDO_INTERES_MORATORIO", noEstaEnMora.ToString("C2"))
+                                .Replace("SALDO_INTERES_MORATORIO", interesMoratorio.ToString("C2"))
                                 .Replace("TOTAL_ATRASADO", data.TotalMora.ToString("C2"))
                                 .Replace("NOMBRE_EMPLEADO", data.BranchId switch
                                 {

@@ -186,13 +186,13 @@ public class Reestructuracion : BaseForm
         if (!int.TryParse(cbxPlazo.EditValue?.ToString(), out var cuotasMensuales) || cuotasMensuales == 0)
             return;
 
-        // Despite its name, this holds the Days of the selected term, looked up by its Guid. When
-        // nothing is selected or the Guid is not in _paymentTerms, it is 0, and the recalculation
-        // stops before the division below.
-        var terminoPagoId = Guid.TryParse(sleTerminoPagos.EditValue?.ToString(), out var termId) ?
+        // The Days of the selected term, looked up by its Guid. When nothing is selected or the
+        // Guid is not in _paymentTerms, it is 0, and the recalculation stops before the division
+        // below.
+        var terminoDias = Guid.TryParse(sleTerminoPagos.EditValue?.ToString(), out var termId) ?
             _paymentTerms.Where(t => t.Id == termId).Select(t => t.Days).FirstOrDefault() : 0;
 
-        if (terminoPagoId == 0)
+        if (terminoDias == 0)
             return;
 
         // Annual-rate bands by amount. 3000 up to 29999.99 gives 17, 30000 through 45000 gives 13,
@@ -287,17 +287,17 @@ public class Reestructuracion : BaseForm
         // Integer division truncates at each step. With a 15-day term and 3 months, 365 / 15 = 24,
         // 24 / 12 = 2, times 3 gives 6 installments. A term longer than 30 days gives 365 / 31 =
         // 11, and 11 / 12 = 0 installments.
-        txtNCuotas.EditValue = 365 / terminoPagoId / 12 * cuotasMensuales;
+        txtNCuotas.EditValue = 365 / terminoDias / 12 * cuotasMensuales;
 
         var cronograma = _prestamosComercialesService.CalculateCronograma(
             clientId: string.Empty,
             period: cuotasMensuales,
             givenDate: dtpFechaRegistro.DateTime,
             startDate: dtpFechaPrimerCuota.DateTime,
-            term: terminoPagoId,
+            term: terminoDias,
             amount: cantidad,
             feeRate: gastoAdministrativo,
-            taxRate: tasaInteres);
+            interestRate: tasaInteres);
 
         // Totals are taken from the projected schedule rather than from a formula, so they always
         // match what CalculateCronograma produces. The installment amount shown is the last row's
@@ -397,13 +397,13 @@ public class Reestructuracion : BaseForm
 
     private void sleTerminoPagos_EditValueChanged(object sender, EventArgs e)
     {
-        var terminoPagoId = Guid.TryParse(sleTerminoPagos.EditValue?.ToString(), out var termId) ?
+        var terminoDias = Guid.TryParse(sleTerminoPagos.EditValue?.ToString(), out var termId) ?
             _paymentTerms.Where(t => t.Id == termId).Select(t => t.Days).FirstOrDefault() : 0;
 
-        if (terminoPagoId == 0)
+        if (terminoDias == 0)
             return;
 
-        var fechaBase = dtpFechaRegistro.DateTime.AddDays(terminoPagoId);
+        var fechaBase = dtpFechaRegistro.DateTime.AddDays(terminoDias);
         // A first installment that would fall on a weekend is moved to the following Monday.
         dtpFechaPrimerCuota.DateTime = fechaBase.DayOfWeek switch
         {
