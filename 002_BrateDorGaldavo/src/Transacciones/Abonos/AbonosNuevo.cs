@@ -163,9 +163,9 @@ public class AbonosNuevo : FadeInForm
         };
     }
     
-    private void cbxModalidadPago_TextChanged(object sender, EventArgs e)
+    private void cbxMetodoDePago_TextChanged(object sender, EventArgs e)
     {
-        (bool txtBanco, bool txtCheque, bool txtNReferencia) = cbxMetodoDePago.Text switch
+        (bool bancoSoloLectura, bool chequeSoloLectura, bool referenciaSoloLectura) = cbxMetodoDePago.Text switch
         {
             "CHEQUE" => (false, false, true),
             "EFECTIVO" => (true, true, true),
@@ -173,9 +173,9 @@ public class AbonosNuevo : FadeInForm
             _ => (true, true, true)
         };
 
-        this.txtBanco.ReadOnly = txtBanco;
-        this.txtCheque.ReadOnly = txtCheque;
-        this.txtNReferencia.ReadOnly = txtNReferencia;
+        this.txtBanco.ReadOnly = bancoSoloLectura;
+        this.txtCheque.ReadOnly = chequeSoloLectura;
+        this.txtNReferencia.ReadOnly = referenciaSoloLectura;
     }
 
     private async void btnRegistrar_Click(object sender, EventArgs e)
@@ -224,7 +224,7 @@ public class AbonosNuevo : FadeInForm
                 "AVISO", icon: MessageBoxIcon.Information);
 
         else
-            Dialogos.MostrarMensaje(this, result.ToString(),
+            Dialogos.MostrarMensaje(this, result,
                 "AVISO", icon: MessageBoxIcon.Error);
 
         this.Close();
@@ -244,12 +244,12 @@ public class AbonosNuevo : FadeInForm
     private void txtAbono_KeyUp(object sender, KeyEventArgs e)
     {
         if (
-            !decimal.TryParse(txtSaldo.Text, out decimal balance) ||
-            !decimal.TryParse(this.txtAbono.Text, out decimal saldo)
+            !decimal.TryParse(txtSaldo.Text, out decimal saldo) ||
+            !decimal.TryParse(this.txtAbono.Text, out decimal abono)
         )
             return;
 
-        decimal nuevoBalance = balance - saldo;
+        decimal nuevoBalance = saldo - abono;
         // Remaining balances of 1 or less show as zero. For example, a balance of 1000 with a
         // payment of 999.50 leaves 0.50 and shows 0.00, while a payment of 900 shows 100.
         this.txtBalance.Text = (nuevoBalance > 1 ? nuevoBalance : 0.00m).ToString(CultureInfo.CurrentCulture);
@@ -827,7 +827,7 @@ public class AbonosNuevo : FadeInForm
         cbxMetodoDePago.Properties.Items.AddRange(new object[] { "CHEQUE", "EFECTIVO", "TRANSFERENCIA" });
         cbxMetodoDePago.Properties.Sorted = true;
         cbxMetodoDePago.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-        cbxMetodoDePago.TextChanged += cbxModalidadPago_TextChanged;
+        cbxMetodoDePago.TextChanged += cbxMetodoDePago_TextChanged;
         cbxMetodoDePago.Name = "cbxMetodoDePago";
         cbxMetodoDePago.StyleController = layoutControl1;
         cbxMetodoDePago.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular);
