@@ -94,7 +94,7 @@ public class CarteraDeCliente : FadeInForm, ICancellable
         }
     }
 
-    private void sleIdc_TextChanged(object sender, EventArgs e)
+    private void sleIde_TextChanged(object sender, EventArgs e)
     {
         var name = _empleados.FirstOrDefault(
             x => x.Id == sleIde.EditValue?.ToString()
@@ -246,7 +246,7 @@ public class CarteraDeCliente : FadeInForm, ICancellable
         sleIde.Properties.PopupView = searchLookUpEdit1View;
         sleIde.Size = new Size(451, 22);
         sleIde.TabIndex = 62;
-        sleIde.TextChanged += sleIdc_TextChanged;
+        sleIde.TextChanged += sleIde_TextChanged;
         // 
         // colCargo
         // 

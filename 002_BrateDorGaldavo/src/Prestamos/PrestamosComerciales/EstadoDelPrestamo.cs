@@ -49,20 +49,20 @@ namespace BrateDor.Galdavo.Prestamos.PrestamosComerciales
             {
                 var estados = await _api.GetEstadosAsync(PrestamoId);
 
-                sleIdc.Properties.DataSource = _estados = estados.Select(x => new Estado(x.Id, x.Nombre, x.Selected)).ToList();
+                sleEstado.Properties.DataSource = _estados = estados.Select(x => new Estado(x.Id, x.Nombre, x.Selected)).ToList();
                 // The status marked Selected by the service is the one sent as "previous" on the
                 // first change; 0 is used when none is marked.
                 _estadoAnterior = _estados.FirstOrDefault(x => x.Selected)?.Id ?? 0;
 
                 // ValueMember and DisplayMember are set here because the designer sets both to
                 // "Estado", which is not a property of Estado.
-                sleIdc.Properties.ValueMember = "Id";
-                sleIdc.Properties.DisplayMember = "Nombre";
+                sleEstado.Properties.ValueMember = "Id";
+                sleEstado.Properties.DisplayMember = "Nombre";
 
                 // EditValue is set to the selected Id, or null when no status is marked, which
                 // shows the "SELECCIONAR ESTADO" null text; _selected is set here too because
                 // TextChanged may not run for the initial value.
-                sleIdc.EditValue = (_selected = _estados.FirstOrDefault(e => e.Selected))?.Id;
+                sleEstado.EditValue = (_selected = _estados.FirstOrDefault(e => e.Selected))?.Id;
             }
             catch (HttpRequestException ex)
             {
@@ -123,14 +123,14 @@ namespace BrateDor.Galdavo.Prestamos.PrestamosComerciales
         /// Any EditValue that is not an int, such as the designer's empty string, clears the
         /// selection so the update refuses to run.
         /// </summary>
-        void sleIdc_TextChanged(object sender, EventArgs e)
-            => _selected = sleIdc.EditValue is not int id ? null : _estados.Where(estado => estado.Id == id).FirstOrDefault();
+        void sleEstado_TextChanged(object sender, EventArgs e)
+            => _selected = sleEstado.EditValue is not int id ? null : _estados.Where(estado => estado.Id == id).FirstOrDefault();
 
         private IContainer? components;
         private GroupControl groupControl1;
         private SimpleButton btnActualizar;
         private LabelControl labelControl1;
-        private SearchLookUpEdit sleIdc;
+        private SearchLookUpEdit sleEstado;
         private GridView searchLookUpEdit1View;
         private GridColumn colCodigo;
         private GridColumn colEstado;
@@ -148,7 +148,7 @@ namespace BrateDor.Galdavo.Prestamos.PrestamosComerciales
         {
             components = new Container();
             groupControl1 = new GroupControl();
-            sleIdc = new SearchLookUpEdit();
+            sleEstado = new SearchLookUpEdit();
             searchLookUpEdit1View = new GridView();
             colCodigo = new GridColumn();
             colEstado = new GridColumn();
@@ -156,13 +156,13 @@ namespace BrateDor.Galdavo.Prestamos.PrestamosComerciales
             labelControl1 = new LabelControl();
             ((ISupportInitialize)groupControl1).BeginInit();
             groupControl1.SuspendLayout();
-            ((ISupportInitialize)sleIdc.Properties).BeginInit();
+            ((ISupportInitialize)sleEstado.Properties).BeginInit();
             ((ISupportInitialize)searchLookUpEdit1View).BeginInit();
             SuspendLayout();
             // 
             // groupControl1
             // 
-            groupControl1.Controls.Add(sleIdc);
+            groupControl1.Controls.Add(sleEstado);
             groupControl1.Controls.Add(btnActualizar);
             groupControl1.Controls.Add(labelControl1);
             groupControl1.Location = new Point(12, 12);
@@ -171,23 +171,23 @@ namespace BrateDor.Galdavo.Prestamos.PrestamosComerciales
             groupControl1.TabIndex = 104;
             groupControl1.Text = "CAMBIAR EL ESTADO DEL PRÉSTAMO";
             // 
-            // sleIdc
+            // sleEstado
             // 
-            sleIdc.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            sleIdc.EditValue = "";
-            sleIdc.Location = new Point(18, 59);
-            sleIdc.Name = "sleIdc";
-            sleIdc.Properties.NullText = "SELECCIONAR ESTADO";
-            sleIdc.Properties.AllowFocused = false;
-            sleIdc.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            sleIdc.Properties.Appearance.Options.UseFont = true;
-            sleIdc.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
-            sleIdc.Properties.DisplayMember = "Estado";
-            sleIdc.Properties.PopupView = searchLookUpEdit1View;
-            sleIdc.Properties.ValueMember = "Estado";
-            sleIdc.Size = new Size(289, 22);
-            sleIdc.TabIndex = 103;
-            sleIdc.TextChanged += sleIdc_TextChanged;
+            sleEstado.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            sleEstado.EditValue = "";
+            sleEstado.Location = new Point(18, 59);
+            sleEstado.Name = "sleEstado";
+            sleEstado.Properties.NullText = "SELECCIONAR ESTADO";
+            sleEstado.Properties.AllowFocused = false;
+            sleEstado.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            sleEstado.Properties.Appearance.Options.UseFont = true;
+            sleEstado.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
+            sleEstado.Properties.DisplayMember = "Estado";
+            sleEstado.Properties.PopupView = searchLookUpEdit1View;
+            sleEstado.Properties.ValueMember = "Estado";
+            sleEstado.Size = new Size(289, 22);
+            sleEstado.TabIndex = 103;
+            sleEstado.TextChanged += sleEstado_TextChanged;
             // 
             // searchLookUpEdit1View
             // 
@@ -268,7 +268,7 @@ namespace BrateDor.Galdavo.Prestamos.PrestamosComerciales
             ((ISupportInitialize)groupControl1).EndInit();
             groupControl1.ResumeLayout(false);
             groupControl1.PerformLayout();
-            ((ISupportInitialize)sleIdc.Properties).EndInit();
+            ((ISupportInitialize)sleEstado.Properties).EndInit();
             ((ISupportInitialize)searchLookUpEdit1View).EndInit();
             ResumeLayout(false);
         }
