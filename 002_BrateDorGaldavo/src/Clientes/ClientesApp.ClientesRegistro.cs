@@ -334,14 +334,13 @@ public class ClientesRegistro : BaseForm, ICancellable
         }
 
         string numIdentidad = txtCedula.Text;
-        var identidad = this;
         // With no matching type the pattern becomes empty, and an empty regular expression matches
         // any text, so the number check passes.
         var mask = _identificationTypes
             .Where(type => type.Id == idTypeId)
             .Select(type => type.RegEx)
             .FirstOrDefault() ?? "";
-        identidad._mask = mask;
+        _mask = mask;
         // The pattern is not anchored here, so it may match only part of the number unless the
         // catalog pattern carries its own anchors.
         if (!Regex.IsMatch(numIdentidad, mask))

@@ -117,7 +117,7 @@ public partial class ClienteNegocioLista : BaseForm, IRefreshable, ICancellable
 
         try
         {
-            var delete = await _negociosApiService.DeleteAsync(seleccionado.Id, cancellationToken.Token);
+            var error = await _negociosApiService.DeleteAsync(seleccionado.Id, cancellationToken.Token);
 
             // After the await the form may be closed or a newer operation may have cancelled this
             // one; then no message is shown.
@@ -128,13 +128,13 @@ public partial class ClienteNegocioLista : BaseForm, IRefreshable, ICancellable
 
             // A null result from DeleteAsync means success; any other value is shown to the user
             // as the message text.
-            if (delete is null)
+            if (error is null)
             {
                 XtraMessageBox.Show(this, "EL NEGOCIO HA SIDO ELIMINADO CORRECTAMENTE", "AVISO", MessageBoxButtons.OK);
             }
             else
             {
-                XtraMessageBox.Show(this, delete, "AVISO", MessageBoxButtons.OK);
+                XtraMessageBox.Show(this, error, "AVISO", MessageBoxButtons.OK);
             }
         }
         catch (OperationCanceledException) when (cancellationToken.IsCancellationRequested)

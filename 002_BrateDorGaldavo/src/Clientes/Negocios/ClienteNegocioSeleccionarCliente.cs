@@ -141,13 +141,13 @@ namespace BrateDor.Galdavo.Clientes.Negocios
                 return;
             }
 
-            ClienteDetalleResponse? uiComboCliente;
+            ClienteDetalleResponse? cliente;
 
             try
             {
                 // This request takes no cancellation token, so CancelAsync does not stop it. The
                 // check below discards its result instead.
-                uiComboCliente = await _clientesApiService.GetAsync(id);
+                cliente = await _clientesApiService.GetAsync(id);
             }
             catch (HttpRequestException ex)
             {
@@ -168,18 +168,18 @@ namespace BrateDor.Galdavo.Clientes.Negocios
             }
 
             // When no client is found for the id, this is handled the same as having no selection.
-            if (uiComboCliente is null)
+            if (cliente is null)
             {
                 _seleccionadoId = null;
                 txtId.Text = txtCliente.Text = txtCedula.Text = txtEstado.Text = null;
                 return;
             }
 
-            _seleccionadoId = uiComboCliente.Id;
-            txtId.Text = uiComboCliente.Id;
-            txtCliente.Text = uiComboCliente.Nombre;
-            txtCedula.Text = uiComboCliente.Identificacion;
-            txtEstado.Text = uiComboCliente.Estado;
+            _seleccionadoId = cliente.Id;
+            txtId.Text = cliente.Id;
+            txtCliente.Text = cliente.Nombre;
+            txtCedula.Text = cliente.Identificacion;
+            txtEstado.Text = cliente.Estado;
         }
         private void btnAgregar_Click(object sender, EventArgs e)
         {
