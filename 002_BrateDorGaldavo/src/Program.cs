@@ -143,22 +143,22 @@ internal static class Program
 		});
 
 
-		var tenant = builder.Configuration.GetSection("ConnectionStrings");
+		var connectionStringsSection = builder.Configuration.GetSection("ConnectionStrings");
 
 		// The main connection is required; without it startup stops here with a message naming the
 		// missing key.
-		string connDef = tenant.GetValue<string>("DefaultConnection")
+		string defaultConnection = connectionStringsSection.GetValue<string>("DefaultConnection")
 			?? throw new InvalidOperationException("No se encontró la cadena de conexión 'DefaultConnection' en el archivo de configuración.");
 
 		// Optional: when absent, neither AutoCompleteDbContext nor IAutoCompleteService is
 		// registered, so anything depending on them cannot be resolved.
-		string? connAutoComplete = tenant.GetValue<string>("AutoCompleteConnection");
+		string? connAutoComplete = connectionStringsSection.GetValue<string>("AutoCompleteConnection");
 
 		if (builder.Environment.IsDevelopment())
 		{
 			// Entries whose value is null are dropped so the dictionary holds only usable
 			// connection strings.
-			Dictionary<string, string> connectionStrings = tenant.GetChildren().Where(x => x.Value != null).ToDictionary(x => x.Key, x => x.Value!);
+			Dictionary<string, string> connectionStrings = connectionStringsSection.GetChildren().Where(x => x.Value != null).ToDictionary(x => x.Key, x => x.Value!);
 			// Only in the Development environment are the configured connection strings handed to
 			// the DevExpress data access layer.
 			DefaultConnectionStringProvider.AssignConnectionStrings(connectionStrings);
@@ -173,11 +173,11 @@ internal static class Program
 
 		// Both contexts share one connection string and use split queries, so loads with several
 		// included collections issue one SQL statement per collection.
-		builder.Services.AddSqlServer<SqlServerDbContext>(connDef, sql => sql.MigrationsAssembly(Assembly)
+		builder.Services.AddSqlServer<SqlServerDbContext>(defaultConnection, sql => sql.MigrationsAssembly(Assembly)
 			.UseNetTopologySuite()
 			.UseQuerySplittingBehavior(QuerySplittingBehavior.SplitQuery));
 
-		builder.Services.AddSqlServer<ConamiDbContext>(connDef, sql => sql.MigrationsAssembly(Assembly)
+		builder.Services.AddSqlServer<ConamiDbContext>(defaultConnection, sql => sql.MigrationsAssembly(Assembly)
 			.UseNetTopologySuite()
 			.UseQuerySplittingBehavior(QuerySplittingBehavior.SplitQuery));
 

@@ -75,7 +75,7 @@ public sealed class ArqueoGeneralService : IService<ArqueoGeneral, string>
     public async Task<string?> EnsureCreatedAsync(int sucursalId)
     {
         var date = DateTime.Now.Date;
-        var request = await _context.ArqueosGenerales
+        var arqueoExistenteId = await _context.ArqueosGenerales
             .AsNoTracking()
             .Where(general => general.Fecha.Date == date && general.BranchId == sucursalId)
             .Select(general => general.Id)
@@ -83,8 +83,8 @@ public sealed class ArqueoGeneralService : IService<ArqueoGeneral, string>
 
         // An existing count for today is reused, so repeated calls on the same day give the same
         // id.
-        if (request != null)
-            return request;
+        if (arqueoExistenteId != null)
+            return arqueoExistenteId;
 
         // The id comes from a per-branch sequence with the prefix "AG". Null means no id was
         // produced, and nothing is inserted.
