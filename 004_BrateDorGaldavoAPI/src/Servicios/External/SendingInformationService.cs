@@ -16,14 +16,14 @@ namespace BrateDor.Galdavo.API.Servicios.External;
 public sealed class SendingInformationService
 {
     private readonly ConamiDbContext _context;
-    private readonly ILogger<ClienteSyncService> _logger;
+    private readonly ILogger<SendingInformationService> _logger;
     private readonly PrimSubmissionValidator _primSubmissionValidator;
 
     /// <summary>
     /// Inicializa una nueva instancia de la clase <see cref="SendingInformationService"/>.
     /// </summary>
     /// <param name="context">Recibe <see cref="ConamiDbContext"/> como dependencia para el flujo de esta operación.</param>
-    public SendingInformationService(ConamiDbContext context, ILogger<ClienteSyncService> logger, PrimSubmissionValidator primSubmissionValidator)
+    public SendingInformationService(ConamiDbContext context, ILogger<SendingInformationService> logger, PrimSubmissionValidator primSubmissionValidator)
     {
         _context = context;
         _logger = logger;
@@ -59,10 +59,10 @@ public sealed class SendingInformationService
             await ProcessRecoveryFileAsync(path, date, cierreMensualId, cancellationToken);
             await ProcessPersonFileAsync(path, date, cierreMensualId, cancellationToken);
             await ProcessCreditPersonFileAsync(path, date, cierreMensualId, cancellationToken);
-            ProcessCreditLineFileAsync(path);
-            ProcessObligationsFileAsync(path);
-            ProcessAdjudicationsFileAsync(path);
-            ProcessTransactionObligationsFileAsync(path);
+            ProcessCreditLineFile(path);
+            ProcessObligationsFile(path);
+            ProcessAdjudicationsFile(path);
+            ProcessTransactionObligationsFile(path);
 
              // When validation reports any error, nothing is zipped or encrypted. The wait form is
              // closed before the error dialog opens so that the dialog is not hidden behind it.
@@ -145,7 +145,7 @@ public sealed class SendingInformationService
     /// even though no data is produced for it. Delete before Create replaces any leftover copy;
     /// File.Delete does not throw when the file is absent.
     /// </summary>
-    private void ProcessTransactionObligationsFileAsync(string path)
+    private void ProcessTransactionObligationsFile(string path)
     {
         try
         {
@@ -162,7 +162,7 @@ public sealed class SendingInformationService
         }
     }
 
-    private void ProcessAdjudicationsFileAsync(string path)
+    private void ProcessAdjudicationsFile(string path)
     {
         try
         {
@@ -179,7 +179,7 @@ public sealed class SendingInformationService
         }
     }
 
-    private void ProcessObligationsFileAsync(string path)
+    private void ProcessObligationsFile(string path)
     {
         try
         {
@@ -196,7 +196,7 @@ public sealed class SendingInformationService
         }
     }
 
-    private void ProcessCreditLineFileAsync(string path)
+    private void ProcessCreditLineFile(string path)
     {
         try
         {
