@@ -16,7 +16,7 @@ namespace BrateDor.Galdavo.Clientes.EvaluacionEconomica
         /// the totals and submits one evaluation. It closes the form only after the service call
         /// returns.
         /// </summary>
-        private async void btnRegistrar_Click(object b, EventArgs e)
+        private async void btnRegistrar_Click(object sender, EventArgs e)
         {
             // The negative-value check runs before the client check, so with both problems the
             // user sees only the negative-value message.
@@ -99,9 +99,9 @@ namespace BrateDor.Galdavo.Clientes.EvaluacionEconomica
                 decimal efectivo = decimal.TryParse(txtEfectivo.Text.Replace("C$", ""), out decimal cash) ? cash : 0;
                 decimal inventario = decimal.TryParse(txtInventario.Text.Replace("C$", ""), out decimal stock) ? stock : 0;
                 decimal cuentasPorCobrar = decimal.TryParse(txtCuentasPorCobrar.Text.Replace("C$", ""), out decimal cuentasCobrar) ? cuentasCobrar : 0;
-                decimal properties = decimal.TryParse(txtCasaYTerreno.Text.Replace("C$", ""), out decimal cyt) ? cyt : 0;
+                decimal casaYTerreno = decimal.TryParse(txtCasaYTerreno.Text.Replace("C$", ""), out decimal cyt) ? cyt : 0;
                 decimal vehiculos = decimal.TryParse(txtVehiculo.Text.Replace("C$", ""), out decimal vhl) ? vhl : 0;
-                decimal ha = decimal.TryParse(txtMenajeHogar.Text.Replace("C$", ""), out decimal homeasset) ? homeasset : 0;
+                decimal menajeHogar = decimal.TryParse(txtMenajeHogar.Text.Replace("C$", ""), out decimal homeasset) ? homeasset : 0;
 
                 //PASIVOS
                 decimal pCostosProveedores = decimal.TryParse(txtProveedores.Text.Replace("C$", ""), out decimal cp) ? cp : 0;
@@ -112,14 +112,14 @@ namespace BrateDor.Galdavo.Clientes.EvaluacionEconomica
                 // expense from the week's income. For example, 7000 - 3000 - 500 - 0 - 0 - 500 =
                 // 3000. The result can be negative, and no check rejects it.
                 decimal utilidadNeta = idTotalDiario - gnTotalDiario - imf1Cuota - imf2Cuota - imf3Cuota - gfTotalSemanal;
-                decimal totalActivos = efectivo + inventario + cuentasPorCobrar + properties + vehiculos + ha;
+                decimal totalActivos = efectivo + inventario + cuentasPorCobrar + casaYTerreno + vehiculos + menajeHogar;
                 // Total assets minus the three loan balances and the supplier liability. For
                 // example, assets of 50000 with balances of 10000 and 5000 give 35000. It can go
                 // below zero.
-                decimal patrimonioNeto = efectivo + inventario + cuentasPorCobrar + properties + vehiculos + ha - imf1Saldo - imf2Saldo - imf3Saldo - pCostosProveedores;
+                decimal patrimonioNeto = efectivo + inventario + cuentasPorCobrar + casaYTerreno + vehiculos + menajeHogar - imf1Saldo - imf2Saldo - imf3Saldo - pCostosProveedores;
                 // Static and circulating assets split the same six asset fields, so together they
                 // always equal totalActivos.
-                decimal activosEstáticos = properties + vehiculos + ha;
+                decimal activosEstáticos = casaYTerreno + vehiculos + menajeHogar;
                 decimal activosCirculantes = efectivo + inventario + cuentasPorCobrar;
 
 
@@ -177,9 +177,9 @@ namespace BrateDor.Galdavo.Clientes.EvaluacionEconomica
                     Cash = efectivo,
                     InventoryTotal = inventario,
                     AccountsRecivable = cuentasPorCobrar,
-                    Properties = properties,
+                    Properties = casaYTerreno,
                     Vehicles = vehiculos,
-                    HomeAssets = ha,
+                    HomeAssets = menajeHogar,
 
                     //PASIVOS
                     ProviderCosts = pCostosProveedores,
@@ -246,7 +246,7 @@ namespace BrateDor.Galdavo.Clientes.EvaluacionEconomica
                 decimal.TryParse(txtGfAlimentacion.Text, out decimal gfAlimentacion) && gfAlimentacion < 0 ||
                 decimal.TryParse(txtGfAgua.Text, out decimal gfAgua) && gfAgua < 0 ||
                 decimal.TryParse(txtGfLuz.Text, out decimal gfLuz) && gfLuz < 0 ||
-                decimal.TryParse(txtGfTelefono.Text, out decimal gnTelefono) && gnTelefono < 0 ||
+                decimal.TryParse(txtGfTelefono.Text, out decimal gfTelefono) && gfTelefono < 0 ||
                 decimal.TryParse(txtGfInternet.Text, out decimal gfInternet) && gfInternet < 0 ||
                 decimal.TryParse(txtGfMedicos.Text, out decimal gfMedicos) && gfMedicos < 0 ||
                 decimal.TryParse(txtGfOtros.Text, out decimal gfOtros) && gfOtros < 0 ||
