@@ -141,7 +141,7 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
             cbxRazonSocial.Properties.Items.Clear();
             cbxRazonSocial.Properties.Items.AddRange(_clienteDetalle.Negocios.Select(bs => bs.RazonSocial).ToList());
 
-            cbxRazonSocial.EditValue = _clienteDetalle.Negocios.Select(bs => bs.RazonSocial).FirstOrDefault() ?? null;
+            cbxRazonSocial.EditValue = _clienteDetalle.Negocios.Select(bs => bs.RazonSocial).FirstOrDefault();
             cbxRazonSocial.Enabled = true;
             txtTotalDesembolsos.Text = result.Prestamos.Sum().ToString(CultureInfo.CurrentCulture);
 

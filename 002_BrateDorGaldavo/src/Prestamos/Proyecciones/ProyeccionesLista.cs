@@ -80,9 +80,9 @@ namespace BrateDor.Galdavo.Prestamos.Proyecciones
             var hoy = DateOnly.FromDateTime(ahora.Date);
             // Today can be chosen only by cargo 5, or by cargo 17 at sucursal 8. Everyone else
             // starts from tomorrow.
-            var puedeSeleccionarHoy = (int)BrateDor.Galdavo.Properties.Settings.Default.UsuarioCargoId == 5 ||
-                                      ((int)BrateDor.Galdavo.Properties.Settings.Default.UsuarioCargoId == 17 &&
-                                       (int)BrateDor.Galdavo.Properties.Settings.Default.UsuarioSucursalId == 8);
+            var puedeSeleccionarHoy = BrateDor.Galdavo.Properties.Settings.Default.UsuarioCargoId == 5 ||
+                                      (BrateDor.Galdavo.Properties.Settings.Default.UsuarioCargoId == 17 &&
+                                       BrateDor.Galdavo.Properties.Settings.Default.UsuarioSucursalId == 8);
             var inicio = puedeSeleccionarHoy ? hoy : hoy.AddDays(1);
 
             MostrarDialogo<BrateDor.Galdavo.Compartido.Filtros.FiltroFecha>(Program.ServiceProvider, dialog =>
@@ -189,7 +189,7 @@ namespace BrateDor.Galdavo.Prestamos.Proyecciones
                     // Sent or finalized projections can be reopened only by cargo 5.
                     if (proyeccion.Enviado || proyeccion.Finalizado)
                     {
-                        if ((int)BrateDor.Galdavo.Properties.Settings.Default.UsuarioCargoId != 5)
+                        if (BrateDor.Galdavo.Properties.Settings.Default.UsuarioCargoId != 5)
                         {
                             Dialogos.MostrarMensaje(this, "LA PROYECCION SELECCIONADA YA FUE ENVIADA O FINALIZADA",
                                 "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Information,
@@ -351,7 +351,7 @@ namespace BrateDor.Galdavo.Prestamos.Proyecciones
         /// </summary>
         public async Task EliminarSeleccionadaAsync()
         {
-            if ((int)BrateDor.Galdavo.Properties.Settings.Default.UsuarioCargoId != 5)
+            if (BrateDor.Galdavo.Properties.Settings.Default.UsuarioCargoId != 5)
             {
                 Dialogos.MostrarMensaje(this, "SOLO EL CARGO ID 5 PUEDE ELIMINAR UNA PROYECCIÓN", "AVISO");
                 return;

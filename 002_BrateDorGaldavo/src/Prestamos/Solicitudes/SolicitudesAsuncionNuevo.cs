@@ -56,8 +56,7 @@ namespace BrateDor.Galdavo.Prestamos.Solicitudes
                 _prestamos = prestamoResponse.Select(x =>
                     new Prestamo(x.Id, x.ClienteId, x.Nombre, x.Importe, x.Total, x.Saldo, x.Estado, x.SaldoEnMora)).ToList();
 
-                var prestamos = _prestamos;
-                sleCodigoPrestamo2.Properties.DataSource = sleCodigoPrestamo1.Properties.DataSource = prestamos;
+                sleCodigoPrestamo2.Properties.DataSource = sleCodigoPrestamo1.Properties.DataSource = _prestamos;
             }
             catch (OperationCanceledException)
             {
