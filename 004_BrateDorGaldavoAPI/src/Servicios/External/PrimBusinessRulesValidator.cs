@@ -816,7 +816,7 @@ namespace BrateDor.Galdavo.API.Servicios.External
         {
             var granted = credit.Date(7);
             var expiration = credit.Date(8);
-            var status = credit.Date(67);
+            var statusDate = credit.Date(67);
 
             // A blank or unparseable grant date is reported here. The later date rules compare
             // nullable values, so they simply do not fire when a date is missing.
@@ -850,7 +850,7 @@ namespace BrateDor.Galdavo.API.Servicios.External
                 );
             }
 
-            if (status is not null && granted is not null && status < granted)
+            if (statusDate is not null && granted is not null && statusDate < granted)
             {
                 Add(
                     errors,
@@ -860,7 +860,7 @@ namespace BrateDor.Galdavo.API.Servicios.External
                 );
             }
 
-            if (status > reportDate)
+            if (statusDate > reportDate)
             {
                 Add(
                     errors,
@@ -874,8 +874,8 @@ namespace BrateDor.Galdavo.API.Servicios.External
             // differs from the report year.
             if (
                 isCancelled
-                && (status?.Year != reportDate.Year
-                    || status?.Month != reportDate.Month)
+                && (statusDate?.Year != reportDate.Year
+                    || statusDate?.Month != reportDate.Month)
             )
             {
                 Add(
@@ -987,7 +987,7 @@ namespace BrateDor.Galdavo.API.Servicios.External
             // The set holds the analyst IDs taken from position 73 of the credits, not credit
             // numbers. An analyst listed in the file but assigned to no credit is reported with
             // 01.005.005.
-            var creditIds = credits.Select(credit => credit.Value(73))
+            var analystIds = credits.Select(credit => credit.Value(73))
                 .ToHashSet(StringComparer.Ordinal);
             var lines = await File.ReadAllLinesAsync(path, token);
             for (var index = 0; index < lines.Length; index++)
@@ -1002,7 +1002,7 @@ namespace BrateDor.Galdavo.API.Servicios.External
 
                 var identification = fields[0].Trim().Trim('"');
 
-                if (!creditIds.Contains(identification))
+                if (!analystIds.Contains(identification))
                 {
                     errors.Add(
                         $"ICC_Analista.txt [{index + 1}] [{identification}]: " +
