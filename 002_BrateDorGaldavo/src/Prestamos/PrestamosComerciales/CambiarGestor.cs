@@ -102,10 +102,10 @@ public class CambiarGestor : FadeInForm, ICancellable
     {
         // Matches by display name, so two agents with the same Nombre both resolve to the first
         // one's Id. Text that matches no agent resets the selection to null.
-        var empl = _empleados.Where(empl => empl.Nombre == cbxGestor.Text).FirstOrDefault();
-        _selectedId = empl?.Id;
+        var empleado = _empleados.Where(empl => empl.Nombre == cbxGestor.Text).FirstOrDefault();
+        _selectedId = empleado?.Id;
     }
-    private async void btnProceder_Click(object sender, EventArgs e)
+    private async void btnAceptar_Click(object sender, EventArgs e)
     {
         if (_selectedId is null)
         {
@@ -355,7 +355,7 @@ public class CambiarGestor : FadeInForm, ICancellable
         btnAceptar.Appearance.Options.UseFont = true;
         btnAceptar.StyleController = layoutControl1;
         btnAceptar.TabIndex = 1;
-        btnAceptar.Click += btnProceder_Click;
+        btnAceptar.Click += btnAceptar_Click;
         // itemGuardar
         itemGuardar.Control = btnAceptar;
         itemGuardar.Name = "itemGuardar";

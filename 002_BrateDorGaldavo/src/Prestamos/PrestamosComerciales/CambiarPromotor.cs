@@ -103,13 +103,13 @@ namespace BrateDor.Galdavo.Prestamos.PrestamosComerciales
         {   await CargarDatos(); 
         }
 
-        private void cbxPromotor_TextChanged(object sender, EventArgs e)
+        private void cbxNewPromotor_TextChanged(object sender, EventArgs e)
         {
             // The employee is matched by display name. If two employees share a name, the first
             // one's Id is taken. Text that matches no one sets _selectedId to null, which blocks
             // saving.
-            var emp = _empleados.Where(empl => empl.Nombre == cbxNewPromotor.Text).FirstOrDefault();
-            _selectedId = emp?.Id;
+            var empleado = _empleados.Where(empl => empl.Nombre == cbxNewPromotor.Text).FirstOrDefault();
+            _selectedId = empleado?.Id;
         }
 
         private async void btnProceder_Click(object sender, EventArgs e)
@@ -334,7 +334,7 @@ namespace BrateDor.Galdavo.Prestamos.PrestamosComerciales
             cbxNewPromotor.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             cbxNewPromotor.StyleController = layoutControl1;
             cbxNewPromotor.TabIndex = 0;
-            cbxNewPromotor.TextChanged += cbxPromotor_TextChanged;
+            cbxNewPromotor.TextChanged += cbxNewPromotor_TextChanged;
             // 
             // NewPromotor
             // 
