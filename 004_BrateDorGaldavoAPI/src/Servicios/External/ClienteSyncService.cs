@@ -104,9 +104,9 @@ public sealed class ClienteSyncService {
 
         try {
             var content = await client.GetStringAsync($"msservice.aspx?r={ApiKey}{response}");
-            var clientResponse = JsonSerializer.Deserialize<CrawlerResponse<CrawlerLoanResponse>>(content)?.Content?.FirstOrDefault();
-            if (!int.TryParse(clientResponse?.Id, out var crawlerLoanId) || crawlerLoanId <= 0) {
-                var message = string.IsNullOrWhiteSpace(clientResponse?.Message) ? "La respuesta no contiene un identificador válido." : clientResponse.Message;
+            var loanResponse = JsonSerializer.Deserialize<CrawlerResponse<CrawlerLoanResponse>>(content)?.Content?.FirstOrDefault();
+            if (!int.TryParse(loanResponse?.Id, out var crawlerLoanId) || crawlerLoanId <= 0) {
+                var message = string.IsNullOrWhiteSpace(loanResponse?.Message) ? "La respuesta no contiene un identificador válido." : loanResponse.Message;
 
                 logger.LogWarning("El servicio externo no devolvió un código válido para el préstamo {Id}. Respuesta: {Response}", id, content);
                 Dialogos.MostrarMensaje($"EL SERVICIO EXTERNO NO DEVOLVIO UN CODIGO VALIDO PARA EL PRESTAMO. {message}", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
