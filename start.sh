@@ -23,7 +23,7 @@ update-ca-certificates >/dev/null 2>&1
 
 rid=win-x64; [ "$(uname -m)" = aarch64 ] && rid=win-arm64
 dotnet build stubs/GaldavoApi -nologo -v q
-dotnet publish 002_BrateDorGaldavo -nologo -v q -r "$rid" --self-contained -o "$state/app"
+dotnet publish BrateDor.Galdavo -nologo -v q -r "$rid" --self-contained -o "$state/app"
 dotnet publish stubs/DocxViewer -nologo -v q -r "$rid" --self-contained -o "$state/app"
 
 dotnet run --no-build --project stubs/GaldavoApi -- --urls https://127.0.0.1:5443 \

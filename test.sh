@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds everything that builds and runs all tests; the last line is "N passed, N failed".
-# Tests of 003/001 run natively; tests that load WinForms, 004 or 002 are a Windows build run under Wine (with Xvfb).
+# Tests of the models and AutoComplete run natively; tests that load WinForms, the API library or the program are a Windows build run under Wine (with Xvfb).
 set -uo pipefail
 cd "$(dirname "$0")"
 root=$(pwd)

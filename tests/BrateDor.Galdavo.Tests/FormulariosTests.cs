@@ -10,7 +10,7 @@ public sealed class FormulariosTests(GaldavoFixture f)
     [Theory]
     [InlineData(typeof(AccesoRestringido))]
     [InlineData(typeof(GuardandoInformacion))]
-    public void Formulario_de_004_se_muestra(Type tipo)
+    public void Formulario_de_la_API_se_muestra(Type tipo)
     {
         var mostrado = false;
         Exception? fallo = null;
