@@ -45,9 +45,9 @@ public partial class ProyeccionesNuevo : FadeInOutForm, ICancellable
         {
             // The catalog is read once into a local so the null check and the lookup see the same
             // instance; before it loads, no modality passes.
-            var c = _catalogos;
+            var catalogos = _catalogos;
             // An inactive modality is rejected even though its Id exists.
-            return c is not null && c.Modalidades.Any(x => x.Id == id && x.IsActive);
+            return catalogos is not null && catalogos.Modalidades.Any(x => x.Id == id && x.IsActive);
         }
         return false;
     }

@@ -47,7 +47,6 @@ namespace BrateDor.Galdavo.Reportes.RendimientosEmpleados
         private async Task CargarDatos()
         {
             _cancellationToken = new CancellationTokenSource();
-            var ccNombre = sleCodigoEmpleado.Properties;
 
             // Only active agents of the user's branch with the collections agent role are listed;
             // the query is projected straight into Empleado so only Id, name and ID card number
@@ -58,7 +57,7 @@ namespace BrateDor.Galdavo.Reportes.RendimientosEmpleados
                     x.Cargo.Name == "GESTOR DE COBRO",
                 x => new Empleado(x.Id, x.Nombre, x.Cedula), _cancellationToken.Token);
 
-            ccNombre.DataSource = _empleados;
+            sleCodigoEmpleado.Properties.DataSource = _empleados;
 
             // ValueMember must name an Empleado property, or EditValue and the name lookup stop
             // matching.
