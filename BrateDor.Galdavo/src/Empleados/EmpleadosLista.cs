@@ -99,19 +99,7 @@ namespace BrateDor.Galdavo.Empleados
             // The wait screen is closed before the result is checked, so it is gone whether the
             // call returns a message or null.
             SplashScreenManager.ShowForm(this, typeof(GuardandoInformacion), true, true, false);
-            string? mensaje;
-            try
-            {
-                mensaje = await _empleadosApiService.DeleteAsync(_seleccionadoId);
-            }
-            catch (Exception ex) when (ex is HttpRequestException or TaskCanceledException)
-            {
-                mensaje = ex.Message;
-            }
-            finally
-            {
-                Dialogos.CerrarEspera();
-            }
+            var mensaje = await RespuestaTrasEspera(_empleadosApiService.DeleteAsync(_seleccionadoId));
 
             // A non-null message is the server's reason for refusing the delete or the request
             // error; null means success and triggers the reload.
@@ -210,19 +198,7 @@ namespace BrateDor.Galdavo.Empleados
 
             SplashScreenManager.ShowForm(this, typeof(GuardandoInformacion), true, true, false);
             // Deactivation keeps the row; after the reload the format rule shows it as INACTIVO.
-            string? mensaje;
-            try
-            {
-                mensaje = await _empleadosApiService.InactivarAsync(_seleccionadoId);
-            }
-            catch (Exception ex) when (ex is HttpRequestException or TaskCanceledException)
-            {
-                mensaje = ex.Message;
-            }
-            finally
-            {
-                Dialogos.CerrarEspera();
-            }
+            var mensaje = await RespuestaTrasEspera(_empleadosApiService.InactivarAsync(_seleccionadoId));
 
             if (mensaje is not null)
             {
@@ -278,6 +254,26 @@ namespace BrateDor.Galdavo.Empleados
                 if (ReferenceEquals(_cancellationToken, cts))
                     _cancellationToken = null;
                 cts.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// The reply of a delete or deactivate started behind the wait screen, which closes once it ends: the
+        /// server's message, or the request's own when it fails; null means success.
+        /// </summary>
+        private static async Task<string?> RespuestaTrasEspera(Task<string?> solicitud)
+        {
+            try
+            {
+                return await solicitud;
+            }
+            catch (Exception ex) when (ex is HttpRequestException or TaskCanceledException)
+            {
+                return ex.Message;
+            }
+            finally
+            {
+                Dialogos.CerrarEspera();
             }
         }
     }

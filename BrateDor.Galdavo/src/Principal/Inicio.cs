@@ -77,8 +77,7 @@ public partial class Inicio : BaseForm, ICancellable, IRefreshable
         // The bar's argument is the first word of Id, which keeps the axis short, unless another Id
         // shares that first word; then the full Id is used. The full Id goes to the tooltip, for
         // example "Ana Pérez" is shown as "Ana".
-        serie.Points.AddRange(stats.Select(stat => new SeriesPoint(
-            stats.Count(s => s.Id.Split(' ')[0] == stat.Id.Split(' ')[0]) > 1 ? stat.Id : stat.Id.Split(' ')[0], stat.Count)
+        serie.Points.AddRange(stats.Select(stat => new SeriesPoint(Argumento(stats.Select(s => s.Id), stat.Id), stat.Count)
         {
             ToolTipHint = stat.Id,
         }).ToArray());
@@ -127,8 +126,7 @@ public partial class Inicio : BaseForm, ICancellable, IRefreshable
 
         // Same labelling as the active-loans chart: first word on the axis, full Id in the
         // tooltip, value taken from Total.
-        serie.Points.AddRange(stats.Select(stat => new SeriesPoint(
-            stats.Count(s => s.Id.Split(' ')[0] == stat.Id.Split(' ')[0]) > 1 ? stat.Id : stat.Id.Split(' ')[0], stat.Total)
+        serie.Points.AddRange(stats.Select(stat => new SeriesPoint(Argumento(stats.Select(s => s.Id), stat.Id), stat.Total)
         {
             ToolTipHint = stat.Id,
         }).ToArray());
@@ -348,4 +346,10 @@ public partial class Inicio : BaseForm, ICancellable, IRefreshable
 
         base.Dispose(disposing);
     }
+
+    /// <summary>
+    /// A bar's argument: the first word of its Id, unless another Id starts with the same word; then the full Id.
+    /// </summary>
+    private static string Argumento(IEnumerable<string> ids, string id)
+        => ids.Count(otro => otro.Split(' ')[0] == id.Split(' ')[0]) > 1 ? id : id.Split(' ')[0];
 }

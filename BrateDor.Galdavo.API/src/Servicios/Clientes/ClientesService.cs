@@ -108,16 +108,14 @@ public sealed class ClientesService
             
             var directory = Path.Combine(Path.GetTempPath(), "Galdavo");
             
+            // Each letter gets its own file name, so an earlier letter still open in Word does not
+            // block it.
             var filePath = Path.Combine(directory, $"carta_no_adeudo_{Guid.NewGuid():N}.docx");
 
             if (!Directory.Exists(directory))
             {
                 Directory.CreateDirectory(directory);
             }
-
-            // Each letter gets its own file name, so an earlier letter still open in Word does not
-            // block it.
-            File.Delete(filePath);
 
             // Always starts from a fresh copy of the bundled template, so placeholders are present
             // every time.

@@ -156,9 +156,9 @@ public sealed class PrestamosComercialesService
 
                                 .Replace("PRESTAMO_MONTO_LETRAS", $"{((int)data.Cantidad).ToWords().ToUpper()} CÓRDOBAS {(data.Cantidad - (int)data.Cantidad == 0.0m ? "NETOS" : "CON " + ((int)((data.Cantidad - (int)data.Cantidad) * 100)).ToWords().ToUpper() + " CENTAVOS")}")
                                 .Replace("PRESTAMO_MONTO", $"{data.Cantidad:N2}")
-                                .Replace("PRESTAMO_TASA_ANUAL_LETRAS", $"{((int)data.TasaAnual).ToWords().ToUpper()}{(data.TasaAnual - (int)data.TasaAnual == 0.0m ? "" : " PUNTO " + ((int)((data.TasaAnual - (int)data.TasaAnual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TasaAnual - (int)data.TasaAnual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TASA_ANUAL_LETRAS", TasaEnLetras(data.TasaAnual))
                                 .Replace("PRESTAMO_TASA_ANUAL", $"{data.TasaAnual:N2}")
-                                .Replace("PRESTAMO_TASA_MENSUAL_LETRAS", $"{((int)data.TasaMensual).ToWords().ToUpper()}{(data.TasaMensual - (int)data.TasaMensual == 0.0m ? "" : " PUNTO " + ((int)((data.TasaMensual - (int)data.TasaMensual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TasaMensual - (int)data.TasaMensual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TASA_MENSUAL_LETRAS", TasaEnLetras(data.TasaMensual))
                                 .Replace("PRESTAMO_TASA_MENSUAL", $"{data.TasaMensual:N2}")
                                 .Replace("PRESTAMO_OTROS_CARGOS", $"{data.OtrosCargos:N2}")
                                 .Replace("PRESTAMO_PLAZO_LETRAS", $"{data.Plazo.ToWords()}")
@@ -171,9 +171,9 @@ public sealed class PrestamosComercialesService
                                 .Replace("PRESTAMO_CUOTA", $"{data.Cuota:N2}")
                                 .Replace("PRESTAMO_PERIODO", data.PeriodoLetras)
                                 .Replace("PRESTAMO_PRIMER_PAGO", data.PrimerPago?.ToString("dddd dd 'de' MMMM 'de' yyyy") ?? "")
-                                .Replace("PRESTAMO_TCEA_LETRAS", $"{((int)data.TceAnual).ToWords().ToUpper()}{(data.TceAnual - (int)data.TceAnual == 0.0m ? "" : " PUNTO " + ((int)((data.TceAnual - (int)data.TceAnual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TceAnual - (int)data.TceAnual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TCEA_LETRAS", TasaEnLetras(data.TceAnual))
                                 .Replace("PRESTAMO_TCEA", $"{data.TceAnual:N2}")
-                                .Replace("PRESTAMO_TCE_LETRAS", $"{((int)data.TceMensual).ToWords().ToUpper()}{(data.TceMensual - (int)data.TceMensual == 0.0m ? "" : " PUNTO " + ((int)((data.TceMensual - (int)data.TceMensual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TceMensual - (int)data.TceMensual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TCE_LETRAS", TasaEnLetras(data.TceMensual))
                                 .Replace("PRESTAMO_TCE", $"{data.TceMensual:N2}")
                                 .Replace("GARANTIAS_RESUMEN", string.Join(", ", data.Garantias))
                                 .Replace("GARANTIAS_VALOR_LETRAS", $"{((int)data.GarantiasValor).ToWords().ToUpper()} CÓRDOBAS {(data.GarantiasValor - (int)data.GarantiasValor == 0.0m ? "NETOS" : "CON " + ((int)((data.GarantiasValor - (int)data.GarantiasValor) * 100)).ToWords().ToUpper() + " CENTAVOS")}")
@@ -303,9 +303,9 @@ public sealed class PrestamosComercialesService
 
                                 .Replace("PRESTAMO_MONTO_LETRAS", $"{((int)data.Cantidad).ToWords().ToUpper()} CÓRDOBAS {(data.Cantidad - (int)data.Cantidad == 0.0m ? "NETOS" : "CON " + ((int)((data.Cantidad - (int)data.Cantidad) * 100)).ToWords().ToUpper() + " CENTAVOS")}")
                                 .Replace("PRESTAMO_MONTO", $"{data.Cantidad:N2}")
-                                .Replace("PRESTAMO_TASA_ANUAL_LETRAS", $"{((int)data.TasaAnual).ToWords().ToUpper()}{(data.TasaAnual - (int)data.TasaAnual == 0.0m ? "" : " PUNTO " + ((int)((data.TasaAnual - (int)data.TasaAnual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TasaAnual - (int)data.TasaAnual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TASA_ANUAL_LETRAS", TasaEnLetras(data.TasaAnual))
                                 .Replace("PRESTAMO_TASA_ANUAL", $"{data.TasaAnual:N2}")
-                                .Replace("PRESTAMO_TASA_MENSUAL_LETRAS", $"{((int)data.TasaMensual).ToWords().ToUpper()}{(data.TasaMensual - (int)data.TasaMensual == 0.0m ? "" : " PUNTO " + ((int)((data.TasaMensual - (int)data.TasaMensual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TasaMensual - (int)data.TasaMensual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TASA_MENSUAL_LETRAS", TasaEnLetras(data.TasaMensual))
                                 .Replace("PRESTAMO_TASA_MENSUAL", $"{data.TasaMensual:N2}")
                                 .Replace("PRESTAMO_OTROS_CARGOS", $"{data.OtrosCargos:N2}")
                                 .Replace("PRESTAMO_PLAZO_LETRAS", $"{data.Plazo.ToWords()}")
@@ -318,9 +318,9 @@ public sealed class PrestamosComercialesService
                                 .Replace("PRESTAMO_CUOTA", $"{data.Cuota:N2}")
                                 .Replace("PRESTAMO_PERIODO", data.PeriodoLetras)
                                 .Replace("PRESTAMO_PRIMER_PAGO", data.PrimerPago?.ToString("dddd dd 'de' MMMM 'de' yyyy") ?? "")
-                                .Replace("PRESTAMO_TCEA_LETRAS", $"{((int)data.TceAnual).ToWords().ToUpper()}{(data.TceAnual - (int)data.TceAnual == 0.0m ? "" : " PUNTO " + ((int)((data.TceAnual - (int)data.TceAnual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TceAnual - (int)data.TceAnual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TCEA_LETRAS", TasaEnLetras(data.TceAnual))
                                 .Replace("PRESTAMO_TCEA", $"{data.TceAnual:N2}")
-                                .Replace("PRESTAMO_TCE_LETRAS", $"{((int)data.TceMensual).ToWords().ToUpper()}{(data.TceMensual - (int)data.TceMensual == 0.0m ? "" : " PUNTO " + ((int)((data.TceMensual - (int)data.TceMensual) * 100) < 10 ? 0.ToWords().ToUpper() + " " : "") + ((int)((data.TceMensual - (int)data.TceMensual) * 100)).ToWords().ToUpper())}")
+                                .Replace("PRESTAMO_TCE_LETRAS", TasaEnLetras(data.TceMensual))
                                 .Replace("PRESTAMO_TCE", $"{data.TceMensual:N2}")
                                 .Replace("GARANTIAS_RESUMEN", string.Join(", ", data.Garantias))
                                 .Replace("GARANTIAS_VALOR_LETRAS", $"{((int)data.GarantiasValor).ToWords().ToUpper()} CÓRDOBAS {(data.GarantiasValor - (int)data.GarantiasValor == 0.0m ? "NETOS" : "CON " + ((int)((data.GarantiasValor - (int)data.GarantiasValor) * 100)).ToWords().ToUpper() + " CENTAVOS")}")
@@ -400,7 +400,6 @@ public sealed class PrestamosComercialesService
             if (!Directory.Exists(tempFolder))
                 Directory.CreateDirectory(tempFolder);
 
-            File.Delete(filePath);
             await File.WriteAllBytesAsync(filePath, Resources.aviso_de_cobro_1_30);
 
             using (WordprocessingDocument document = WordprocessingDocument.Open(filePath, true))
@@ -484,5 +483,15 @@ public sealed class PrestamosComercialesService
         {
             Dialogos.CerrarEspera();
         }
+    }
+
+    /// <summary>
+    /// A rate in words, its hundredths after PUNTO with a leading CERO below ten: 2.05 is DOS PUNTO CERO CINCO.
+    /// </summary>
+    private static string TasaEnLetras(decimal tasa)
+    {
+        var centesimas = (int)((tasa - (int)tasa) * 100);
+        return ((int)tasa).ToWords().ToUpper()
+            + (tasa - (int)tasa == 0.0m ? "" : " PUNTO " + (centesimas < 10 ? 0.ToWords().ToUpper() + " " : "") + centesimas.ToWords().ToUpper());
     }
 }

@@ -156,9 +156,7 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
             }
             // The last row is used because the first row may carry extra or reduced interest for
             // its days.
-            var montoCuota = cronograma.Count > 0
-                ? cronograma.Last().Capital + cronograma.Last().Interes + cronograma.Last().OtrosCargos
-                : 0m;
+            var montoCuota = cronograma.Last().Capital + cronograma.Last().Interes + cronograma.Last().OtrosCargos;
 
             var otrosCargos = cronograma.Sum(x => x.OtrosCargos);
             var total = cronograma.Sum(x => x.Capital + x.Interes + x.OtrosCargos);

@@ -288,22 +288,6 @@ public class ProyeccionesEntrega : FadeInForm, ICancellable
     }
 
     /// <summary>
-    /// Updates rejection field enablement after the state changes.
-    /// </summary>
-    private void cbxEstados_SelectedIndexChanged(object sender, EventArgs e)
-    {
-        if (gridView.GetFocusedRow() is not DetalleViewModel)
-        {
-            return;
-        }
-
-        // Column-wide AllowEdit stays enabled for both columns. ShowingEditor applies the
-        // per-row DENEGADO check.
-        gridView.Columns["Categoria"].OptionsColumn.AllowEdit = true;
-        gridView.Columns["Motivo"].OptionsColumn.AllowEdit = true;
-    }
-
-    /// <summary>
     /// Fits the form to the visible screen.
     /// </summary>
     private void ProyeccionesEntrega_Load(object sender, EventArgs e)
@@ -468,7 +452,6 @@ public class ProyeccionesEntrega : FadeInForm, ICancellable
         cbxEstados.Items.AddRange(new object[] { "ENTREGADO", "DENEGADO", "POSPUESTO" });
         cbxEstados.Name = "cbxEstados";
         cbxEstados.NullValuePrompt = "SELECCIONAR ESTADO";
-        cbxEstados.SelectedIndexChanged += cbxEstados_SelectedIndexChanged;
         // 
         // stackPanel
         // 
