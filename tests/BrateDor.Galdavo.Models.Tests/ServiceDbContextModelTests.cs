@@ -1,5 +1,7 @@
 using System.Reflection;
+using BrateDor.Galdavo.Models.Catalogs.Loans;
 using BrateDor.Galdavo.Models.Clients;
+using BrateDor.Galdavo.Models.Clients.Prospects;
 using BrateDor.Galdavo.Models.Context;
 using BrateDor.Galdavo.Models.Proyecciones;
 using Microsoft.EntityFrameworkCore;
@@ -25,5 +27,25 @@ public sealed class ServiceDbContextModelTests
         Assert.All(setTypes, type => Assert.NotNull(context.Model.FindEntityType(type)));
         Assert.Equal("geography", context.Model.FindEntityType(typeof(ClientAddress))!
             .FindProperty(nameof(ClientAddress.Location))!.GetColumnType());
+    }
+    [Fact]
+    public void Prospecto_negocio_y_direccion_no_forman_un_ciclo_de_claves_requeridas()
+    {
+        // Prospect requires its business and each address its prospect: SQL Server could never insert the three
+        // if the business also required its address.
+        using var context = new SqlServerDbContext(new DbContextOptionsBuilder<SqlServerDbContext>()
+            .UseSqlServer("Server=127.0.0.1;Database=Galdavo;Integrated Security=true", sql => sql.UseNetTopologySuite()).Options);
+        var claves = new[] { typeof(Prospect), typeof(ProspectBusiness), typeof(ProspectAddress) }
+            .SelectMany(t => context.Model.FindEntityType(t)!.GetForeignKeys())
+            .Where(fk => fk.PrincipalEntityType.ClrType.Namespace == typeof(Prospect).Namespace && fk.DeclaringEntityType != fk.PrincipalEntityType)
+            .ToDictionary(fk => fk.Properties[0].Name, fk => fk.IsRequired);
+        Assert.Equal([("AddressId", false), ("BusinessId", true), ("ProspectId", true)], claves.Select(c => (c.Key, c.Value)).Order());
+    }
+
+    [Fact]
+    public void Terminos_de_pago_por_defecto_llevan_sus_dias()
+    {
+        var terminos = PaymentTerm.GetDefaults().ToDictionary(t => t.Name, t => t.Term);
+        Assert.Equal((1, 7, 14, 15, 30, 360), (terminos["Diario"], terminos["Semanal"], terminos["Catorcenal"], terminos["Quincenal"], terminos["Mensual"], terminos["Anual"]));
     }
 }

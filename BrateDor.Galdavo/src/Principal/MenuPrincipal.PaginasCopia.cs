@@ -619,13 +619,9 @@ namespace BrateDor.Galdavo.Principal
             ObtenerFormulario<ClienteNegocioLista>(async form => await form.AbrirEliminar());
         }
 
-        /// <summary>
-        /// This handler calls AbrirModificar on the employees list, the same call as
-        /// btnModificarE_ItemClick.
-        /// </summary>
         private void btnEliminarE_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ObtenerFormulario<EmpleadosLista>(form => form.AbrirModificar());
+            ObtenerFormulario<EmpleadosLista>(async form => await form.AbrirEliminar());
         }
     }
 }

@@ -153,14 +153,19 @@ public sealed class ClientesPantallasTests
         var pantalla = Ejecutar(() => { var e = f.Get<EvaluacionEconomicaRegistro>(); e.ClienteId = id; return e; }, async (e, p) =>
         {
             await Esperar(() => Campo<CancellationTokenSource?>(e, "_cancellationToken") is null ? e : null);
-            Campo<BaseEdit>(e, "txtEfectivo").EditValue = "2500";
+            // A negative amount in the form the screen shows it, with the currency prefix, is refused.
+            Campo<BaseEdit>(e, "txtEfectivo").EditValue = "-C$2500";
             Campo<BaseEdit>(e, "txtIdLunes").EditValue = "300";
+            Campo<SimpleButton>(e, "btnRegistrar").PerformClick();
+            await Esperar(() => p.Mensajes.FirstOrDefault(m => m.Contains("NO SE PERMITEN VALORES NEGATIVOS")));
+            Campo<BaseEdit>(e, "txtEfectivo").EditValue = "2500";
             Campo<SimpleButton>(e, "btnRegistrar").PerformClick();
             await Esperar(() => p.Mensajes.FirstOrDefault(m => m.Contains("EVALUACION REGISTRADA")));
         });
 
+        // A week's income of 300 is 1200 a month, four weeks as the family expenses count them.
         var evaluacion = await api.GetEconomicValueAsync(id, Ct);
-        Assert.Equal(2500m, evaluacion?.Cash);
+        Assert.Equal((2500m, 1200m), (evaluacion?.Cash, evaluacion?.MonthlyEarnings));
     }
 
     [Fact]

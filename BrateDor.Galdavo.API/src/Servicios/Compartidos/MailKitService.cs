@@ -38,11 +38,14 @@ public sealed class MailKitService(IOptions<EmailOptions> emailOptions) : IEmail
         CancellationToken cancellationToken = default
     )
     {
-        // MailboxAddress.Parse throws on a malformed recipient before any connection is made.
+        // A malformed recipient returns false before any connection is made.
+        if (!MailboxAddress.TryParse(recipient, out var destinatario))
+            return false;
+
         var message = new MimeMessage
         {
             From = { _address },
-            To = { MailboxAddress.Parse(recipient) },
+            To = { destinatario },
             Subject = subject,
             Body = new TextPart("html")
             {
@@ -61,12 +64,15 @@ public sealed class MailKitService(IOptions<EmailOptions> emailOptions) : IEmail
         CancellationToken cancellationToken = default
     )
     {
+        if (!MailboxAddress.TryParse(recipient, out var destinatario))
+            return false;
+
         // A mixed multipart holds the HTML body first, then the PDF as a Base64 attachment named
         // after the file.
         using var message = new MimeMessage
         {
             From = { this._address },
-            To = { MailboxAddress.Parse(recipient) },
+            To = { destinatario },
             Subject = subject,
             Body = new Multipart("mixed")
             {
@@ -94,18 +100,25 @@ public sealed class MailKitService(IOptions<EmailOptions> emailOptions) : IEmail
     {
         using var client = new SmtpClient();
 
-        // Port 587 with Auto lets MailKit choose STARTTLS when the server offers it.
-        await client.ConnectAsync(emailOptions.Value.Host, 587, MailKit.Security.SecureSocketOptions.Auto, cancellationToken);
-        await client.AuthenticateAsync(emailOptions.Value.Account, emailOptions.Value.Password, cancellationToken);
+        try
+        {
+            // Port 587 with Auto lets MailKit choose STARTTLS when the server offers it.
+            await client.ConnectAsync(emailOptions.Value.Host, 587, MailKit.Security.SecureSocketOptions.Auto, cancellationToken);
+            await client.AuthenticateAsync(emailOptions.Value.Account, emailOptions.Value.Password, cancellationToken);
 
-        var response = await client.SendAsync(message, cancellationToken);
-        // True only when the server returned a response. Connection, authentication or send
-        // failures throw instead of returning false.
-        var result = response is not null;
+            var response = await client.SendAsync(message, cancellationToken);
+            // True only when the server returned a response. Connection, authentication or send
+            // failures return false; a cancellation still throws.
+            var result = response is not null;
 
-        // Sends QUIT before closing the connection.
-        await client.DisconnectAsync(true, cancellationToken);
+            // Sends QUIT before closing the connection.
+            await client.DisconnectAsync(true, cancellationToken);
 
-        return result;
+            return result;
+        }
+        catch (Exception) when (!cancellationToken.IsCancellationRequested)
+        {
+            return false;
+        }
     }
 }

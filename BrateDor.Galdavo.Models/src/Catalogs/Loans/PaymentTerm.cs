@@ -37,8 +37,7 @@ public sealed class PaymentTerm : Catalog<int>
     #region Relationships
 
     /// <summary>
-    /// Backing list for Loans; the Term property is never set by either constructor, so the default
-    /// rows leave it at 0.
+    /// Backing list for Loans.
     /// </summary>
     private List<Loan> _loans = [];
 
@@ -56,7 +55,7 @@ public sealed class PaymentTerm : Catalog<int>
     #endregion
 
     /// <summary>
-    /// Term
+    /// Term in days between payments, months counted as 30; 0 where the term has no fixed period.
     /// </summary>
     [Required] public int Term { get; init; }
 
@@ -67,17 +66,17 @@ public sealed class PaymentTerm : Catalog<int>
     public static IReadOnlyCollection<PaymentTerm> GetDefaults() =>
     [
         new (0,    "No Aplica"),
-        new (1,    "Diario"),
-        new (2,    "Semanal"),
-        new (3,    "Quincenal"),
-        new (4,    "Mensual"),
-        new (5,    "Bimestral"),
-        new (6,    "Trimestral"),
-        new (7,    "Cuatrimestral"),
-        new (8,    "Semestral"),
-        new (9,    "Anual"),
+        new (1,    "Diario") { Term = 1 },
+        new (2,    "Semanal") { Term = 7 },
+        new (3,    "Quincenal") { Term = 15 },
+        new (4,    "Mensual") { Term = 30 },
+        new (5,    "Bimestral") { Term = 60 },
+        new (6,    "Trimestral") { Term = 90 },
+        new (7,    "Cuatrimestral") { Term = 120 },
+        new (8,    "Semestral") { Term = 180 },
+        new (9,    "Anual") { Term = 360 },
         new (10,   "Irregular"),
         new (11,   "Al Vencimiento"),
-        new (12,   "Catorcenal")
+        new (12,   "Catorcenal") { Term = 14 }
     ];
 }

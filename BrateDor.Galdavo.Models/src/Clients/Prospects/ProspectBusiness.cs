@@ -44,8 +44,8 @@ public sealed class ProspectBusiness : Keyed
     public Guid ActivityId { get; init; }
 
     /// <summary>
-    /// This is non-nullable, so the business always points at a ProspectAddress. An unset value is
-    /// Guid.Empty.
+    /// Optional: the prospect requires its business and each address its prospect, so a required
+    /// key here would close a cycle and no order could insert the three rows.
     /// </summary>
-    public Guid AddressId { get; init; }
+    public Guid? AddressId { get; init; }
 }

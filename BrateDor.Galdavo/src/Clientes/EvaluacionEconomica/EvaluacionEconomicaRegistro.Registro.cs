@@ -107,7 +107,8 @@ namespace BrateDor.Galdavo.Clientes.EvaluacionEconomica
                 decimal pCostosProveedores = decimal.TryParse(txtProveedores.Text.Replace("C$", ""), out decimal cp) ? cp : 0;
 
                 //CALCULOS EN BASE A DATOS
-                decimal gananciasMensuales = idTotalDiario;
+                // Four weeks per month, as the family expenses: a week's income of 3000 gives 12000.
+                decimal gananciasMensuales = idTotalDiario * 4;
                 // Subtracts the week's expenses, the three loan payments and the weekly family
                 // expense from the week's income. For example, 7000 - 3000 - 500 - 0 - 0 - 500 =
                 // 3000. The result can be negative, and no check rejects it.
@@ -225,52 +226,52 @@ namespace BrateDor.Galdavo.Clientes.EvaluacionEconomica
         private bool ValidarMonto()
         {
 
-            // && binds tighter than ||, so each line is "parses and is negative". Evaluation stops
-            // at the first negative field found.
-            if (decimal.TryParse(txtIdLunes.Text, out decimal lunes) && lunes < 0 ||
-                decimal.TryParse(txtIdMartes.Text, out decimal martes) && martes < 0 ||
-                decimal.TryParse(txtIdMiercoles.Text, out decimal miercoles) && miercoles < 0 ||
-                decimal.TryParse(txtIdJueves.Text, out decimal jueves) && jueves < 0 ||
-                decimal.TryParse(txtIdViernes.Text, out decimal viernes) && viernes < 0 ||
-                decimal.TryParse(txtIdSabado.Text, out decimal sabado) && sabado < 0 ||
-                decimal.TryParse(txtIdDomingo.Text, out decimal domingo) && domingo < 0 ||
+            // && binds tighter than ||, so each line is "parses and is negative". The "C$" prefix
+            // is removed as the save does. Evaluation stops at the first negative field found.
+            if (decimal.TryParse(txtIdLunes.Text.Replace("C$", ""), out decimal lunes) && lunes < 0 ||
+                decimal.TryParse(txtIdMartes.Text.Replace("C$", ""), out decimal martes) && martes < 0 ||
+                decimal.TryParse(txtIdMiercoles.Text.Replace("C$", ""), out decimal miercoles) && miercoles < 0 ||
+                decimal.TryParse(txtIdJueves.Text.Replace("C$", ""), out decimal jueves) && jueves < 0 ||
+                decimal.TryParse(txtIdViernes.Text.Replace("C$", ""), out decimal viernes) && viernes < 0 ||
+                decimal.TryParse(txtIdSabado.Text.Replace("C$", ""), out decimal sabado) && sabado < 0 ||
+                decimal.TryParse(txtIdDomingo.Text.Replace("C$", ""), out decimal domingo) && domingo < 0 ||
 
-                decimal.TryParse(txtGnLunes.Text, out decimal gnLunes) && gnLunes < 0 ||
-                decimal.TryParse(txtGnMartes.Text, out decimal gnMartes) && gnMartes < 0 ||
-                decimal.TryParse(txtGnMiercoles.Text, out decimal gnMiercoles) && gnMiercoles < 0 ||
-                decimal.TryParse(txtGnJueves.Text, out decimal gnJueves) && gnJueves < 0 ||
-                decimal.TryParse(txtGnViernes.Text, out decimal gnViernes) && gnViernes < 0 ||
-                decimal.TryParse(txtGnSabado.Text, out decimal gnSabado) && gnSabado < 0 ||
-                decimal.TryParse(txtGnDomingo.Text, out decimal gnDomingo) && gnDomingo < 0 ||
+                decimal.TryParse(txtGnLunes.Text.Replace("C$", ""), out decimal gnLunes) && gnLunes < 0 ||
+                decimal.TryParse(txtGnMartes.Text.Replace("C$", ""), out decimal gnMartes) && gnMartes < 0 ||
+                decimal.TryParse(txtGnMiercoles.Text.Replace("C$", ""), out decimal gnMiercoles) && gnMiercoles < 0 ||
+                decimal.TryParse(txtGnJueves.Text.Replace("C$", ""), out decimal gnJueves) && gnJueves < 0 ||
+                decimal.TryParse(txtGnViernes.Text.Replace("C$", ""), out decimal gnViernes) && gnViernes < 0 ||
+                decimal.TryParse(txtGnSabado.Text.Replace("C$", ""), out decimal gnSabado) && gnSabado < 0 ||
+                decimal.TryParse(txtGnDomingo.Text.Replace("C$", ""), out decimal gnDomingo) && gnDomingo < 0 ||
 
-                decimal.TryParse(txtGfAlimentacion.Text, out decimal gfAlimentacion) && gfAlimentacion < 0 ||
-                decimal.TryParse(txtGfAgua.Text, out decimal gfAgua) && gfAgua < 0 ||
-                decimal.TryParse(txtGfLuz.Text, out decimal gfLuz) && gfLuz < 0 ||
-                decimal.TryParse(txtGfTelefono.Text, out decimal gfTelefono) && gfTelefono < 0 ||
-                decimal.TryParse(txtGfInternet.Text, out decimal gfInternet) && gfInternet < 0 ||
-                decimal.TryParse(txtGfMedicos.Text, out decimal gfMedicos) && gfMedicos < 0 ||
-                decimal.TryParse(txtGfOtros.Text, out decimal gfOtros) && gfOtros < 0 ||
-                decimal.TryParse(txtGfTotalMensual.Text, out decimal gfTotalMensual) && gfTotalMensual < 0 ||
-                decimal.TryParse(txtGfTotalSemanal.Text, out decimal gfTotalSemanal) && gfTotalSemanal < 0 ||
+                decimal.TryParse(txtGfAlimentacion.Text.Replace("C$", ""), out decimal gfAlimentacion) && gfAlimentacion < 0 ||
+                decimal.TryParse(txtGfAgua.Text.Replace("C$", ""), out decimal gfAgua) && gfAgua < 0 ||
+                decimal.TryParse(txtGfLuz.Text.Replace("C$", ""), out decimal gfLuz) && gfLuz < 0 ||
+                decimal.TryParse(txtGfTelefono.Text.Replace("C$", ""), out decimal gfTelefono) && gfTelefono < 0 ||
+                decimal.TryParse(txtGfInternet.Text.Replace("C$", ""), out decimal gfInternet) && gfInternet < 0 ||
+                decimal.TryParse(txtGfMedicos.Text.Replace("C$", ""), out decimal gfMedicos) && gfMedicos < 0 ||
+                decimal.TryParse(txtGfOtros.Text.Replace("C$", ""), out decimal gfOtros) && gfOtros < 0 ||
+                decimal.TryParse(txtGfTotalMensual.Text.Replace("C$", ""), out decimal gfTotalMensual) && gfTotalMensual < 0 ||
+                decimal.TryParse(txtGfTotalSemanal.Text.Replace("C$", ""), out decimal gfTotalSemanal) && gfTotalSemanal < 0 ||
 
-                decimal.TryParse(txtImfSaldosPorCobrar.Text, out decimal imfSaldoPorCobrar) && imfSaldoPorCobrar < 0 ||
-                decimal.TryParse(txtImf1SaldoPorCobrar.Text, out decimal imf1SaldoPorCobrar) && imf1SaldoPorCobrar < 0 ||
-                decimal.TryParse(txtImf2SaldoPorCobrar.Text, out decimal imf2SaldoPorCobrar) && imf2SaldoPorCobrar < 0 ||
-                decimal.TryParse(txtImf3SaldoPorCobrar.Text, out decimal imf3SaldoPorCobrar) && imf3SaldoPorCobrar < 0 ||
+                decimal.TryParse(txtImfSaldosPorCobrar.Text.Replace("C$", ""), out decimal imfSaldoPorCobrar) && imfSaldoPorCobrar < 0 ||
+                decimal.TryParse(txtImf1SaldoPorCobrar.Text.Replace("C$", ""), out decimal imf1SaldoPorCobrar) && imf1SaldoPorCobrar < 0 ||
+                decimal.TryParse(txtImf2SaldoPorCobrar.Text.Replace("C$", ""), out decimal imf2SaldoPorCobrar) && imf2SaldoPorCobrar < 0 ||
+                decimal.TryParse(txtImf3SaldoPorCobrar.Text.Replace("C$", ""), out decimal imf3SaldoPorCobrar) && imf3SaldoPorCobrar < 0 ||
 
-                decimal.TryParse(txtImfCuotasTotales.Text, out decimal imfCuotasTotales) && imfCuotasTotales < 0 ||
-                decimal.TryParse(txtImf1Cuota.Text, out decimal imf1Cuotas) && imf1Cuotas < 0 ||
-                decimal.TryParse(txtImf2Cuota.Text, out decimal imf2Cuotas) && imf2Cuotas < 0 ||
-                decimal.TryParse(txtImf3Cuota.Text, out decimal imf3Cuotas) && imf3Cuotas < 0 ||
+                decimal.TryParse(txtImfCuotasTotales.Text.Replace("C$", ""), out decimal imfCuotasTotales) && imfCuotasTotales < 0 ||
+                decimal.TryParse(txtImf1Cuota.Text.Replace("C$", ""), out decimal imf1Cuotas) && imf1Cuotas < 0 ||
+                decimal.TryParse(txtImf2Cuota.Text.Replace("C$", ""), out decimal imf2Cuotas) && imf2Cuotas < 0 ||
+                decimal.TryParse(txtImf3Cuota.Text.Replace("C$", ""), out decimal imf3Cuotas) && imf3Cuotas < 0 ||
 
-                decimal.TryParse(txtEfectivo.Text, out decimal efectivo) && efectivo < 0 ||
-                decimal.TryParse(txtInventario.Text, out decimal inventario) && inventario < 0 ||
-                decimal.TryParse(txtCuentasPorCobrar.Text, out decimal cuentasPorCobrar) && cuentasPorCobrar < 0 ||
-                decimal.TryParse(txtCasaYTerreno.Text, out decimal casaYTerreno) && casaYTerreno < 0 ||
-                decimal.TryParse(txtVehiculo.Text, out decimal vehiculos) && vehiculos < 0 ||
-                decimal.TryParse(txtMenajeHogar.Text, out decimal menaje) && menaje < 0 ||
+                decimal.TryParse(txtEfectivo.Text.Replace("C$", ""), out decimal efectivo) && efectivo < 0 ||
+                decimal.TryParse(txtInventario.Text.Replace("C$", ""), out decimal inventario) && inventario < 0 ||
+                decimal.TryParse(txtCuentasPorCobrar.Text.Replace("C$", ""), out decimal cuentasPorCobrar) && cuentasPorCobrar < 0 ||
+                decimal.TryParse(txtCasaYTerreno.Text.Replace("C$", ""), out decimal casaYTerreno) && casaYTerreno < 0 ||
+                decimal.TryParse(txtVehiculo.Text.Replace("C$", ""), out decimal vehiculos) && vehiculos < 0 ||
+                decimal.TryParse(txtMenajeHogar.Text.Replace("C$", ""), out decimal menaje) && menaje < 0 ||
 
-                decimal.TryParse(txtProveedores.Text, out decimal proveedores) && proveedores < 0
+                decimal.TryParse(txtProveedores.Text.Replace("C$", ""), out decimal proveedores) && proveedores < 0
                )
             {
                 // One generic message is shown without naming which field is negative.

@@ -296,7 +296,8 @@ namespace BrateDor.Galdavo.Prestamos.Comerciales
 
             // Integer division at each step, and 365 days is not an exact number of periods. With
             // 7-day terms and 3 months: 365 / 7 = 52, 52 / 12 = 4, 4 * 3 = 12 installments. With
-            // 30-day terms: 365 / 30 = 12, then 1 per month. A term over 365 days gives 0.
+            // 30-day terms: 365 / 30 = 12, then 1 per month. A term over 30 days gives 0, as in
+            // CalcularCronograma, and the save refuses it.
             txtNCuotas.EditValue = (365 / diasEntrePagos / 12 * frecuenciaEnMeses);
 
             var cronograma = CalcularCronograma(
