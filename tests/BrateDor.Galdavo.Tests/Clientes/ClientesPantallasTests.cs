@@ -135,11 +135,12 @@ public sealed class ClientesPantallasTests
         Ejecutar(() => { var g = f.Get<ClienteGarantias>(); g.ClienteId = id; g.ClienteNombre = "PRUEBA GALDAVO"; return g; }, async (g, p) =>
         {
             var tipo = Campo<BaseEdit>(g, "sleGarantiaTipoId");
-            await Esperar(() => tipo.EditValue);
+            var estado = Campo<Control>(g, "lblEstado");
+            // The first load ends with the list's count; a save asked for while it runs is ignored.
+            await Esperar(() => tipo.EditValue is not null && estado.Text.StartsWith("RESULTADOS") ? estado : null);
             Campo<BaseEdit>(g, "txtNombre").EditValue = "MOTOCICLETA";
             Campo<BaseEdit>(g, "txtValor").EditValue = "1500";
             Campo<SimpleButton>(g, "btnRegistrar").PerformClick();
-            var estado = Campo<Control>(g, "lblEstado");
             await Esperar(() => estado.Text.Contains("REGISTRADA") ? estado : null);
         });
 
