@@ -10,14 +10,15 @@ namespace BrateDor.Galdavo.Models.Tests;
 
 public sealed class ServiceDbContextModelTests
 {
+    // Building the model needs no server; the connection string is never opened.
+    private static SqlServerDbContext Contexto() => new(new DbContextOptionsBuilder<SqlServerDbContext>()
+        .UseSqlServer("Server=127.0.0.1;Database=Galdavo;Integrated Security=true", sql => sql.UseNetTopologySuite())
+        .Options);
+
     [Fact]
     public void SqlServer_model_builds_with_every_DbSet_entity()
     {
-        // Building the model needs no server; the connection string is never opened.
-        var options = new DbContextOptionsBuilder<SqlServerDbContext>()
-            .UseSqlServer("Server=127.0.0.1;Database=Galdavo;Integrated Security=true", sql => sql.UseNetTopologySuite())
-            .Options;
-        using var context = new SqlServerDbContext(options);
+        using var context = Contexto();
 
         var setTypes = typeof(ServiceDbContext).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
             .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>))
@@ -28,18 +29,16 @@ public sealed class ServiceDbContextModelTests
         Assert.Equal("geography", context.Model.FindEntityType(typeof(ClientAddress))!
             .FindProperty(nameof(ClientAddress.Location))!.GetColumnType());
     }
+
     [Fact]
     public void Prospecto_negocio_y_direccion_no_forman_un_ciclo_de_claves_requeridas()
     {
         // Prospect requires its business and each address its prospect: SQL Server could never insert the three
         // if the business also required its address.
-        using var context = new SqlServerDbContext(new DbContextOptionsBuilder<SqlServerDbContext>()
-            .UseSqlServer("Server=127.0.0.1;Database=Galdavo;Integrated Security=true", sql => sql.UseNetTopologySuite()).Options);
-        var claves = new[] { typeof(Prospect), typeof(ProspectBusiness), typeof(ProspectAddress) }
-            .SelectMany(t => context.Model.FindEntityType(t)!.GetForeignKeys())
-            .Where(fk => fk.PrincipalEntityType.ClrType.Namespace == typeof(Prospect).Namespace && fk.DeclaringEntityType != fk.PrincipalEntityType)
-            .ToDictionary(fk => fk.Properties[0].Name, fk => fk.IsRequired);
-        Assert.Equal([("AddressId", false), ("BusinessId", true), ("ProspectId", true)], claves.Select(c => (c.Key, c.Value)).Order());
+        using var context = Contexto();
+        bool Requerida<T>(string clave) => !context.Model.FindEntityType(typeof(T))!.FindProperty(clave)!.IsNullable;
+        Assert.Equal((true, true, false), (Requerida<Prospect>(nameof(Prospect.BusinessId)),
+            Requerida<ProspectAddress>(nameof(ProspectAddress.ProspectId)), Requerida<ProspectBusiness>(nameof(ProspectBusiness.AddressId))));
     }
 
     [Fact]
