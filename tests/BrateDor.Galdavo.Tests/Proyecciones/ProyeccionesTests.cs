@@ -125,6 +125,8 @@ public sealed class ProyeccionesTests(GaldavoFixture f)
             await ListaEnAsync(lista, id);
             lista.ConfirmarEnvio();
             await Esperar(() => p.Mensajes.FirstOrDefault(m => m.StartsWith("SE HA ENVIADO")));
+            // The send reloads the list once its message is answered, and that reload cancels a finalize begun before it.
+            await Esperar(() => Campo<CancellationTokenSource?>(lista, "_cancellationToken") is null ? lista : null);
             lista.ConfirmarFinalizar();
             await Esperar(() => p.Mensajes.FirstOrDefault(m => m.StartsWith("SE HA FINALIZADO")));
         });
